@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[NodePath("GarmeRen/Actions/Scenes")]
+[FriendlyName("DC Save Scene")]
+public class DC_SaveScene : uScriptLogic
+{
+	
+	public bool Out
+	{
+		get
+		{
+			return true;
+		}
+	}
+	
+	public void In([FriendlyName("Save current?")] bool saveCurrent, [FriendlyName("Scene Name")] Scenes_en.EnumScenes scene)
+	{
+        // When saveCurrent is true the Scene Name input is ignored.
+        DCHelper.globalData.savedScene = saveCurrent ? DCHelper.globalData.currentScene : scene;
+	}
+}
