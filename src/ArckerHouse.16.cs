@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScript;
-using uScriptAct;
 
 
 public partial class ArckerHouse : uScriptLogic

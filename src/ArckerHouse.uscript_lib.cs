@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 
-using Detox.Analytics.Events.Datatypes;
 
 
 [UnityEngine.AddComponentMenu("uScript/Graphs/ArckerHouse")]

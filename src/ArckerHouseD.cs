@@ -2,7 +2,6 @@
 using UnityEngine;
 using System;
 using System.Linq;
-using Detox.Analytics.Events.Datatypes;
 
 /// <summary>
 /// On scene start, plays music and, only when the previous scene was MapD, teleports the player and

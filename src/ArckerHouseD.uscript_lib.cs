@@ -1,4 +1,3 @@
-using Detox.Analytics.Events.Datatypes;
 using System;
 
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq; // Dynamically adding/removing array elements.
 using System.Reflection; // Dynamically changing Objects at runtime.
 using UnityEngine; // All uscript lives in the Unity3d engine namespace.
-using uScriptAct;
 
 [FriendlyName("", "")]
 [NodePath("Graphs")]

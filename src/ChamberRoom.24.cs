@@ -7,7 +7,7 @@ public partial class ChamberRoom : uScriptLogic {
         // at a breakpoint. Once the count reaches MaxRelayCallCount, the node body is skipped and
         // only the error below is logged, so a chain of relays that calls itself is cut off rather
         // than recursing without bound.
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("30c679ef-3cce-47f6-be37-0cb453ab3cdc", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_True_230)))
                 return;
             // The stored switch value is cast to the dip switch enum. True and False are separate
@@ -15,34 +15,34 @@ public partial class ChamberRoom : uScriptLogic {
             this.logic_DC_SetSwitch_DC_SetSwitch_230.True((DipSwitchs.EnumDipSwitchs) this.logic_DC_SetSwitch__switch_230);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_False_230() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("30c679ef-3cce-47f6-be37-0cb453ab3cdc", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_False_230)))
                 return;
             this.logic_DC_SetSwitch_DC_SetSwitch_230.False((DipSwitchs.EnumDipSwitchs) this.logic_DC_SetSwitch__switch_230);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     /// <summary>
     /// When the sound finishes, the chain continues at Relay_In_49.
     /// </summary>
     private void Relay_OnFinished_231() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("9b71a816-c33a-41e8-9a37-6493d3a4dcec", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_231)))
                 return;
             this.Relay_In_49();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_231() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("9b71a816-c33a-41e8-9a37-6493d3a4dcec", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_In_231)))
                 return;
             // The audio source produced by the sound node is written into a field through out, so
@@ -50,11 +50,11 @@ public partial class ChamberRoom : uScriptLogic {
             this.logic_DC_PlaySound_DC_PlaySound_231.In((string) this.logic_DC_PlaySound__audioClip_231, (bool) this.logic_DC_PlaySound__loop_231, out this.logic_DC_PlaySound__audioSource_231, (bool) this.logic_DC_PlaySound_disableControl_231);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Play Sound.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_232() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("ae2a8ea2-1cca-4f18-b58e-678979815ccb", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_232)))
                 return;
             // In starts the timer. The drive flag is then set to true so that
@@ -66,7 +66,7 @@ public partial class ChamberRoom : uScriptLogic {
                 this.Relay_In_127();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// stored flag stays false until In sets it again.
     /// </summary>
     private void Relay_DrivenDelay_232() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             // There is no CheckDebugBreak here, so per-tick polling never stops at a breakpoint on
             // this node. Only the In entry can break.
             this.logic_DC_TimeDelay_DrivenDelay_232 = this.logic_DC_TimeDelay_DC_TimeDelay_232.DrivenDelay();
@@ -84,7 +84,7 @@ public partial class ChamberRoom : uScriptLogic {
             this.Relay_In_127();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     /// <summary>
@@ -92,56 +92,56 @@ public partial class ChamberRoom : uScriptLogic {
     /// sequence or from a closed dialog.
     /// </summary>
     private void Relay_OnSequenceFinished_233() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_OnSequenceFinished_233)))
                 return;
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_OnDialogClosed_233() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_OnDialogClosed_233)))
                 return;
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_233() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_In_233)))
                 return;
             this.logic_DC_ShowMultiDialog_DC_ShowMultiDialog_233.In((Dialogs_en.EnumDialogs[]) this.logic_DC_ShowMultiDialog_ids_233, (DipSwitchs.EnumDipSwitchs[]) this.logic_DC_ShowMultiDialog_switchs_233, (DC_ShowMultiDialog.EnumSequenceMode) this.logic_DC_ShowMultiDialog_mode_233, (bool) this.logic_DC_ShowMultiDialog_disableControl_233, (bool) this.logic_DC_ShowMultiDialog_noManual_233, (bool) this.logic_DC_ShowMultiDialog_autoClose_233, (UnityEngine.GameObject) this.logic_DC_ShowMultiDialog__actor_233, (string) this.logic_DC_ShowMultiDialog_talkAnimationName_233, (bool) this.logic_DC_ShowMultiDialog_noAutodetect_233);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Multi Dialogs.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     /// <summary>
     /// Both branches of the item comparison end here and trigger nothing further.
     /// </summary>
     private void Relay_True_234() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_True_234)))
                 return;
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_False_234() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_False_234)))
                 return;
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_234() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_In_234)))
                 return;
             // The comparison uses whatever local_236 held at this moment. If this relay is reached
@@ -150,7 +150,7 @@ public partial class ChamberRoom : uScriptLogic {
             this.logic_DC_CompareItem_DC_CompareItem_234.In((string) this.logic_DC_CompareItem_itemName_234, (Items_en.EnumItems) this.logic_DC_CompareItem_itemToCompare_234);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Compare Inventory Item.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_OnItemTrigger_235() {
@@ -169,26 +169,26 @@ public partial class ChamberRoom : uScriptLogic {
     /// the breakpoint check.
     /// </summary>
     private void Relay_OnFinished_237() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("a8cde080-8379-4e97-90d5-0901050a7611", "DC Add a Note", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_237)))
                 return;
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Add a Note.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Add a Note.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_237() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("a8cde080-8379-4e97-90d5-0901050a7611", "DC Add a Note", new ChamberRoom.ContinueExecution(this.Relay_In_237)))
                 return;
             this.logic_DC_AddNote_DC_AddNote_237.In((Dialogs_en.EnumDialogs) this.logic_DC_AddNote_noteID_237, (bool) this.logic_DC_AddNote_disableControl_237);
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Add a Note.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Add a Note.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_238() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("7830eee5-22a5-4023-a1cc-1e739ab21b8e", "DC Stop Music", new ChamberRoom.ContinueExecution(this.Relay_In_238)))
                 return;
             this.logic_DC_StopMusic_DC_StopMusic_238.In((bool) this.logic_DC_StopMusic_withFade_238);
@@ -197,11 +197,11 @@ public partial class ChamberRoom : uScriptLogic {
                 this.Relay_In_240();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Stop Music.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Stop Music.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_239() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("a52fc933-6ee8-4200-ae8a-82d79d8ca713", "DC Stop Music", new ChamberRoom.ContinueExecution(this.Relay_In_239)))
                 return;
             this.logic_DC_StopMusic_DC_StopMusic_239.In((bool) this.logic_DC_StopMusic_withFade_239);
@@ -211,11 +211,11 @@ public partial class ChamberRoom : uScriptLogic {
                 this.Relay_In_464();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Stop Music.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Stop Music.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_240() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("21cd65f4-fae2-464e-8786-aba452f01a45", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_240)))
                 return;
             // Same start-then-poll pattern as node 232. Completion leads to Relay_In_61.
@@ -225,11 +225,11 @@ public partial class ChamberRoom : uScriptLogic {
                 this.Relay_In_61();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_DrivenDelay_240() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             // This is the polling counterpart of Relay_In_240. It fires Relay_In_61 only when both
             // the drive flag and AfterDelay are true.
             this.logic_DC_TimeDelay_DrivenDelay_240 = this.logic_DC_TimeDelay_DC_TimeDelay_240.DrivenDelay();
@@ -238,11 +238,11 @@ public partial class ChamberRoom : uScriptLogic {
             this.Relay_In_61();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_In_464() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             if (this.CheckDebugBreak("345dbe14-e6b0-49a4-9104-77cb2fb7dabf", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_464)))
                 return;
             // Same start-then-poll pattern. Completion leads to Relay_In_192.
@@ -252,11 +252,11 @@ public partial class ChamberRoom : uScriptLogic {
                 this.Relay_In_192();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void Relay_DrivenDelay_464() {
-        if (this.relayCallCount++ < this.MaxRelayCallCount) {
+        if (this.relayCallCount++ < MaxRelayCallCount) {
             // This is the polling counterpart of Relay_In_464. It fires Relay_In_192 only when the
             // delay has finished.
             this.logic_DC_TimeDelay_DrivenDelay_464 = this.logic_DC_TimeDelay_DC_TimeDelay_464.DrivenDelay();
@@ -265,7 +265,7 @@ public partial class ChamberRoom : uScriptLogic {
             this.Relay_In_192();
             return;
         }
-        uScriptDebug.Log((object) "Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+        uScriptDebug.Log("Possible infinite loop detected in uScript ChamberRoom.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
     }
 
     private void UpdateEditorValues() {

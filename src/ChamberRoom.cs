@@ -1584,21 +1584,4 @@ public partial class ChamberRoom : uScriptLogic
    GameObject event_UnityEngine_GameObject_Instance_235;
 
 
-   #region HelperClasses
-   /// <summary>
-   /// Holds two flags for the run state. m_ContinueExecution is declared with this type.
-   /// </summary>
-   private class ContinueExecution
-   {
-      /// <summary>
-      /// Starts false.
-      /// </summary>
-      public bool BreakExecution = false;
-      /// <summary>
-      /// Starts false. It is a separate flag from BreakExecution, so the two can be set
-      /// independently.
-      /// </summary>
-      public bool EndlessLoop = false;
-   }
-   #endregion HelperClasses
 }

@@ -3,9 +3,6 @@ using System;
 using System.Xml.Serialization;
 #pragma warning disable 219
 
-[FriendlyName("", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class ChamberRoomDay : uScriptLogic
 {
 

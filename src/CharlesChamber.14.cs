@@ -1,9 +1,5 @@
 using System;
-using uScriptInternal;
 using UnityEngine;
-using uScriptAction;
-using uScriptCondition;
-using uScriptRuntime;
 
 public partial class CharlesChamber : uScriptLogic
 {

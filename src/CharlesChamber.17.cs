@@ -1,5 +1,4 @@
 using System;
-using uScript;
 using UnityEngine;
 
 /// <summary>uScript Visual Scripting System</summary>

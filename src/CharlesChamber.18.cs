@@ -26,12 +26,12 @@ public partial class CharlesChamber : uScriptLogic
             // The fields are read into locals in the exact order of the node's In parameters.
             // Reordering these lines without matching the In signature would pass text into the
             // wrong slot.
-            String light_1 = logic_ShowChooseById_choiceText1_144;
-            String light_2 = logic_ShowChooseById_choiceText2_144;
+            var light_1 = logic_ShowChooseById_choiceText1_144;
+            var light_2 = logic_ShowChooseById_choiceText2_144;
             // Slots three and four are not refreshed here, so they keep whatever value was last
             // stored in their fields.
-            String light_3 = logic_ShowChooseById_choiceText3_144;
-            String light_4 = logic_ShowChooseById_choiceText4_144;
+            var light_3 = logic_ShowChooseById_choiceText3_144;
+            var light_4 = logic_ShowChooseById_choiceText4_144;
             Boolean light_5 = logic_ShowChooseById_disableControl_144;
             // This hands control to the choice node; the rest of the flow depends on which of its
             // outputs fires, not on code after this call.
@@ -93,11 +93,11 @@ public partial class CharlesChamber : uScriptLogic
          {
             // The identifier picks the dialog to show; the custom portrait and expression values
             // only take effect when their use flags are set, by the names passed to the node.
-            Int32 light_1 = logic_DC_ShowDialogById_id_145;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_145;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_145;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_145;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_145;
+            var light_1 = logic_DC_ShowDialogById_id_145;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_145;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_145;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_145;
+            var light_5 = logic_DC_ShowDialogById_customExpression_145;
             String light_6 = logic_DC_ShowDialogById_customName_145;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_145;
             String light_8 = logic_DC_ShowDialogById_audioClipName_145;
@@ -150,11 +150,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_146;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_146;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_146;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_146;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_146;
+            var light_1 = logic_DC_ShowDialogById_id_146;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_146;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_146;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_146;
+            var light_5 = logic_DC_ShowDialogById_customExpression_146;
             String light_6 = logic_DC_ShowDialogById_customName_146;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_146;
             String light_8 = logic_DC_ShowDialogById_audioClipName_146;
@@ -204,11 +204,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_147;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_147;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_147;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_147;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_147;
+            var light_1 = logic_DC_ShowDialogById_id_147;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_147;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_147;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_147;
+            var light_5 = logic_DC_ShowDialogById_customExpression_147;
             String light_6 = logic_DC_ShowDialogById_customName_147;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_147;
             String light_8 = logic_DC_ShowDialogById_audioClipName_147;
@@ -258,11 +258,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_148;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_148;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_148;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_148;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_148;
+            var light_1 = logic_DC_ShowDialogById_id_148;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_148;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_148;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_148;
+            var light_5 = logic_DC_ShowDialogById_customExpression_148;
             String light_6 = logic_DC_ShowDialogById_customName_148;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_148;
             String light_8 = logic_DC_ShowDialogById_audioClipName_148;
@@ -312,11 +312,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_149;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_149;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_149;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_149;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_149;
+            var light_1 = logic_DC_ShowDialogById_id_149;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_149;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_149;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_149;
+            var light_5 = logic_DC_ShowDialogById_customExpression_149;
             String light_6 = logic_DC_ShowDialogById_customName_149;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_149;
             String light_8 = logic_DC_ShowDialogById_audioClipName_149;
@@ -366,11 +366,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_150;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_150;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_150;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_150;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_150;
+            var light_1 = logic_DC_ShowDialogById_id_150;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_150;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_150;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_150;
+            var light_5 = logic_DC_ShowDialogById_customExpression_150;
             String light_6 = logic_DC_ShowDialogById_customName_150;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_150;
             String light_8 = logic_DC_ShowDialogById_audioClipName_150;
@@ -420,11 +420,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_151;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_151;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_151;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_151;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_151;
+            var light_1 = logic_DC_ShowDialogById_id_151;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_151;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_151;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_151;
+            var light_5 = logic_DC_ShowDialogById_customExpression_151;
             String light_6 = logic_DC_ShowDialogById_customName_151;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_151;
             String light_8 = logic_DC_ShowDialogById_audioClipName_151;
@@ -474,11 +474,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_152;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_152;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_152;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_152;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_152;
+            var light_1 = logic_DC_ShowDialogById_id_152;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_152;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_152;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_152;
+            var light_5 = logic_DC_ShowDialogById_customExpression_152;
             String light_6 = logic_DC_ShowDialogById_customName_152;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_152;
             String light_8 = logic_DC_ShowDialogById_audioClipName_152;
@@ -540,26 +540,26 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            String light_1 = logic_DC_CompareSwitchs_switch1_153;
-            Int32 light_2 = logic_DC_CompareSwitchs_iSwitch1_153;
-            String light_3 = logic_DC_CompareSwitchs_switch2_153;
-            Int32 light_4 = logic_DC_CompareSwitchs_iSwitch2_153;
-            String light_5 = logic_DC_CompareSwitchs_switch3_153;
-            Int32 light_6 = logic_DC_CompareSwitchs_iSwitch3_153;
-            String light_7 = logic_DC_CompareSwitchs_switch4_153;
-            Int32 light_8 = logic_DC_CompareSwitchs_iSwitch4_153;
-            String light_9 = logic_DC_CompareSwitchs_switch5_153;
-            Int32 light_10 = logic_DC_CompareSwitchs_iSwitch5_153;
-            String light_11 = logic_DC_CompareSwitchs_switch6_153;
-            Int32 light_12 = logic_DC_CompareSwitchs_iSwitch6_153;
-            String light_13 = logic_DC_CompareSwitchs_switch7_153;
-            Int32 light_14 = logic_DC_CompareSwitchs_iSwitch7_153;
-            String light_15 = logic_DC_CompareSwitchs_switch8_153;
-            Int32 light_16 = logic_DC_CompareSwitchs_iSwitch8_153;
-            String light_17 = logic_DC_CompareSwitchs_switch9_153;
-            Int32 light_18 = logic_DC_CompareSwitchs_iSwitch9_153;
-            String light_19 = logic_DC_CompareSwitchs_switch10_153;
-            Int32 light_20 = logic_DC_CompareSwitchs_iSwitch10_153;
+            var light_1 = logic_DC_CompareSwitchs_switch1_153;
+            var light_2 = logic_DC_CompareSwitchs_iSwitch1_153;
+            var light_3 = logic_DC_CompareSwitchs_switch2_153;
+            var light_4 = logic_DC_CompareSwitchs_iSwitch2_153;
+            var light_5 = logic_DC_CompareSwitchs_switch3_153;
+            var light_6 = logic_DC_CompareSwitchs_iSwitch3_153;
+            var light_7 = logic_DC_CompareSwitchs_switch4_153;
+            var light_8 = logic_DC_CompareSwitchs_iSwitch4_153;
+            var light_9 = logic_DC_CompareSwitchs_switch5_153;
+            var light_10 = logic_DC_CompareSwitchs_iSwitch5_153;
+            var light_11 = logic_DC_CompareSwitchs_switch6_153;
+            var light_12 = logic_DC_CompareSwitchs_iSwitch6_153;
+            var light_13 = logic_DC_CompareSwitchs_switch7_153;
+            var light_14 = logic_DC_CompareSwitchs_iSwitch7_153;
+            var light_15 = logic_DC_CompareSwitchs_switch8_153;
+            var light_16 = logic_DC_CompareSwitchs_iSwitch8_153;
+            var light_17 = logic_DC_CompareSwitchs_switch9_153;
+            var light_18 = logic_DC_CompareSwitchs_iSwitch9_153;
+            var light_19 = logic_DC_CompareSwitchs_switch10_153;
+            var light_20 = logic_DC_CompareSwitchs_iSwitch10_153;
             // The outcome is reported through the True and False relays above, not by a return
             // value here.
             logic_DC_CompareSwitchs_DC_CompareSwitchs_153.In(light_1, light_2, light_3, light_4, light_5, light_6, light_7, light_8, light_9, light_10, light_11, light_12, light_13, light_14, light_15, light_16, light_17, light_18, light_19, light_20);
@@ -603,11 +603,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_154;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_154;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_154;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_154;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_154;
+            var light_1 = logic_DC_ShowDialogById_id_154;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_154;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_154;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_154;
+            var light_5 = logic_DC_ShowDialogById_customExpression_154;
             String light_6 = logic_DC_ShowDialogById_customName_154;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_154;
             String light_8 = logic_DC_ShowDialogById_audioClipName_154;
@@ -657,11 +657,11 @@ public partial class CharlesChamber : uScriptLogic
             return;
          }
          {
-            Int32 light_1 = logic_DC_ShowDialogById_id_155;
-            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_155;
-            Int32 light_3 = logic_DC_ShowDialogById_customPortrait_155;
-            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_155;
-            Int32 light_5 = logic_DC_ShowDialogById_customExpression_155;
+            var light_1 = logic_DC_ShowDialogById_id_155;
+            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_155;
+            var light_3 = logic_DC_ShowDialogById_customPortrait_155;
+            var light_4 = logic_DC_ShowDialogById_useCustomExpression_155;
+            var light_5 = logic_DC_ShowDialogById_customExpression_155;
             String light_6 = logic_DC_ShowDialogById_customName_155;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_155;
             String light_8 = logic_DC_ShowDialogById_audioClipName_155;

@@ -1,5 +1,4 @@
 using System;
-using uScript;
 using UnityEngine;
 
 public partial class CharlesChamber : uScriptLogic

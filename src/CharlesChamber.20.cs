@@ -8,7 +8,7 @@ public partial class CharlesChamber : uScriptLogic
         // The post-increment compares the old count, so a limit of N lets exactly N relays through
         // before the error branch is taken. Every relay in this class shares this one counter, so
         // a long chain of switch checks uses up the budget as fast as a real loop would.
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             // When the debugger holds a breakpoint here, this method returns and passes itself as
             // the continuation. Resuming re-enters it from the top, so relayCallCount is
@@ -42,7 +42,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_173()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("46331259-4934-4e8c-aea5-b396d770a70b","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_173)))
             {
@@ -67,7 +67,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_174()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             // The True, False and In relays of node 174 share one GUID, so a breakpoint set on
             // that node stops on any of its three entry points.
@@ -86,7 +86,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_174()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("6de13b89-c759-412d-b443-ff32f66c8574","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_174)))
             {
@@ -103,7 +103,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_174()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("6de13b89-c759-412d-b443-ff32f66c8574","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_174)))
             {
@@ -121,7 +121,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_176()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("23a2bdf8-3a68-4801-b9e5-84a11e4d9245","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_176)))
             {
@@ -144,7 +144,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_177()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9e452de7-dcc7-4855-ab3f-947e1a41bb28","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_177)))
             {
@@ -167,7 +167,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_178()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a72b1f1e-380d-4e51-b1ea-58b0985b93e0","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_178)))
             {
@@ -183,7 +183,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_178()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a72b1f1e-380d-4e51-b1ea-58b0985b93e0","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_178)))
             {
@@ -200,7 +200,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_178()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a72b1f1e-380d-4e51-b1ea-58b0985b93e0","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_178)))
             {
@@ -221,7 +221,7 @@ public partial class CharlesChamber : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_180()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("95c2cdd2-40f1-4fad-9e84-15b3393687fe","DC Show Dialog By Id",new CharlesChamber.ContinueExecution(this.Relay_OnAudioComplete_180)))
             {
@@ -238,7 +238,7 @@ public partial class CharlesChamber : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_180()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("95c2cdd2-40f1-4fad-9e84-15b3393687fe","DC Show Dialog By Id",new CharlesChamber.ContinueExecution(this.Relay_OnClosed_180)))
             {
@@ -252,7 +252,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_180()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("95c2cdd2-40f1-4fad-9e84-15b3393687fe","DC Show Dialog By Id",new CharlesChamber.ContinueExecution(this.Relay_In_180)))
             {
@@ -269,7 +269,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_181()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("b1be46c8-22ee-43fa-9f1a-ff0369480deb","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_181)))
             {
@@ -295,7 +295,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_182()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("aa73c8ad-0ae6-4e16-bf98-e1b20e0516f5","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_182)))
             {
@@ -310,7 +310,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_182()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("aa73c8ad-0ae6-4e16-bf98-e1b20e0516f5","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_182)))
             {
@@ -326,7 +326,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_182()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("aa73c8ad-0ae6-4e16-bf98-e1b20e0516f5","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_182)))
             {
@@ -342,7 +342,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_183()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a0a407c3-e6b2-46f3-9ee6-04f76fa7b3f7","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_183)))
             {
@@ -360,7 +360,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_183()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a0a407c3-e6b2-46f3-9ee6-04f76fa7b3f7","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_183)))
             {
@@ -377,7 +377,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_183()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a0a407c3-e6b2-46f3-9ee6-04f76fa7b3f7","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_183)))
             {
@@ -393,7 +393,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_184()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("61d7c9e4-93d3-4bce-a118-799e7fab10f9","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_184)))
             {
@@ -408,7 +408,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_184()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("61d7c9e4-93d3-4bce-a118-799e7fab10f9","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_184)))
             {
@@ -424,7 +424,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_184()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("61d7c9e4-93d3-4bce-a118-799e7fab10f9","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_184)))
             {
@@ -440,7 +440,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_186()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("22109452-9928-4cc6-9734-655d6f8b093d","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_186)))
             {
@@ -464,7 +464,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_187()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cf53fc30-f819-4eed-bc53-f5ef7569f2bc","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_187)))
             {
@@ -487,7 +487,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_189()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cecf17cf-5547-45e8-85ce-d6cd4e6e7442","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_189)))
             {
@@ -504,7 +504,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_189()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cecf17cf-5547-45e8-85ce-d6cd4e6e7442","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_189)))
             {
@@ -521,7 +521,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_189()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cecf17cf-5547-45e8-85ce-d6cd4e6e7442","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_189)))
             {
@@ -537,7 +537,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_190()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("4c54c86a-ab54-4763-83a3-7492acc6d224","DC Get Set Dialog",new CharlesChamber.ContinueExecution(this.Relay_In_190)))
             {
@@ -560,7 +560,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_True_194()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("30e9add9-af90-4df3-aede-2a1b12242ec1","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_True_194)))
             {
@@ -577,7 +577,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_False_194()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("30e9add9-af90-4df3-aede-2a1b12242ec1","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_False_194)))
             {
@@ -593,7 +593,7 @@ public partial class CharlesChamber : uScriptLogic
     }
     private void Relay_In_194()
     {
-        if (this.relayCallCount++<this.MaxRelayCallCount)
+        if (this.relayCallCount++<MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("30e9add9-af90-4df3-aede-2a1b12242ec1","DC Compare Dip Switch State",new CharlesChamber.ContinueExecution(this.Relay_In_194)))
             {

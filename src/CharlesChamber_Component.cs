@@ -3,7 +3,6 @@
 using UnityEngine;
 
 // Script Includes
-using UnityEngine.Audio;
 
 [AddComponentMenu("uScript/Graphs/CharlesChamber")]
 public class CharlesChamber_Component : uScriptCode {

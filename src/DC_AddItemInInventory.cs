@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 
 [NodePath("GarmeRen/Actions/Items")]
 [FriendlyName("DC Add Item to Inventory")]

@@ -1,6 +1,5 @@
 using System;
 
-using System.ComponentModel;
 using UnityEngine;
 
 [FriendlyName("DC Camera Fade Out", "")]

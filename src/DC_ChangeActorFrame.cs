@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptFriendly;
 
 
 [FriendlyName("DC Change Actor Frame")]

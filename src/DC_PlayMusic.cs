@@ -1,5 +1,4 @@
 using UnityEngine;
-using uScriptFriendly;
 using System;
 
 [NodePath("GarmeRen/Actions/Audio")]
@@ -8,7 +7,7 @@ public class DC_PlayMusic : uScriptLogic
 {
     public bool Out { get { return true; } }
 
-    public void In([AssetPathField(AssetType.AUDIO)][FriendlyName("Music")] String _audioClip, 
+    public void In([AssetPathField(AssetType.AudioClip)][FriendlyName("Music")] String _audioClip, 
                     [FriendlyName("With Fade?")] bool withFade,
                     [DefaultValue(0), SocketState(false, false), FriendlyName("Loop Start Time")] float startLoopTime,
                     [FriendlyName("First Start Time"), DefaultValue(0), SocketState(false, false)] float firstStartTime)

@@ -22,7 +22,7 @@ public partial class Finale : uScriptLogic
 	/// The execution state starts at Continue, so a fresh instance does not begin in a paused or
 	/// stopped state.
 	/// </summary>
-	private Finale.ContinueExecution m_ContinueExecution = Finale.ContinueExecution.Continue;
+	private Finale.ContinueExecution m_ContinueExecution;
 	/// <summary>
 	/// There is no breakpoint at start, and nothing in these field initialisers sets one.
 	/// </summary>

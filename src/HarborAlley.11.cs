@@ -1,6 +1,4 @@
 using System;
-using Script.Constants;
-using ScriptConstant;
 using UnityEngine;
 
 public partial class HarborAlley : uScriptLogic

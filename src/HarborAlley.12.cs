@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using DCLibrary;
-using uScript;
 using UnityEngine;
-using uScriptAct;
 
 public partial class HarborAlley : uScriptLogic
 {

@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
-using uScript;
-using uScriptAct;
-using uScriptCondition;
 
 public partial class HarborAlley : uScriptLogic
 {

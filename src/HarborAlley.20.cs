@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptAct;
 
 public partial class HarborAlley : uScriptLogic
 {

@@ -1,6 +1,3 @@
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class HarborAlley : uScriptLogic
 {
    /// <summary>

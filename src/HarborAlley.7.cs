@@ -19,7 +19,7 @@ public partial class HarborAlley : uScriptLogic
       {
          // Copy the delegate and clear the field before calling it. If the resumed step stores a
          // new continuation, it is kept for the next frame rather than wiped out afterwards.
-         uScriptLogic.ContinueExecution executionDelegate = m_ContinueExecution;
+         ContinueExecution executionDelegate = m_ContinueExecution;
          m_ContinueExecution = null;
          // The breakpoint flag is cleared before resuming, so the step starts out not paused.
          m_Breakpoint = false;

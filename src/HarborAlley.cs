@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScript;
-using uScriptAct;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]

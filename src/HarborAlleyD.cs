@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptAct;
 
 /// <summary>
 /// Graph logic for the dock-side alley. Scene start plays music and, when arriving from the dock,

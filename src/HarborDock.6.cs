@@ -1,9 +1,6 @@
 using System;
 using Object = UnityEngine.Object;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class HarborDock : uScriptLogic {
     /// <summary>
     /// Awake runs before any Start in the scene, so every node's events already have handlers

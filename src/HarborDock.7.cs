@@ -2,25 +2,6 @@ using UnityEngine;
 
 public partial class HarborDock : uScriptLogic
 {
-    /// <summary>
-    /// Set when the matching delay elapses; Update checks these flags after all nodes have updated
-    /// and runs the delay's follow-up relay while the flag is true.
-    /// </summary>
-    private bool logic_DC_TimeDelay_DrivenDelay_23 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_35 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_82 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_88 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_91 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_92 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_94 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_95 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_97 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_126 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_144 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_162 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_170 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_186 = false;
-    private bool logic_DC_TimeDelay_DrivenDelay_201 = false;
     public void Update()
     {
         // Resets the relay counter only while it is below MaxRelayCallCount. Once the cap is

@@ -27,7 +27,7 @@ private  const int MaxRelayCallCount = 1000;
  /// Starts in the Continue state and is paired with m_Breakpoint below. Both begin in a state where
  /// nothing is paused.
  /// </summary>
- ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+ ContinueExecution m_ContinueExecution;
  bool m_Breakpoint = false;
 /// <summary>
 /// Starts at zero for each new instance. It sits next to MaxRelayCallCount, so any code that counts

@@ -10,7 +10,6 @@ using UnityEngine;
 
 
 using Object = UnityEngine.Object;
-using uScript;
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[System.Serializable]
 public partial class HarborDock : uScriptLogic
 {
    /// <summary>

@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[System.Serializable]
-[FriendlyName("Untitled"),NodePath("Graphs")]
 public partial class MuseumHall : uScriptLogic
 {
     private void Relay_OnClosed_76()

@@ -8,8 +8,6 @@ using Object = UnityEngine.Object;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;
 
-using uScript;
-using uScriptAct;
 
 public partial class MuseumHall : uScriptLogic
 {

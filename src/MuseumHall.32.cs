@@ -11,7 +11,7 @@ public partial class MuseumHall : uScriptLogic
       {
          // If this returns true, the node pauses for the debugger. The delegate re-enters this
          // same method later, so the guard runs and counts again on resume.
-         if (this.CheckDebugBreak("a4e3a837-98e5-4205-a39b-6225a07f0e00", "DC Set Dip Switch", new uScriptLogic.ContinueExecution(this.Relay_False_464)))
+         if (this.CheckDebugBreak("a4e3a837-98e5-4205-a39b-6225a07f0e00", "DC Set Dip Switch", new ContinueExecution(this.Relay_False_464)))
          {
             return;
          }
@@ -46,7 +46,7 @@ public partial class MuseumHall : uScriptLogic
       {
          // All three relays of node 465 share one GUID, so a break on that node stops In, OnClosed
          // and OnAudioComplete alike.
-         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_465)))
+         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_465)))
          {
             return;
          }
@@ -65,7 +65,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_465)))
+         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_465)))
          {
             return;
          }
@@ -87,7 +87,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_465)))
+         if (this.CheckDebugBreak("9c867f5f-2c1a-41b4-905e-df6b81662d94", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_465)))
          {
             return;
          }
@@ -108,7 +108,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_466)))
+         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_466)))
          {
             return;
          }
@@ -126,7 +126,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_466)))
+         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_466)))
          {
             return;
          }
@@ -144,7 +144,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_466)))
+         if (this.CheckDebugBreak("f56ff40f-4b59-42ef-98ed-7f89eeae2628", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_466)))
          {
             return;
          }
@@ -160,7 +160,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_467)))
+         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_467)))
          {
             return;
          }
@@ -179,7 +179,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_467)))
+         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_467)))
          {
             return;
          }
@@ -196,7 +196,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_467)))
+         if (this.CheckDebugBreak("61c33ea4-8bae-4993-846e-5021569411d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_467)))
          {
             return;
          }
@@ -212,7 +212,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_468)))
+         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_468)))
          {
             return;
          }
@@ -227,7 +227,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_468)))
+         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_468)))
          {
             return;
          }
@@ -244,7 +244,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_468)))
+         if (this.CheckDebugBreak("67cc2251-e756-4f16-bce3-d115897689c8", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_468)))
          {
             return;
          }
@@ -260,7 +260,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_469)))
+         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_469)))
          {
             return;
          }
@@ -275,7 +275,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_469)))
+         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_469)))
          {
             return;
          }
@@ -292,7 +292,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_469)))
+         if (this.CheckDebugBreak("67316d55-1d89-420c-9a8b-dbd5290b8014", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_469)))
          {
             return;
          }
@@ -308,7 +308,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_470)))
+         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_470)))
          {
             return;
          }
@@ -326,7 +326,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_470)))
+         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_470)))
          {
             return;
          }
@@ -342,7 +342,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_470)))
+         if (this.CheckDebugBreak("65567747-cd8d-4897-a315-bac61e9a67a1", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_470)))
          {
             return;
          }
@@ -362,7 +362,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("fa0260d3-0405-4f7b-8d51-ef6982afd634", "DC Set Dip Switch", new uScriptLogic.ContinueExecution(this.Relay_True_471)))
+         if (this.CheckDebugBreak("fa0260d3-0405-4f7b-8d51-ef6982afd634", "DC Set Dip Switch", new ContinueExecution(this.Relay_True_471)))
          {
             return;
          }
@@ -388,7 +388,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("fa0260d3-0405-4f7b-8d51-ef6982afd634", "DC Set Dip Switch", new uScriptLogic.ContinueExecution(this.Relay_False_471)))
+         if (this.CheckDebugBreak("fa0260d3-0405-4f7b-8d51-ef6982afd634", "DC Set Dip Switch", new ContinueExecution(this.Relay_False_471)))
          {
             return;
          }
@@ -409,7 +409,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_472)))
+         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_472)))
          {
             return;
          }
@@ -428,7 +428,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_472)))
+         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_472)))
          {
             return;
          }
@@ -444,7 +444,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_472)))
+         if (this.CheckDebugBreak("ca0ce412-37f3-48ec-a504-4a74a56733fc", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_472)))
          {
             return;
          }
@@ -460,7 +460,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_473)))
+         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_473)))
          {
             return;
          }
@@ -475,7 +475,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_473)))
+         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_473)))
          {
             return;
          }
@@ -493,7 +493,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_473)))
+         if (this.CheckDebugBreak("76a2c861-b49d-4d76-b925-5d1acc470c59", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_473)))
          {
             return;
          }
@@ -509,7 +509,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_474)))
+         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_474)))
          {
             return;
          }
@@ -524,7 +524,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_474)))
+         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_474)))
          {
             return;
          }
@@ -541,7 +541,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_474)))
+         if (this.CheckDebugBreak("2038ac87-4b88-4f60-a4e9-7a8a1dda7cea", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_474)))
          {
             return;
          }
@@ -557,7 +557,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_475)))
+         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_475)))
          {
             return;
          }
@@ -575,7 +575,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_475)))
+         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_475)))
          {
             return;
          }
@@ -591,7 +591,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_In_475)))
+         if (this.CheckDebugBreak("ec665fb4-017f-450a-b35b-20929bb0a9c5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_475)))
          {
             return;
          }
@@ -611,7 +611,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("cfe99d42-440d-42b8-ad70-91abf9cb268f", "DC Set Dip Switch", new uScriptLogic.ContinueExecution(this.Relay_True_476)))
+         if (this.CheckDebugBreak("cfe99d42-440d-42b8-ad70-91abf9cb268f", "DC Set Dip Switch", new ContinueExecution(this.Relay_True_476)))
          {
             return;
          }
@@ -636,7 +636,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("cfe99d42-440d-42b8-ad70-91abf9cb268f", "DC Set Dip Switch", new uScriptLogic.ContinueExecution(this.Relay_False_476)))
+         if (this.CheckDebugBreak("cfe99d42-440d-42b8-ad70-91abf9cb268f", "DC Set Dip Switch", new ContinueExecution(this.Relay_False_476)))
          {
             return;
          }
@@ -657,7 +657,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("9ce03baa-28d9-4db8-a1ad-b5a66e7425e4", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnAudioComplete_477)))
+         if (this.CheckDebugBreak("9ce03baa-28d9-4db8-a1ad-b5a66e7425e4", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_477)))
          {
             return;
          }
@@ -675,7 +675,7 @@ public partial class MuseumHall : uScriptLogic
    {
       if (this.relayCallCount++ < MaxRelayCallCount)
       {
-         if (this.CheckDebugBreak("9ce03baa-28d9-4db8-a1ad-b5a66e7425e4", "DC Show Dialog By Id", new uScriptLogic.ContinueExecution(this.Relay_OnClosed_477)))
+         if (this.CheckDebugBreak("9ce03baa-28d9-4db8-a1ad-b5a66e7425e4", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_477)))
          {
             return;
          }

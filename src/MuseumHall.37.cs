@@ -1,7 +1,4 @@
 using System;
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class MuseumHall : uScriptLogic {
    /// <summary>
    /// Each relay adds to the shared relayCallCount before it does any work; when the count reaches

@@ -29,7 +29,7 @@ public partial class MuseumHall : uScriptLogic
     /// <summary>
     /// Starts as Continue, so execution is not held back unless something changes this value first.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+    private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// Starts false, so no pause is requested when the scene first runs.
     /// </summary>

@@ -1,7 +1,3 @@
-using PixelCrushers.DialogueSystem;
-using CutScene;
-using DataContainer;
-using UserLogic;
 
 public partial class MuseumWarehouse : uScriptLogic
 {

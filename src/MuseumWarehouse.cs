@@ -23,7 +23,7 @@ public partial class MuseumWarehouse : uScriptLogic
    /// Defaults to Continue. Whatever sets this decides what the logic engine does after an event
    /// has been handled.
    /// </summary>
-   private ContinueExecution m_ContinueExecution = ContinueExecution.Continue; //Instructs the Logic Engine how to function once the event has been processed
+   private ContinueExecution m_ContinueExecution; //Instructs the Logic Engine how to function once the event has been processed
    /// <summary>
    /// Off by default. Turning it on does not change any of the values the scene uses.
    /// </summary>

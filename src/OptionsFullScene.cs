@@ -1,6 +1,6 @@
 using UnityEngine;
-using Scenes_en;
-using UITexts_en;
+using static Scenes_en;
+using static UITexts_en;
 
 public class OptionsFullScene : Options 
 {

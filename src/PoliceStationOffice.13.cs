@@ -13,7 +13,7 @@ public partial class PoliceStationOffice : uScriptLogic
         // Post-increment: the old value is compared and then the counter goes up. With
         // MaxRelayCallCount at 3, the calls seeing 0, 1 and 2 run, and the fourth logs the
         // warning. The counter goes up even when the body then stops at a debug break.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // CheckDebugBreak gets this method as its continuation. When it returns true, this
             // pass stops and the step is expected to run again through that delegate. The re-run
@@ -69,7 +69,7 @@ public partial class PoliceStationOffice : uScriptLogic
     {
         // This relay, OnDialogClosed_53 and In_53 share one debug GUID, so a breakpoint on the
         // Multi Dialogs node stops at any of its three entry points.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("229cd5bc-8d35-4f73-91cd-e6c6c7b25573", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_53)) == true)
             {
@@ -89,7 +89,7 @@ public partial class PoliceStationOffice : uScriptLogic
     {
         // Closing a dialog passes through the same recursion counter as the other Multi Dialogs
         // entries of this node.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("229cd5bc-8d35-4f73-91cd-e6c6c7b25573", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_53)) == true)
             {
@@ -113,7 +113,7 @@ public partial class PoliceStationOffice : uScriptLogic
     {
         // Entry point of dialog node 53. The only shown caller is orientation step 55, reached
         // from trigger 54.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("229cd5bc-8d35-4f73-91cd-e6c6c7b25573", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_53)) == true)
             {
@@ -147,7 +147,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_55()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("f40f20e1-f660-486e-8c37-041d5b3810ba", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_55)) == true)
             {
@@ -177,7 +177,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_56()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("aacb5f20-72b9-48ae-8720-5f66c2d0bff6", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_56)) == true)
             {
@@ -218,7 +218,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_58()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2a1ea9e3-50bf-4c06-9e29-6e23d1232a3c", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_58)) == true)
             {
@@ -236,7 +236,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_58()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2a1ea9e3-50bf-4c06-9e29-6e23d1232a3c", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_58)) == true)
             {
@@ -254,7 +254,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_58()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2a1ea9e3-50bf-4c06-9e29-6e23d1232a3c", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_58)) == true)
             {
@@ -277,7 +277,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_59()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("6a9ecb01-bf01-4157-95bb-a81a3c79324a", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_59)) == true)
             {
@@ -318,7 +318,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_61()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b029a418-9728-4994-bb72-3fa5ad2f03c9", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_61)) == true)
             {
@@ -336,7 +336,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_61()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b029a418-9728-4994-bb72-3fa5ad2f03c9", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_61)) == true)
             {
@@ -354,7 +354,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_61()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b029a418-9728-4994-bb72-3fa5ad2f03c9", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_61)) == true)
             {
@@ -386,7 +386,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_63()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("1fe29047-3b2f-4ec1-be76-21a408846f5d", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_63)) == true)
             {
@@ -404,7 +404,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_63()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("1fe29047-3b2f-4ec1-be76-21a408846f5d", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_63)) == true)
             {
@@ -422,7 +422,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_63()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("1fe29047-3b2f-4ec1-be76-21a408846f5d", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_63)) == true)
             {
@@ -443,7 +443,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_64()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("4fc7f0d6-1ba2-4f23-bb2a-268785bc9d1a", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_64)) == true)
             {
@@ -485,7 +485,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_66()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("6b429352-5c76-43ab-8d7f-5fd35a9ae047", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_66)) == true)
             {
@@ -515,7 +515,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("3240cb36-4205-43ea-a8ec-875141ab92ae", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_67)) == true)
             {
@@ -533,7 +533,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("3240cb36-4205-43ea-a8ec-875141ab92ae", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_67)) == true)
             {
@@ -551,7 +551,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("3240cb36-4205-43ea-a8ec-875141ab92ae", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_67)) == true)
             {
@@ -572,7 +572,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_68()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5f9fda68-c77c-418d-9ce4-c1b0434aae39", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_68)) == true)
             {
@@ -613,7 +613,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_70()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("dcae8bd4-761f-4819-bbf0-d2846e8b705d", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_70)) == true)
             {
@@ -631,7 +631,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_70()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("dcae8bd4-761f-4819-bbf0-d2846e8b705d", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_70)) == true)
             {
@@ -649,7 +649,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_70()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("dcae8bd4-761f-4819-bbf0-d2846e8b705d", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_70)) == true)
             {
@@ -670,7 +670,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_71()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("bbb1a132-4683-4a19-a5f9-03b4688cdaaa", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_71)) == true)
             {
@@ -700,7 +700,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_72()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("6c22b4bb-e375-4a8c-bbb2-9958bb947dc1", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_72)) == true)
             {
@@ -718,7 +718,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_72()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("6c22b4bb-e375-4a8c-bbb2-9958bb947dc1", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_72)) == true)
             {
@@ -736,7 +736,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_72()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("6c22b4bb-e375-4a8c-bbb2-9958bb947dc1", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_72)) == true)
             {
@@ -768,7 +768,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_74()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5016f808-958b-4bd0-88eb-2348153f4bbe", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_74)) == true)
             {
@@ -798,7 +798,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnSequenceFinished_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("16945c63-9479-4693-821d-856795536019", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_75)) == true)
             {
@@ -816,7 +816,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_OnDialogClosed_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("16945c63-9479-4693-821d-856795536019", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_75)) == true)
             {
@@ -834,7 +834,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("16945c63-9479-4693-821d-856795536019", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_75)) == true)
             {
@@ -866,7 +866,7 @@ public partial class PoliceStationOffice : uScriptLogic
 
     private void Relay_In_77()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("3a5a5815-82ec-4d32-8500-87aacb468c9c", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_77)) == true)
             {
@@ -913,7 +913,7 @@ public partial class PoliceStationOffice : uScriptLogic
     /// </summary>
     private void Relay_OnSequenceFinished_79()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("f230c4f5-fdc7-4327-a24f-ff4fe6071e2e", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_79)) == true)
             {

@@ -12,7 +12,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		{
 			// CheckDebugBreak returning true skips the node body. It is handed this same relay as
 			// the continuation, so a break resumes at this node rather than at the next one.
-			if (!base.CheckDebugBreak("fa9ba738-386b-4f11-b466-0e52a33bd8d3", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_183)))
+			if (!this.CheckDebugBreak("fa9ba738-386b-4f11-b466-0e52a33bd8d3", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_183)))
 			{
 				// Playback only starts here, and nothing in this method advances the chain. The
 				// audio source comes back through the out parameter and overwrites the field on
@@ -34,7 +34,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("d9799b29-5ef7-45ff-870a-87e303d76e92", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_184)))
+			if (!this.CheckDebugBreak("d9799b29-5ef7-45ff-870a-87e303d76e92", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_184)))
 			{
 				// The chain reaches node 125 only after clip 184 has finished, not when it starts.
 				this.Relay_In_125();
@@ -50,7 +50,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("d9799b29-5ef7-45ff-870a-87e303d76e92", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_184)))
+			if (!this.CheckDebugBreak("d9799b29-5ef7-45ff-870a-87e303d76e92", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_184)))
 			{
 				// Starting the clip does not move on; Relay_OnFinished_184 does that.
 				this.logic_DC_PlaySound_DC_PlaySound_184.In(this.logic_DC_PlaySound__audioClip_184, this.logic_DC_PlaySound__loop_184, out this.logic_DC_PlaySound__audioSource_184, this.logic_DC_PlaySound_disableControl_184);
@@ -66,7 +66,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("0914a5b1-894f-4542-9612-867eb701e614", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_185)))
+			if (!this.CheckDebugBreak("0914a5b1-894f-4542-9612-867eb701e614", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_185)))
 			{
 				// Node 182 waits for clip 185 to finish.
 				this.Relay_In_182();
@@ -82,7 +82,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("0914a5b1-894f-4542-9612-867eb701e614", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_185)))
+			if (!this.CheckDebugBreak("0914a5b1-894f-4542-9612-867eb701e614", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_185)))
 			{
 				// The next step comes from Relay_OnFinished_185, not from this call.
 				this.logic_DC_PlaySound_DC_PlaySound_185.In(this.logic_DC_PlaySound__audioClip_185, this.logic_DC_PlaySound__loop_185, out this.logic_DC_PlaySound__audioSource_185, this.logic_DC_PlaySound_disableControl_185);
@@ -98,7 +98,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("8c18eacd-f266-4219-a356-66109b201bde", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_186)))
+			if (!this.CheckDebugBreak("8c18eacd-f266-4219-a356-66109b201bde", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_OnFinished_186)))
 			{
 				// Node 133 waits for clip 186 to finish.
 				this.Relay_In_133();
@@ -114,7 +114,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("8c18eacd-f266-4219-a356-66109b201bde", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_186)))
+			if (!this.CheckDebugBreak("8c18eacd-f266-4219-a356-66109b201bde", "DC Play Sound", new PoliceStationOffice.ContinueExecution(this.Relay_In_186)))
 			{
 				// The next step comes from Relay_OnFinished_186, not from this call.
 				this.logic_DC_PlaySound_DC_PlaySound_186.In(this.logic_DC_PlaySound__audioClip_186, this.logic_DC_PlaySound__loop_186, out this.logic_DC_PlaySound__audioSource_186, this.logic_DC_PlaySound_disableControl_186);
@@ -130,7 +130,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("06ba7515-ed04-452c-b8cf-5edd6f2442a6", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_187)))
+			if (!this.CheckDebugBreak("06ba7515-ed04-452c-b8cf-5edd6f2442a6", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_187)))
 			{
 				// Arrival at the target is what triggers the orientation change; Relay_In_187
 				// itself does not.
@@ -147,7 +147,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("06ba7515-ed04-452c-b8cf-5edd6f2442a6", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_187)))
+			if (!this.CheckDebugBreak("06ba7515-ed04-452c-b8cf-5edd6f2442a6", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_187)))
 			{
 				// The walk starts here and the chain resumes from Relay_OnPointReached_187, so no
 				// Out is read.
@@ -164,7 +164,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("2c25939d-7400-4316-b9a2-ace05d257f30", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_188)))
+			if (!this.CheckDebugBreak("2c25939d-7400-4316-b9a2-ace05d257f30", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_188)))
 			{
 				this.logic_DC_PlayerOrientation_DC_PlayerOrientation_188.In(this.logic_DC_PlayerOrientation_orientation_188);
 				// Node 189 runs only if the orientation node set Out during In.
@@ -185,7 +185,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("25b6df6a-593a-43a7-9418-07623a1f0e42", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_189)))
+			if (!this.CheckDebugBreak("25b6df6a-593a-43a7-9418-07623a1f0e42", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_189)))
 			{
 				this.logic_DC_TimeDelay_DC_TimeDelay_189.In(this.logic_DC_TimeDelay_Duration_189, this.logic_DC_TimeDelay_disableControl_189);
 				// The flag is raised right after In so that later Relay_DrivenDelay_189 calls keep
@@ -245,7 +245,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("d34c9937-1645-4bad-b744-e3cbaff56320", "DC Play Music", new PoliceStationOffice.ContinueExecution(this.Relay_In_190)))
+			if (!this.CheckDebugBreak("d34c9937-1645-4bad-b744-e3cbaff56320", "DC Play Music", new PoliceStationOffice.ContinueExecution(this.Relay_In_190)))
 			{
 				// The random value that node 198 left in local_199 replaces firstStartTime on
 				// every entry. Any value set on the field beforehand never reaches the music node.
@@ -265,7 +265,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("c63e3b39-130f-4abe-83c6-338a57e46bfb", "DC Teleport Actor", new PoliceStationOffice.ContinueExecution(this.Relay_In_191)))
+			if (!this.CheckDebugBreak("c63e3b39-130f-4abe-83c6-338a57e46bfb", "DC Teleport Actor", new PoliceStationOffice.ContinueExecution(this.Relay_In_191)))
 			{
 				// The actor is placed first and the player after it, and each step runs only if
 				// the previous node set Out.
@@ -287,7 +287,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("0454b99f-1651-49ae-a6ec-1dfa0e9cba8c", "DC Player Teleport", new PoliceStationOffice.ContinueExecution(this.Relay_In_192)))
+			if (!this.CheckDebugBreak("0454b99f-1651-49ae-a6ec-1dfa0e9cba8c", "DC Player Teleport", new PoliceStationOffice.ContinueExecution(this.Relay_In_192)))
 			{
 				// Node 193 starts only after the player teleport reports Out.
 				this.logic_DC_PlayerTeleport_DC_PlayerTeleport_192.In(this.logic_DC_PlayerTeleport_position_192);
@@ -309,7 +309,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
 			// No node follows the actor's arrival. The call still counts toward the relay limit.
-			if (!base.CheckDebugBreak("f645497f-2ff6-4ea1-8978-16f321c37dc5", "DC Actor Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_193)))
+			if (!this.CheckDebugBreak("f645497f-2ff6-4ea1-8978-16f321c37dc5", "DC Actor Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_193)))
 			{
 			}
 		}
@@ -323,7 +323,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("f645497f-2ff6-4ea1-8978-16f321c37dc5", "DC Actor Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_193)))
+			if (!this.CheckDebugBreak("f645497f-2ff6-4ea1-8978-16f321c37dc5", "DC Actor Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_193)))
 			{
 				// The walk only starts here.
 				this.logic_DC_ActorGotoPoint_DC_ActorGotoPoint_193.In(this.logic_DC_ActorGotoPoint_actor_193, this.logic_DC_ActorGotoPoint_destination_193, this.logic_DC_ActorGotoPoint_time_193, this.logic_DC_ActorGotoPoint_walkAnim_193, this.logic_DC_ActorGotoPoint_autoCompose_193, this.logic_DC_ActorGotoPoint__disableControl_193);
@@ -346,7 +346,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("74ef5dc8-3a5b-4308-96b7-4bde9f16c25a", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_194)))
+			if (!this.CheckDebugBreak("74ef5dc8-3a5b-4308-96b7-4bde9f16c25a", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_194)))
 			{
 				this.logic_DC_TimeDelay_DC_TimeDelay_194.In(this.logic_DC_TimeDelay_Duration_194, this.logic_DC_TimeDelay_disableControl_194);
 				// The flag is raised so Relay_DrivenDelay_194 keeps driving this delay after In
@@ -388,7 +388,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("0c7e5aa9-9daf-4940-ae4a-1452fa9175cb", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_195)))
+			if (!this.CheckDebugBreak("0c7e5aa9-9daf-4940-ae4a-1452fa9175cb", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_OnPointReached_195)))
 			{
 				// Arrival at target 195 leads to the orientation change at node 197.
 				this.Relay_In_197();
@@ -404,7 +404,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("0c7e5aa9-9daf-4940-ae4a-1452fa9175cb", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_195)))
+			if (!this.CheckDebugBreak("0c7e5aa9-9daf-4940-ae4a-1452fa9175cb", "DC Player Goto Point", new PoliceStationOffice.ContinueExecution(this.Relay_In_195)))
 			{
 				// Nothing follows in this method; the chain resumes from Relay_OnPointReached_195.
 				this.logic_DC_PlayerGotoPoint_DC_PlayerGotoPoint_195.In(this.logic_DC_PlayerGotoPoint_target_195, this.logic_DC_PlayerGotoPoint_disableControl_195);
@@ -420,7 +420,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("96adc458-6c85-430a-b126-ba2f63c69dd2", "DC Change Actor Visibility", new PoliceStationOffice.ContinueExecution(this.Relay_In_196)))
+			if (!this.CheckDebugBreak("96adc458-6c85-430a-b126-ba2f63c69dd2", "DC Change Actor Visibility", new PoliceStationOffice.ContinueExecution(this.Relay_In_196)))
 			{
 				// Node 191 runs only after the visibility change reports Out. That starts the
 				// chain 191, 192, 193, 194, 195 and 197.
@@ -442,7 +442,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("7f753323-458c-462f-b10d-ea46c3e61fd6", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_197)))
+			if (!this.CheckDebugBreak("7f753323-458c-462f-b10d-ea46c3e61fd6", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_197)))
 			{
 				this.logic_DC_PlayerOrientation_DC_PlayerOrientation_197.In(this.logic_DC_PlayerOrientation_orientation_197);
 				bool nodeOut = this.logic_DC_PlayerOrientation_DC_PlayerOrientation_197.Out;
@@ -463,7 +463,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("4775c669-0ca4-4c1a-a988-107906304009", "Set Random Float", new PoliceStationOffice.ContinueExecution(this.Relay_In_198)))
+			if (!this.CheckDebugBreak("4775c669-0ca4-4c1a-a988-107906304009", "Set Random Float", new PoliceStationOffice.ContinueExecution(this.Relay_In_198)))
 			{
 				// The random value arrives through the out parameter and lands in the node's field
 				// first.
@@ -488,7 +488,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("1e74c6cc-78a9-45e6-90ee-7b182b77d2c8", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_200)))
+			if (!this.CheckDebugBreak("1e74c6cc-78a9-45e6-90ee-7b182b77d2c8", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_200)))
 			{
 				this.logic_DC_TimeDelay_DC_TimeDelay_200.In(this.logic_DC_TimeDelay_Duration_200, this.logic_DC_TimeDelay_disableControl_200);
 				// The flag is raised so Relay_DrivenDelay_200 keeps driving this delay after In
@@ -543,7 +543,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("075ab0b6-2e09-499e-af41-fcc0e0ffec83", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_201)))
+			if (!this.CheckDebugBreak("075ab0b6-2e09-499e-af41-fcc0e0ffec83", "DC Time Delay", new PoliceStationOffice.ContinueExecution(this.Relay_In_201)))
 			{
 				this.logic_DC_TimeDelay_DC_TimeDelay_201.In(this.logic_DC_TimeDelay_Duration_201, this.logic_DC_TimeDelay_disableControl_201);
 				// The flag is raised so Relay_DrivenDelay_201 keeps driving this delay after In
@@ -584,7 +584,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("552169e2-747b-4512-9bc8-85eba8b2a4d4", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_202)))
+			if (!this.CheckDebugBreak("552169e2-747b-4512-9bc8-85eba8b2a4d4", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_202)))
 			{
 				this.logic_DC_PlayerOrientation_DC_PlayerOrientation_202.In(this.logic_DC_PlayerOrientation_orientation_202);
 				bool nodeOut = this.logic_DC_PlayerOrientation_DC_PlayerOrientation_202.Out;
@@ -607,7 +607,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	/// </summary>
 	private void Relay_OnTrigger_203()
 	{
-		if (!base.CheckDebugBreak("bb75188b-3539-413c-8bac-a28ba9f9463c", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_203)))
+		if (!this.CheckDebugBreak("bb75188b-3539-413c-8bac-a28ba9f9463c", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_203)))
 		{
 			this.Relay_In_202();
 		}
@@ -618,7 +618,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		// No node follows the dialog's audio completing. The call still raises relayCallCount.
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_OnAudioComplete_204)))
+			if (!this.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_OnAudioComplete_204)))
 			{
 			}
 		}
@@ -633,7 +633,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		// No node follows the dialog closing, so this trigger's chain ends with node 204.
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_OnClosed_204)))
+			if (!this.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_OnClosed_204)))
 			{
 			}
 		}
@@ -647,7 +647,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_In_204)))
+			if (!this.CheckDebugBreak("ed47f7e0-9c66-47df-a03a-71c449a2d362", "DC Show Dialog By Id", new PoliceStationOffice.ContinueExecution(this.Relay_In_204)))
 			{
 				// All fourteen settings are passed on each entry, so changes to these fields take
 				// effect the next time the node runs.
@@ -664,7 +664,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("04163819-8d49-43d9-96bc-532fbd123aba", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_205)))
+			if (!this.CheckDebugBreak("04163819-8d49-43d9-96bc-532fbd123aba", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_205)))
 			{
 				this.logic_DC_PlayerOrientation_DC_PlayerOrientation_205.In(this.logic_DC_PlayerOrientation_orientation_205);
 				bool nodeOut = this.logic_DC_PlayerOrientation_DC_PlayerOrientation_205.Out;
@@ -684,7 +684,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	private void Relay_OnTrigger_206()
 	{
 		// This trigger bypasses the relay limit check; only the relays it calls are counted.
-		if (!base.CheckDebugBreak("776e9972-f57a-4784-bd84-0f64192ec023", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_206)))
+		if (!this.CheckDebugBreak("776e9972-f57a-4784-bd84-0f64192ec023", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_206)))
 		{
 			this.Relay_In_205();
 		}
@@ -694,7 +694,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("2875afe9-df68-495c-b6e7-e403565f6bb8", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_207)))
+			if (!this.CheckDebugBreak("2875afe9-df68-495c-b6e7-e403565f6bb8", "DC Change Player Orientation", new PoliceStationOffice.ContinueExecution(this.Relay_In_207)))
 			{
 				this.logic_DC_PlayerOrientation_DC_PlayerOrientation_207.In(this.logic_DC_PlayerOrientation_orientation_207);
 				bool nodeOut = this.logic_DC_PlayerOrientation_DC_PlayerOrientation_207.Out;
@@ -717,7 +717,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		{
 			// Nothing is wired after the sequence finishes. The call still counts toward the relay
 			// limit.
-			if (!base.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_OnSequenceFinished_208)))
+			if (!this.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_OnSequenceFinished_208)))
 			{
 			}
 		}
@@ -733,7 +733,7 @@ public partial class PoliceStationOffice : uScriptLogic
 		{
 			// Nothing is wired after a dialog in the sequence closes. The call still counts toward
 			// the relay limit.
-			if (!base.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_OnDialogClosed_208)))
+			if (!this.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_OnDialogClosed_208)))
 			{
 			}
 		}
@@ -747,7 +747,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	{
 		if (this.relayCallCount++ < PoliceStationOffice.MaxRelayCallCount)
 		{
-			if (!base.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_In_208)))
+			if (!this.CheckDebugBreak("5e6bf22c-c07e-4a1a-9690-97c8da593936", "DC Multi Dialogs Auto", new PoliceStationOffice.ContinueExecution(this.Relay_In_208)))
 			{
 				// The dialogsNum and idPrefix fields together pick which lines the sequence shows.
 				// Changing one without the other changes what is shown.
@@ -763,7 +763,7 @@ public partial class PoliceStationOffice : uScriptLogic
 	private void Relay_OnTrigger_209()
 	{
 		// This trigger bypasses the relay limit check; only relays 207 and 208 are counted.
-		if (!base.CheckDebugBreak("92dda347-5860-4879-bbc6-4603bc87785a", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_209)))
+		if (!this.CheckDebugBreak("92dda347-5860-4879-bbc6-4603bc87785a", "DC Player Activate Trigger", new PoliceStationOffice.ContinueExecution(this.Relay_OnTrigger_209)))
 		{
 			this.Relay_In_207();
 		}

@@ -23,7 +23,7 @@ public partial class PoliceStationOffice : uScriptLogic
    /// <summary>
    /// Execution state starts as Continue, so a new instance runs without waiting for anything.
    /// </summary>
-   private PoliceStationOffice.ContinueExecution m_ContinueExecution = PoliceStationOffice.ContinueExecution.Continue;
+   private PoliceStationOffice.ContinueExecution m_ContinueExecution;
    /// <summary>
    /// The breakpoint flag defaults to false, so a new instance starts with no breakpoint set.
    /// </summary>

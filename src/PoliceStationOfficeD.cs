@@ -2,10 +2,6 @@ using System;
 using System.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptCode;
-using uScriptAction;
-using uScriptCondition;
-using Event = uScriptAction.Event;
 
 
 /// <summary>

@@ -11,7 +11,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
         // The post-increment compares the old count, so a relay runs while fewer than
         // MaxRelayCallCount relays have passed. Every relay in this chain shares this one counter,
         // so a long dialog sequence uses up the same budget as a true loop.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // When a debug break is taken, this same relay is handed back as the continuation and
             // the node's In call is skipped until it resumes. Resuming counts against
@@ -39,7 +39,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("4b90ddb5-4801-4dbd-aa15-0e572324c6b7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_146)))
             {
@@ -59,7 +59,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("4b90ddb5-4801-4dbd-aa15-0e572324c6b7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_146)))
             {
@@ -78,7 +78,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("4b90ddb5-4801-4dbd-aa15-0e572324c6b7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_146)))
             {
@@ -95,7 +95,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_OnAudioComplete_147()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("98c344da-14f3-432c-8483-ae3d3ffd2d63", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_147)))
             {
@@ -114,7 +114,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_147()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("98c344da-14f3-432c-8483-ae3d3ffd2d63", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_147)))
             {
@@ -131,7 +131,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_147()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("98c344da-14f3-432c-8483-ae3d3ffd2d63", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_147)))
             {
@@ -167,7 +167,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_In_149()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2dad465b-361f-4d56-a79a-38dd48b57901", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_149)))
             {
@@ -192,7 +192,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_True_150()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ed186780-4275-427a-ab63-860a05c29d45", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_True_150)))
             {
@@ -213,7 +213,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_False_150()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ed186780-4275-427a-ab63-860a05c29d45", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_False_150)))
             {
@@ -229,7 +229,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_150()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("ed186780-4275-427a-ab63-860a05c29d45", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_In_150)))
             {
@@ -249,7 +249,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_OnAudioComplete_151()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("cbf73f0f-9825-40a5-93ef-8592798d7f31", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_151)))
             {
@@ -268,7 +268,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_151()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("cbf73f0f-9825-40a5-93ef-8592798d7f31", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_151)))
             {
@@ -285,7 +285,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_151()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("cbf73f0f-9825-40a5-93ef-8592798d7f31", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_151)))
             {
@@ -302,7 +302,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_OnAudioComplete_152()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("a4a43030-0f2b-46c1-8919-1f9ad0e8cc62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_152)))
             {
@@ -321,7 +321,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_152()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("a4a43030-0f2b-46c1-8919-1f9ad0e8cc62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_152)))
             {
@@ -337,7 +337,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_152()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("a4a43030-0f2b-46c1-8919-1f9ad0e8cc62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_152)))
             {
@@ -357,7 +357,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_In_153()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("a8235f17-fe59-4f82-96e1-d3227eabfd9a", "DC Time Delay", new ContinueExecution(this.Relay_In_153)))
             {
@@ -387,7 +387,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_153()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // This call has no debug-break check, so the polling cannot be paused by a breakpoint.
             // It still counts toward relayCallCount.
@@ -411,7 +411,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_OnAudioComplete_154()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5efbc87f-c630-4189-ba41-687f11b2c0d9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_154)))
             {
@@ -430,7 +430,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_154()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5efbc87f-c630-4189-ba41-687f11b2c0d9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_154)))
             {
@@ -447,7 +447,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_154()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("5efbc87f-c630-4189-ba41-687f11b2c0d9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_154)))
             {
@@ -464,7 +464,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_OnAudioComplete_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("9536a41a-4983-4cdf-b136-db5ba7a2b9ae", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_155)))
             {
@@ -483,7 +483,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("9536a41a-4983-4cdf-b136-db5ba7a2b9ae", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_155)))
             {
@@ -500,7 +500,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("9536a41a-4983-4cdf-b136-db5ba7a2b9ae", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_155)))
             {
@@ -529,7 +529,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_157()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("d7a5195d-842a-40ff-af3e-fee7bb060e98", "DC Goto Scene", new ContinueExecution(this.Relay_In_157)))
             {
@@ -551,7 +551,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnPointReached_158()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("33948196-8d51-457c-a164-07b15995c1c3", "DC Player Goto Point", new ContinueExecution(this.Relay_OnPointReached_158)))
             {
@@ -568,7 +568,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_158()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("33948196-8d51-457c-a164-07b15995c1c3", "DC Player Goto Point", new ContinueExecution(this.Relay_In_158)))
             {
@@ -586,7 +586,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_159()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("e976edab-6cf1-44cf-b5fe-914fc24d03ab", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_159)))
             {
@@ -612,7 +612,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnFinished_160()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2335ef2b-c2ed-4485-b888-0197a928b2a8", "DC Play Sound", new ContinueExecution(this.Relay_OnFinished_160)))
             {
@@ -628,7 +628,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_160()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("2335ef2b-c2ed-4485-b888-0197a928b2a8", "DC Play Sound", new ContinueExecution(this.Relay_In_160)))
             {
@@ -656,7 +656,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_161()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("8ee40d3b-82b4-46d1-9c15-8d339d0b2d79", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_161)))
             {
@@ -682,7 +682,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
     /// </summary>
     private void Relay_OnAnimationFinished_162()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b853da34-41bb-4c52-88ce-101aad7eb2a5", "DC Play Actor Animation", new ContinueExecution(this.Relay_OnAnimationFinished_162)))
             {
@@ -699,7 +699,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_162()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("b853da34-41bb-4c52-88ce-101aad7eb2a5", "DC Play Actor Animation", new ContinueExecution(this.Relay_In_162)))
             {
@@ -718,7 +718,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
     private void Relay_In_163()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (CheckDebugBreak("981ba4cc-103d-4bf7-986d-498d6fe1f69e", "DC Time Delay", new ContinueExecution(this.Relay_In_163)))
             {

@@ -37,7 +37,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
       {
          // When a debug break is taken, this relay is handed over as the continuation and the
          // method returns at once. The node only runs when that continuation is called back.
-         if (base.CheckDebugBreak("7a470eea-d5d5-4d23-b87b-4d3def9c63d7", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_164)))
+         if (this.CheckDebugBreak("7a470eea-d5d5-4d23-b87b-4d3def9c63d7", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_164)))
          {
             return;
          }
@@ -88,7 +88,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("cd61d92b-d325-4b88-8d06-f858d3e535ed", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_165)))
+         if (this.CheckDebugBreak("cd61d92b-d325-4b88-8d06-f858d3e535ed", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_165)))
          {
             return;
          }
@@ -107,7 +107,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("cd61d92b-d325-4b88-8d06-f858d3e535ed", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_165)))
+         if (this.CheckDebugBreak("cd61d92b-d325-4b88-8d06-f858d3e535ed", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_165)))
          {
             return;
          }
@@ -126,7 +126,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("d32bd162-f909-4a7e-8b99-49d18cf7778a", "DC Player Goto Point", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnPointReached_166)))
+         if (this.CheckDebugBreak("d32bd162-f909-4a7e-8b99-49d18cf7778a", "DC Player Goto Point", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnPointReached_166)))
          {
             return;
          }
@@ -145,7 +145,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("d32bd162-f909-4a7e-8b99-49d18cf7778a", "DC Player Goto Point", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_166)))
+         if (this.CheckDebugBreak("d32bd162-f909-4a7e-8b99-49d18cf7778a", "DC Player Goto Point", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_166)))
          {
             return;
          }
@@ -164,7 +164,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("acbdb478-ab0e-421c-929a-8d084be670ec", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_167)))
+         if (this.CheckDebugBreak("acbdb478-ab0e-421c-929a-8d084be670ec", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_167)))
          {
             return;
          }
@@ -182,7 +182,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("acbdb478-ab0e-421c-929a-8d084be670ec", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_167)))
+         if (this.CheckDebugBreak("acbdb478-ab0e-421c-929a-8d084be670ec", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_167)))
          {
             return;
          }
@@ -206,7 +206,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("8fe7e57a-c3ea-40c3-9fc0-fa1d4a363b8e", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_168)))
+         if (this.CheckDebugBreak("8fe7e57a-c3ea-40c3-9fc0-fa1d4a363b8e", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_168)))
          {
             return;
          }
@@ -246,7 +246,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("b1b4ece8-5bba-4670-ba80-805d0a8c33c7", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_169)))
+         if (this.CheckDebugBreak("b1b4ece8-5bba-4670-ba80-805d0a8c33c7", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_169)))
          {
             return;
          }
@@ -264,7 +264,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("b1b4ece8-5bba-4670-ba80-805d0a8c33c7", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_169)))
+         if (this.CheckDebugBreak("b1b4ece8-5bba-4670-ba80-805d0a8c33c7", "DC Play Actor Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_169)))
          {
             return;
          }
@@ -287,7 +287,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("618d35d8-66a5-41e3-ba32-bcda0945160a", "DC Remove Item from Inventory", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_170)))
+         if (this.CheckDebugBreak("618d35d8-66a5-41e3-ba32-bcda0945160a", "DC Remove Item from Inventory", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_170)))
          {
             return;
          }
@@ -313,7 +313,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("1b9ce483-b038-4a44-8eaa-5527ec72b31d", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_171)))
+         if (this.CheckDebugBreak("1b9ce483-b038-4a44-8eaa-5527ec72b31d", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_171)))
          {
             return;
          }
@@ -337,7 +337,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("1b9ce483-b038-4a44-8eaa-5527ec72b31d", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_171)))
+         if (this.CheckDebugBreak("1b9ce483-b038-4a44-8eaa-5527ec72b31d", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_171)))
          {
             return;
          }
@@ -359,7 +359,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       // This entry runs once when the scene starts. It has no relayCallCount check, so the
       // recursion limit only applies to the relays it calls.
-      if (base.CheckDebugBreak("38f46aad-7216-437e-92b7-209ad3087934", "DC Scene Start", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnStart_172)))
+      if (this.CheckDebugBreak("38f46aad-7216-437e-92b7-209ad3087934", "DC Scene Start", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnStart_172)))
       {
          return;
       }
@@ -380,7 +380,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_173)))
+         if (this.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_173)))
          {
             return;
          }
@@ -399,7 +399,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_173)))
+         if (this.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_173)))
          {
             return;
          }
@@ -416,7 +416,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_173)))
+         if (this.CheckDebugBreak("3a201852-49b9-492c-b5dc-ac4cd2d16865", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_173)))
          {
             return;
          }
@@ -436,7 +436,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("0889b4e4-ab8c-41c3-90f4-5352e1ab5df2", "DC Change Actor Visibility", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_174)))
+         if (this.CheckDebugBreak("0889b4e4-ab8c-41c3-90f4-5352e1ab5df2", "DC Change Actor Visibility", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_174)))
          {
             return;
          }
@@ -453,7 +453,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("5077cb57-c593-4c8a-801a-4ebc769fe501", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_175)))
+         if (this.CheckDebugBreak("5077cb57-c593-4c8a-801a-4ebc769fe501", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_175)))
          {
             return;
          }
@@ -471,7 +471,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("5077cb57-c593-4c8a-801a-4ebc769fe501", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_175)))
+         if (this.CheckDebugBreak("5077cb57-c593-4c8a-801a-4ebc769fe501", "DC Set Dip Switch", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_175)))
          {
             return;
          }
@@ -488,7 +488,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("c5b261a3-3137-43fe-bcc8-bd6c9960e743", "DC Play Player Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_176)))
+         if (this.CheckDebugBreak("c5b261a3-3137-43fe-bcc8-bd6c9960e743", "DC Play Player Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnAnimationFinished_176)))
          {
             return;
          }
@@ -507,7 +507,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("c5b261a3-3137-43fe-bcc8-bd6c9960e743", "DC Play Player Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_176)))
+         if (this.CheckDebugBreak("c5b261a3-3137-43fe-bcc8-bd6c9960e743", "DC Play Player Animation", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_176)))
          {
             return;
          }
@@ -526,7 +526,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_177)))
+         if (this.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_True_177)))
          {
             return;
          }
@@ -545,7 +545,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_177)))
+         if (this.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_False_177)))
          {
             return;
          }
@@ -561,7 +561,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_177)))
+         if (this.CheckDebugBreak("feff2b96-0ebb-48c5-a338-202bc6c7b99f", "DC Compare Dip Switch State", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_177)))
          {
             return;
          }
@@ -580,7 +580,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("2e8c014a-aa66-49d4-a936-2e992c1de5fd", "DC Play Sound", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnFinished_178)))
+         if (this.CheckDebugBreak("2e8c014a-aa66-49d4-a936-2e992c1de5fd", "DC Play Sound", new PoliceStationOfficeDay.ContinueExecution(this.Relay_OnFinished_178)))
          {
             return;
          }
@@ -598,7 +598,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("2e8c014a-aa66-49d4-a936-2e992c1de5fd", "DC Play Sound", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_178)))
+         if (this.CheckDebugBreak("2e8c014a-aa66-49d4-a936-2e992c1de5fd", "DC Play Sound", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_178)))
          {
             return;
          }
@@ -626,7 +626,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("c037fb54-36c4-4a59-9e92-c8099bf8ea6a", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_179)))
+         if (this.CheckDebugBreak("c037fb54-36c4-4a59-9e92-c8099bf8ea6a", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_179)))
          {
             return;
          }
@@ -669,7 +669,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("31be5445-c4d0-4dc6-a46e-c8b50e10ba57", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_180)))
+         if (this.CheckDebugBreak("31be5445-c4d0-4dc6-a46e-c8b50e10ba57", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_180)))
          {
             return;
          }
@@ -693,7 +693,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("ce393e05-659e-41cc-b511-014ec70956ff", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_181)))
+         if (this.CheckDebugBreak("ce393e05-659e-41cc-b511-014ec70956ff", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_181)))
          {
             return;
          }
@@ -717,7 +717,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("79a6ed6c-2c2c-4bb3-9bda-9f4dda92b16b", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_182)))
+         if (this.CheckDebugBreak("79a6ed6c-2c2c-4bb3-9bda-9f4dda92b16b", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_182)))
          {
             return;
          }
@@ -741,7 +741,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("9db7c365-8d23-4a75-b177-b405c9ab8690", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_183)))
+         if (this.CheckDebugBreak("9db7c365-8d23-4a75-b177-b405c9ab8690", "DC Time Delay", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_183)))
          {
             return;
          }
@@ -782,7 +782,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if (this.relayCallCount++ < PoliceStationOfficeDay.MaxRelayCallCount)
       {
-         if (base.CheckDebugBreak("8fb64c8b-0c92-44cb-b10e-a3454a856fa6", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_184)))
+         if (this.CheckDebugBreak("8fb64c8b-0c92-44cb-b10e-a3454a856fa6", "DC Change Actor Frame", new PoliceStationOfficeDay.ContinueExecution(this.Relay_In_184)))
          {
             return;
          }

@@ -5,9 +5,6 @@ using UnityEngine;
 
 using Object = UnityEngine.Object;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class PoliceStationOfficeDay : uScriptLogic
 {
    private void Relay_In_211()

@@ -1,7 +1,4 @@
 using System;
-[System.Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 
 public partial class PoliceStationOfficeDay : uScriptLogic
 {

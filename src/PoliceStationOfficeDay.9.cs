@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using UnityEngine;
 
-using uScriptRuntime;
 
 public partial class PoliceStationOfficeDay : uScriptLogic
 {

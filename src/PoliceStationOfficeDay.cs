@@ -27,7 +27,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    /// <summary>
    /// The graph starts in WaitingOnEvent, so no continuation is pending until an event moves it on.
    /// </summary>
-   private ContinueExecution m_ContinueExecution = ContinueExecution.WaitingOnEvent;
+   private ContinueExecution m_ContinueExecution;
 
 
    // Debug

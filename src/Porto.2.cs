@@ -1,10 +1,7 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[System.Serializable]
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
 public partial class Porto : uScriptLogic
 {
 

@@ -15,7 +15,7 @@ public partial class Porto : uScriptLogic
         {
             // When the debugger break fires, the node is skipped for now. ContinueExecution is
             // handed this same relay so the step can run again when execution resumes.
-            if ( CheckDebugBreak( "9c7f96ae-c413-47cf-898a-9e408cb008ae", "DC Show Dialog By Id", ContinueExecution( Relay_In_43 ) ) )
+            if ( CheckDebugBreak( "9c7f96ae-c413-47cf-898a-9e408cb008ae", "DC Show Dialog By Id", new ContinueExecution( Relay_In_43 ) ) )
             {
                 return;
             }
@@ -39,7 +39,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", ContinueExecution( Relay_OnAudioComplete_44 ) ) )
+            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", new ContinueExecution( Relay_OnAudioComplete_44 ) ) )
             {
                 return;
             }
@@ -60,7 +60,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", ContinueExecution( Relay_OnClosed_44 ) ) )
+            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", new ContinueExecution( Relay_OnClosed_44 ) ) )
             {
                 return;
             }
@@ -79,7 +79,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", ContinueExecution( Relay_In_44 ) ) )
+            if ( CheckDebugBreak( "dd5788ab-e24e-46c4-b6fb-a39d701cd0e5", "DC Show Dialog By Id", new ContinueExecution( Relay_In_44 ) ) )
             {
                 return;
             }
@@ -101,7 +101,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", ContinueExecution( Relay_OnAudioComplete_45 ) ) )
+            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", new ContinueExecution( Relay_OnAudioComplete_45 ) ) )
             {
                 return;
             }
@@ -122,7 +122,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", ContinueExecution( Relay_OnClosed_45 ) ) )
+            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", new ContinueExecution( Relay_OnClosed_45 ) ) )
             {
                 return;
             }
@@ -142,7 +142,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", ContinueExecution( Relay_In_45 ) ) )
+            if ( CheckDebugBreak( "d2774bc9-9ba0-48e1-a47d-bc1afd284d82", "DC Show Dialog By Id", new ContinueExecution( Relay_In_45 ) ) )
             {
                 return;
             }
@@ -160,7 +160,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "5c3f2f07-0067-4d84-8d05-5dce34654580", "DC Add Image", ContinueExecution( Relay_In_47 ) ) )
+            if ( CheckDebugBreak( "5c3f2f07-0067-4d84-8d05-5dce34654580", "DC Add Image", new ContinueExecution( Relay_In_47 ) ) )
             {
                 return;
             }
@@ -199,7 +199,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "57f24363-a829-454c-9c40-7c991c045e26", "DC Remove Image", ContinueExecution( Relay_In_48 ) ) )
+            if ( CheckDebugBreak( "57f24363-a829-454c-9c40-7c991c045e26", "DC Remove Image", new ContinueExecution( Relay_In_48 ) ) )
             {
                 return;
             }
@@ -235,7 +235,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "54025d14-4f75-4df8-8014-c68a0ed46a45", "DC Tween Image", ContinueExecution( Relay_OnFinished_49 ) ) )
+            if ( CheckDebugBreak( "54025d14-4f75-4df8-8014-c68a0ed46a45", "DC Tween Image", new ContinueExecution( Relay_OnFinished_49 ) ) )
             {
                 return;
             }
@@ -257,7 +257,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "54025d14-4f75-4df8-8014-c68a0ed46a45", "DC Tween Image", ContinueExecution( Relay_In_49 ) ) )
+            if ( CheckDebugBreak( "54025d14-4f75-4df8-8014-c68a0ed46a45", "DC Tween Image", new ContinueExecution( Relay_In_49 ) ) )
             {
                 return;
             }
@@ -292,7 +292,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", ContinueExecution( Relay_OnAudioComplete_51 ) ) )
+            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", new ContinueExecution( Relay_OnAudioComplete_51 ) ) )
             {
                 return;
             }
@@ -312,7 +312,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", ContinueExecution( Relay_OnClosed_51 ) ) )
+            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", new ContinueExecution( Relay_OnClosed_51 ) ) )
             {
                 return;
             }
@@ -331,7 +331,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", ContinueExecution( Relay_In_51 ) ) )
+            if ( CheckDebugBreak( "dc11cbbf-44e2-402e-ae05-eeb6353e841d", "DC Show Dialog By Id", new ContinueExecution( Relay_In_51 ) ) )
             {
                 return;
             }
@@ -353,7 +353,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "1c06fa56-e3cc-44cb-b8a0-9bd76b7cb2e6", "DC Play Sound", ContinueExecution( Relay_OnFinished_52 ) ) )
+            if ( CheckDebugBreak( "1c06fa56-e3cc-44cb-b8a0-9bd76b7cb2e6", "DC Play Sound", new ContinueExecution( Relay_OnFinished_52 ) ) )
             {
                 return;
             }
@@ -375,7 +375,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "1c06fa56-e3cc-44cb-b8a0-9bd76b7cb2e6", "DC Play Sound", ContinueExecution( Relay_In_52 ) ) )
+            if ( CheckDebugBreak( "1c06fa56-e3cc-44cb-b8a0-9bd76b7cb2e6", "DC Play Sound", new ContinueExecution( Relay_In_52 ) ) )
             {
                 return;
             }
@@ -398,7 +398,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "a7ebee03-82ca-460a-9d15-af9d98bd86d1", "DC Remove Image", ContinueExecution( Relay_In_53 ) ) )
+            if ( CheckDebugBreak( "a7ebee03-82ca-460a-9d15-af9d98bd86d1", "DC Remove Image", new ContinueExecution( Relay_In_53 ) ) )
             {
                 return;
             }
@@ -432,7 +432,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "b7805531-7656-4cbc-ac49-04c117043161", "DC Tween Image", ContinueExecution( Relay_OnFinished_54 ) ) )
+            if ( CheckDebugBreak( "b7805531-7656-4cbc-ac49-04c117043161", "DC Tween Image", new ContinueExecution( Relay_OnFinished_54 ) ) )
             {
                 return;
             }
@@ -453,7 +453,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "b7805531-7656-4cbc-ac49-04c117043161", "DC Tween Image", ContinueExecution( Relay_In_54 ) ) )
+            if ( CheckDebugBreak( "b7805531-7656-4cbc-ac49-04c117043161", "DC Tween Image", new ContinueExecution( Relay_In_54 ) ) )
             {
                 return;
             }
@@ -482,7 +482,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", ContinueExecution( Relay_OnAudioComplete_57 ) ) )
+            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", new ContinueExecution( Relay_OnAudioComplete_57 ) ) )
             {
                 return;
             }
@@ -502,7 +502,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", ContinueExecution( Relay_OnClosed_57 ) ) )
+            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", new ContinueExecution( Relay_OnClosed_57 ) ) )
             {
                 return;
             }
@@ -520,7 +520,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", ContinueExecution( Relay_In_57 ) ) )
+            if ( CheckDebugBreak( "bbbabde2-f2c0-4838-ac9e-bd0ecbc62aaa", "DC Show Dialog By Id", new ContinueExecution( Relay_In_57 ) ) )
             {
                 return;
             }
@@ -541,7 +541,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "a0455467-6b4f-4b41-9ab6-e0b3b1ddbbc3", "DC Add Image", ContinueExecution( Relay_In_58 ) ) )
+            if ( CheckDebugBreak( "a0455467-6b4f-4b41-9ab6-e0b3b1ddbbc3", "DC Add Image", new ContinueExecution( Relay_In_58 ) ) )
             {
                 return;
             }
@@ -575,7 +575,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "929e7ff7-439f-4b0d-9ef8-7e58c6b8e512", "DC Play Music", ContinueExecution( Relay_In_59 ) ) )
+            if ( CheckDebugBreak( "929e7ff7-439f-4b0d-9ef8-7e58c6b8e512", "DC Play Music", new ContinueExecution( Relay_In_59 ) ) )
             {
                 return;
             }
@@ -595,7 +595,7 @@ public partial class Porto : uScriptLogic
     /// </summary>
     void Relay_OnTouchBegan_61()
     {
-        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", ContinueExecution( Relay_OnTouchBegan_61 ) ) )
+        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", new ContinueExecution( Relay_OnTouchBegan_61 ) ) )
         {
             return;
         }
@@ -607,7 +607,7 @@ public partial class Porto : uScriptLogic
 
     void Relay_OnTouchMoved_61()
     {
-        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", ContinueExecution( Relay_OnTouchMoved_61 ) ) )
+        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", new ContinueExecution( Relay_OnTouchMoved_61 ) ) )
         {
             return;
         }
@@ -618,7 +618,7 @@ public partial class Porto : uScriptLogic
 
     void Relay_OnTouchStationary_61()
     {
-        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", ContinueExecution( Relay_OnTouchStationary_61 ) ) )
+        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", new ContinueExecution( Relay_OnTouchStationary_61 ) ) )
         {
             return;
         }
@@ -632,7 +632,7 @@ public partial class Porto : uScriptLogic
     /// </summary>
     void Relay_OnTouchEnded_61()
     {
-        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", ContinueExecution( Relay_OnTouchEnded_61 ) ) )
+        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", new ContinueExecution( Relay_OnTouchEnded_61 ) ) )
         {
             return;
         }
@@ -649,7 +649,7 @@ public partial class Porto : uScriptLogic
     /// </summary>
     void Relay_OnTouchCanceled_61()
     {
-        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", ContinueExecution( Relay_OnTouchCanceled_61 ) ) )
+        if ( CheckDebugBreak( "cc062d0b-2780-47b7-b799-4f79f7d76c6b", "Touch Events", new ContinueExecution( Relay_OnTouchCanceled_61 ) ) )
         {
             return;
         }
@@ -665,7 +665,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "08619728-56a2-42f3-808b-ed888c2b9325", "Compare Int", ContinueExecution( Relay_In_63 ) ) )
+            if ( CheckDebugBreak( "08619728-56a2-42f3-808b-ed888c2b9325", "Compare Int", new ContinueExecution( Relay_In_63 ) ) )
             {
                 return;
             }
@@ -697,7 +697,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "12c94ca1-9087-4691-adfd-0e3340fb0473", "DC Goto Scene", ContinueExecution( Relay_In_64 ) ) )
+            if ( CheckDebugBreak( "12c94ca1-9087-4691-adfd-0e3340fb0473", "DC Goto Scene", new ContinueExecution( Relay_In_64 ) ) )
             {
                 return;
             }
@@ -718,7 +718,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "be42a421-6c4b-4692-bdf3-34bd6126bab3", "DC Set Dip Switch", ContinueExecution( Relay_True_65 ) ) )
+            if ( CheckDebugBreak( "be42a421-6c4b-4692-bdf3-34bd6126bab3", "DC Set Dip Switch", new ContinueExecution( Relay_True_65 ) ) )
             {
                 return;
             }
@@ -748,7 +748,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "be42a421-6c4b-4692-bdf3-34bd6126bab3", "DC Set Dip Switch", ContinueExecution( Relay_False_65 ) ) )
+            if ( CheckDebugBreak( "be42a421-6c4b-4692-bdf3-34bd6126bab3", "DC Set Dip Switch", new ContinueExecution( Relay_False_65 ) ) )
             {
                 return;
             }
@@ -775,7 +775,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "87d65b9f-3d2f-41a0-8ac1-53cf518d9e03", "DC Set Dip Switch", ContinueExecution( Relay_True_66 ) ) )
+            if ( CheckDebugBreak( "87d65b9f-3d2f-41a0-8ac1-53cf518d9e03", "DC Set Dip Switch", new ContinueExecution( Relay_True_66 ) ) )
             {
                 return;
             }
@@ -793,7 +793,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "87d65b9f-3d2f-41a0-8ac1-53cf518d9e03", "DC Set Dip Switch", ContinueExecution( Relay_False_66 ) ) )
+            if ( CheckDebugBreak( "87d65b9f-3d2f-41a0-8ac1-53cf518d9e03", "DC Set Dip Switch", new ContinueExecution( Relay_False_66 ) ) )
             {
                 return;
             }
@@ -815,7 +815,7 @@ public partial class Porto : uScriptLogic
     {
         if ( relayCallCount++ < MaxRelayCallCount )
         {
-            if ( CheckDebugBreak( "7faee2fc-0d5e-4adf-9a6e-853bdd76fa72", "DC Time Delay", ContinueExecution( Relay_In_136 ) ) )
+            if ( CheckDebugBreak( "7faee2fc-0d5e-4adf-9a6e-853bdd76fa72", "DC Time Delay", new ContinueExecution( Relay_In_136 ) ) )
             {
                 return;
             }

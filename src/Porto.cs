@@ -20,7 +20,7 @@ private uScript_GUI thisScriptsOnGuiListener = null;
 /// The graph starts out waiting on input rather than running, so nothing proceeds until an event
 /// arrives.
 /// </summary>
-private ContinueExecution m_ContinueExecution = ContinueExecution.WaitingOnInput;
+private ContinueExecution m_ContinueExecution;
 private bool m_Breakpoint = false;
 /// <summary>
 /// Counter paired with MaxRelayCallCount. Zero is its only starting value in this class.

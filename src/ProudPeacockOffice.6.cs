@@ -1,25 +1,6 @@
 using System;
 using UnityEngine;
 using System.Xml.Serialization;
-using MoonSharp.Interpreter.Interop;
-using _ARCADE.Scripts;
-using _ARCADE.Scripts.SceneManager;
-using _ARCADE.Scripts.Dialog;
-using _ARCADE.Scripts.LMS;
-using _ARCADE.Scripts.SecondScreen;
-using _ARCADE.Scripts.Inventory;
-using _ARCADE.Scripts.GameEvent;
-using _ARCADE.Scripts.Arcade;
-using _ARCADE.Scripts.Dialog.Graph.Runtime;
-using _ARCADE.Scripts.NoteTabletApp;
-using _ARCADE.Scripts.NoteTabletApp.Data;
-using _ARCADE.Scripts.NoteTabletApp.UI;
-using _ARCADE.Scripts.Actor;
-using _ARCADE.Scripts.SceneManager.Graph.Runtime;
-using _ARCADE.Scripts.Arcade.Created_Graph;
-using _ARCADE.Scripts.Switches;
-using _ARCADE.Scripts.Inventory.Graph.Runtime;
-using _ARCADE.Scripts.Dialog.Observer;
 public partial class ProudPeacockOffice : uScriptLogic
 {
    /// <summary>

@@ -1,12 +1,3 @@
-using Assets.Scripts.uScriptExtension.Norredex;
-using Assets.Scripts.uScriptExtension.Norredex.Attributes;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.ActorActions;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.Computation;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.Control;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.DiscourseSystem;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.Player;
-using Assets.Scripts.uScriptExtension.Norredex.Nodes.SceneManipulation;
-using Assets.Scripts.uScriptExtension.Norredex.Types;
 using UnityEngine;
 
 [FriendlyName("Untitled", "")]

@@ -3,9 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class ProudPeacockPub : uScriptLogic
 {
    /// <summary>

@@ -1,11 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 using Object = System.Object;
-using uScript;
-using uScriptAct;
 
 
 public partial class ProudPeacockPub : uScriptLogic

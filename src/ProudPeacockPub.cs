@@ -24,7 +24,7 @@ using UnityEngine;
         /// <summary>
         /// Every new instance starts in the Continue state of the nested ContinueExecution type.
         /// </summary>
-        ProudPeacockPub.ContinueExecution m_ContinueExecution = ProudPeacockPub.ContinueExecution.Continue;
+        ProudPeacockPub.ContinueExecution m_ContinueExecution;
 
         //pointers to per node local variables
         private Boolean m_Breakpoint = false;

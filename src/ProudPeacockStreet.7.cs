@@ -13,9 +13,6 @@ using Guid = System.Guid;
 using UnityEngine;
 #pragma warning disable 0219, 0414
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 
 public partial class ProudPeacockStreet  : uScriptLogic
 {

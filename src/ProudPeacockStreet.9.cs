@@ -1,8 +1,4 @@
-using System.Collections;using System.Collections.Generic;using DarkTonic.MasterAudio;using uScriptAct;using Daikon;using System;using System.Collections.Generic;using Daikon;
-using PixelCrushers.DialogueSystem.UnityGUI;
-using PixelCrushers.DialogueSystem;[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
-[System.Serializable]
+using System.Collections;using System.Collections.Generic;using System;using System.Collections.Generic;
 public partial class ProudPeacockStreet : uScriptLogic
 {
    private void Relay_In_74()

@@ -23,7 +23,7 @@ public partial class ProudPeacockStreet : uScriptLogic
     /// <summary>
     /// New instances start with ContinueExecution.Once rather than any other member of that enum.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Once;
+    private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// The breakpoint flag starts off, so a fresh graph does not stop at a breakpoint until
     /// something sets this to true.

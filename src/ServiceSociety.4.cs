@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class ServiceSociety : uScriptLogic
 {
 	public void OnDestroy()

@@ -22,7 +22,7 @@ public partial class ServiceSociety : uScriptLogic
    /// <summary>
    /// Execution starts in Continuously mode, and the breakpoint flag below starts off.
    /// </summary>
-   private ServiceSociety.ContinueExecution m_ContinueExecution = ServiceSociety.ContinueExecution.Continuously;
+   private ServiceSociety.ContinueExecution m_ContinueExecution;
    
    private bool m_Breakpoint = false;
    

@@ -1,7 +1,3 @@
-using DataManager_Namespace;
-using MiniGame_Lib;
-using Scenes_Namespace;
-using Sound_Lib;
 using System;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using Puppet_Lib;
 using System;
 using UnityEngine;
 

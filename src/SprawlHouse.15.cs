@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using UswNodeDescriptors;
-using Graphs;
 
 public partial class SprawlHouse : uScriptLogic
 {

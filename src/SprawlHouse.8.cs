@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using MonoBehaviour = UnityEngine.MonoBehaviour;
-using UnityEngine.EventSystems;
 
 public partial class SprawlHouse : uScriptLogic
 {

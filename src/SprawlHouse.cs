@@ -25,7 +25,7 @@ public partial class SprawlHouse : uScriptLogic
 
     // Disable the unused variable warning
 #pragma warning disable 414
-    SprawlHouse.ContinueExecution m_ContinueExecution = SprawlHouse.ContinueExecution.Continue;
+    SprawlHouse.ContinueExecution m_ContinueExecution;
 #pragma warning restore 414
 
     /// <summary>

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 
 
-[FriendlyNameAttribute("", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class SprawlStreet : uScriptLogic {
    /// <summary>
    /// Runs when Unity destroys the scene object. UnregisterEventListeners runs first, then every

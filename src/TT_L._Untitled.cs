@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class TeletaTowerLibrary : uScriptLogic
 {
    #pragma warning disable 162

@@ -9,7 +9,7 @@ using System;
 /// 0.5 s, and goes to the map, so the scene can only end that way.
 /// </summary>
 [System.Serializable]
-[FriendlyNameAttribute("", ""),NodePathAttribute("Graphs")]
+[FriendlyNameAttribute("", ""),NodePath("Graphs")]
 public class Taxi : uScriptLogic
 {
    /// <summary>

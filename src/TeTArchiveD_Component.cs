@@ -1,4 +1,3 @@
-using uScript;
 using System;
 using System.Xml.Serialization;
 

@@ -1,5 +1,3 @@
-using Entwine;
-using Entwine.Runtime;
 
 public partial class TeTArchive_File : uScriptLogic
 {

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using uScriptSupport;
 #endregion
 
 public partial class TeTArchive_File : uScriptLogic

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using PixelCrushers.DialogueSystem;
 public partial class TeTHall: uScriptLogic
 {
    

@@ -1,11 +1,5 @@
 using System;
 using Object = UnityEngine.Object;
-using uScript_Conditionals;
-using uScript_MixedConditionals;
-using uScript_Expressions;
-using uScript_Literals;
-using uScript_Actions;
-using uScriptCode;
 
 public partial class TeTHall : uScriptLogic
 {

@@ -8,7 +8,7 @@ public partial class TeTHall : uScriptLogic
         // is spent. Because the test uses the value before the increment, a MaxRelayCallCount of 3
         // lets calls 0, 1 and 2 through, and the fourth only logs. Once the limit is reached, the
         // rest of the chain is cut off here.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("c13294a6-0925-4276-a496-b5e1e9516302", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_143))) return;
@@ -33,7 +33,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_144()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("43d659b2-3e38-422a-8149-d9243bf95c33", "DC Compare Inventory Item", new ContinueExecution(this.Relay_True_144))) return;
@@ -55,7 +55,7 @@ public partial class TeTHall : uScriptLogic
     /// </summary>
     private void Relay_False_144()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("43d659b2-3e38-422a-8149-d9243bf95c33", "DC Compare Inventory Item", new ContinueExecution(this.Relay_False_144))) return;
@@ -70,7 +70,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_144()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("43d659b2-3e38-422a-8149-d9243bf95c33", "DC Compare Inventory Item", new ContinueExecution(this.Relay_In_144))) return;
@@ -93,7 +93,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnSequenceFinished_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("6d641144-f518-41c2-9643-d32c6222c86b", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnSequenceFinished_146))) return;
@@ -108,7 +108,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnDialogClosed_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("6d641144-f518-41c2-9643-d32c6222c86b", "DC Multi Dialogs", new ContinueExecution(this.Relay_OnDialogClosed_146))) return;
@@ -123,7 +123,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_146()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("6d641144-f518-41c2-9643-d32c6222c86b", "DC Multi Dialogs", new ContinueExecution(this.Relay_In_146))) return;
@@ -163,7 +163,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_148()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("2d3efc2a-dc0a-4b61-9f2c-af4ec10ded13", "DC Compare Inventory Item", new ContinueExecution(this.Relay_True_148))) return;
@@ -182,7 +182,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_False_148()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("2d3efc2a-dc0a-4b61-9f2c-af4ec10ded13", "DC Compare Inventory Item", new ContinueExecution(this.Relay_False_148))) return;
@@ -197,7 +197,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_148()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("2d3efc2a-dc0a-4b61-9f2c-af4ec10ded13", "DC Compare Inventory Item", new ContinueExecution(this.Relay_In_148))) return;
@@ -218,7 +218,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_153()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("397c3977-3f24-4ffb-ada8-febd11be6f8a", "DC Compare Inventory Item", new ContinueExecution(this.Relay_True_153))) return;
@@ -237,7 +237,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_False_153()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("397c3977-3f24-4ffb-ada8-febd11be6f8a", "DC Compare Inventory Item", new ContinueExecution(this.Relay_False_153))) return;
@@ -252,7 +252,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_153()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("397c3977-3f24-4ffb-ada8-febd11be6f8a", "DC Compare Inventory Item", new ContinueExecution(this.Relay_In_153))) return;
@@ -283,7 +283,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnAudioComplete_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("c544d917-4594-46e4-8628-3b394afcd443", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_155))) return;
@@ -298,7 +298,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnClosed_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("c544d917-4594-46e4-8628-3b394afcd443", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_155))) return;
@@ -313,7 +313,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_155()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("c544d917-4594-46e4-8628-3b394afcd443", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_155))) return;
@@ -338,7 +338,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_157()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("5efb97a6-ed84-4df7-adc9-380632b12af3", "DC Compare Inventory Item", new ContinueExecution(this.Relay_True_157))) return;
@@ -358,7 +358,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_False_157()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("5efb97a6-ed84-4df7-adc9-380632b12af3", "DC Compare Inventory Item", new ContinueExecution(this.Relay_False_157))) return;
@@ -373,7 +373,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_157()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("5efb97a6-ed84-4df7-adc9-380632b12af3", "DC Compare Inventory Item", new ContinueExecution(this.Relay_In_157))) return;
@@ -404,7 +404,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_160()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("e79d38d0-c889-400f-9212-69427974f444", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_True_160))) return;
@@ -424,7 +424,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_False_160()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("e79d38d0-c889-400f-9212-69427974f444", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_False_160))) return;
@@ -443,7 +443,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_160()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("e79d38d0-c889-400f-9212-69427974f444", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_In_160))) return;
@@ -463,7 +463,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_161()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("9bdcac22-5d27-47b1-ac5c-8bd56da1740d", "DC Set Dip Switch", new ContinueExecution(this.Relay_True_161))) return;
@@ -488,7 +488,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_False_161()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("9bdcac22-5d27-47b1-ac5c-8bd56da1740d", "DC Set Dip Switch", new ContinueExecution(this.Relay_False_161))) return;
@@ -512,7 +512,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_162()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("08b7be62-3bfc-4111-b766-b06e136cd920", "DC Change Actor Frame", new ContinueExecution(this.Relay_In_162))) return;
@@ -543,7 +543,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnPointReached_164()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("d1bfbe82-1cca-4fc1-ba4a-74bcc9e6f5ec", "DC Player Goto Point", new ContinueExecution(this.Relay_OnPointReached_164))) return;
@@ -562,7 +562,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_164()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("d1bfbe82-1cca-4fc1-ba4a-74bcc9e6f5ec", "DC Player Goto Point", new ContinueExecution(this.Relay_In_164))) return;
@@ -582,7 +582,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_165()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("8dc44ed3-b96d-41a7-8273-350a61146bf6", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_165))) return;
@@ -620,7 +620,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_168()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("efc1d13d-2719-41cd-ae22-7f531cd254fa", "DC Change Actor Frame", new ContinueExecution(this.Relay_In_168))) return;
@@ -649,7 +649,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_169()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("dc3f0a50-a3d0-445d-8fa5-3d29a38bde10", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_169))) return;
@@ -681,7 +681,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_True_171()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("70e38d5d-0297-4193-ad62-5b7c96c762d9", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_True_171))) return;
@@ -704,7 +704,7 @@ public partial class TeTHall : uScriptLogic
     /// </summary>
     private void Relay_False_171()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("70e38d5d-0297-4193-ad62-5b7c96c762d9", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_False_171))) return;
@@ -719,7 +719,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_In_171()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("70e38d5d-0297-4193-ad62-5b7c96c762d9", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_In_171))) return;
@@ -739,7 +739,7 @@ public partial class TeTHall : uScriptLogic
 
     private void Relay_OnAudioComplete_172()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("47e9b304-67c4-44b8-8964-9f6d0828a72c", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_172))) return;
@@ -757,7 +757,7 @@ public partial class TeTHall : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_172()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // breakpoint
             if (this.CheckDebugBreak("47e9b304-67c4-44b8-8964-9f6d0828a72c", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_172))) return;

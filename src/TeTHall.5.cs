@@ -1,6 +1,3 @@
-[FriendlyNameAttribute("", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class TeTHall : uScriptLogic
 {
    /// <summary>

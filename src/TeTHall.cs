@@ -13,7 +13,7 @@ public partial class TeTHall : uScriptLogic
     /// <summary>
     /// Starts as Running, so the graph is not paused when the object is created.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Running;
+    private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// Starts false, so no breakpoint is set until something sets it.
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 [System.Serializable]
-[FriendlyNameAttribute("Untitled", ""),NodePathAttribute("Graphs")]
+[FriendlyNameAttribute("Untitled", ""),NodePath("Graphs")]
 public class TeTHallD : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Detective;
 
 
 public partial class TelephoneScene : uScriptLogic

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled","")]
-[Serializable]
 public partial class TeletaTowerLibrary : uScriptLogic
 {
   /// <summary>
