@@ -22,6 +22,28 @@ public class CharExpressions : MonoBehaviour
         spaventato,
         stupito,
         triste,
-        ghigno
+        ghigno,
+        // Appended: names the graphs use that were not defined. The last four are other
+        // spellings of members above.
+        NaturallyForward_ab4a4e0d,
+        NONE,
+        MAD,
+        Expression0,
+        _ERRORE,
+        SMILE_CORRUPT,
+        dull,
+        Empty,
+        DEFAULT,
+        Default_lb,
+        YELL,
+        Angry,
+        NEUTRAL,
+        aggrieved,
+        Brass_REG,
+        Idle,
+        Normal = normal,
+        Normale = normal,
+        None = NONE,
+        Default = DEFAULT
     }
 }

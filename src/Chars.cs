@@ -77,7 +77,47 @@ public class Chars : MonoBehaviour {
          [StringValue("Secondo agente")]
          SconosciutoD2,
          [StringValue("Agente")]
-         Agente
+         Agente,
+         // Appended: names the graphs use that were not defined. The last three are other
+         // spellings of members above.
+         [StringValue("No Text")]
+         NONE,
+         [StringValue("Chars_ChamberRoomBP_53e7c939")]
+         Chars_ChamberRoomBP_53e7c939,
+         [StringValue("Charlie")]
+         Player,
+         [StringValue("Mike")]
+         Mike_Explorer,
+         [StringValue("_ERRORE")]
+         _ERRORE,
+         [StringValue("Mary")]
+         Mary,
+         [StringValue("Hank")]
+         Hank,
+         [StringValue("Elena")]
+         Elena,
+         [StringValue("Brass")]
+         Brass,
+         [StringValue("Galochka")]
+         Galochka,
+         [StringValue("Leo")]
+         Leo,
+         [StringValue("Lord Britannico")]
+         Lord_Britannico,
+         [StringValue("character_01")]
+         character_01,
+         [StringValue("Lady Britannico")]
+         Lady_Britannico,
+         [StringValue("Commissario Benedetti")]
+         CommissarioBenedetti,
+         [StringValue("Aversa")]
+         Aversa,
+         [StringValue("No Text")]
+         None = NONE,
+         [StringValue("Charlie")]
+         PLAYER = Player,
+         [StringValue("character_01")]
+         Character1 = character_01
   
     }
 }

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 
 [FriendlyName("DC Multi Dialogs"), NodePath("GarmeRen/Actions/Macro")]
 public class DC_ShowMultiDialog : uScriptLogic
@@ -27,7 +26,11 @@ public class DC_ShowMultiDialog : uScriptLogic
 	
 	public enum EnumSequenceMode
 	{
-		Loop, RepeatLast, RepeatFirst, RepeatRandom, Quit
+		Loop, RepeatLast, RepeatFirst, RepeatRandom, Quit,
+		// Appended names the graphs use; like any mode without its own case they play the lines
+		// once and then end. DefaultAuto and Standard are the default mode, Close is Quit.
+		Sequence, SimpleLeft, SimpleRight,
+		DefaultAuto = Loop, Standard = Loop, Close = Quit
 	}
 	
 	public bool Out

@@ -52,7 +52,19 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 		RepeatLast,
 		RepeatFirst,
 		RepeatRandom,
-		Quit
+		Quit,
+		// Appended names the graphs use; like any mode without its own branch they play the lines
+		// once and then end. DefaultAuto and Standard are the default mode, Close is Quit.
+		DisplaySequence,
+		StandardBarman,
+		All,
+		Start,
+		Mode100,
+		SimpleRight,
+		DefaultAuto = Loop,
+		Standard = Loop,
+		Close = Quit,
+		ALL = All
 	}
 
 	/// <summary>
@@ -69,7 +81,7 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 		{
 			this._switchs = new string[dialogsNum - 1];
 		}
-		else if (mode == DC_ShowMultiDialogAuto.EnumSequenceMode.Quit || mode == DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatFirst || mode == DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatLast)
+		else if (mode != DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatRandom)
 		{
 			this._switchs = new string[dialogsNum];
 		}

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 using GooglePlayGames;
 using UnityEngine.SocialPlatforms;
 
@@ -12,7 +11,14 @@ public class DC_UnlockAchievement : uScriptLogic
 	{
 		Unlocking,
 		Revealing,
-		Incrementing
+		Incrementing,
+		// Other names the graphs use: a one-off unlock, or points added (only Incrementing uses
+		// points).
+		Unlock = Unlocking,
+		UNLOCK = Unlocking,
+		Single = Unlocking,
+		OneTime = Unlocking,
+		Point = Incrementing
 	}
 
 	public bool Out 

@@ -12,10 +12,10 @@ public class DipSwitchs : UnityEngine.MonoBehaviour {
     public DipSwitchs() {
     }
     /// <summary>
-    /// The enum is int-backed, and every member has an explicit value running from 0 to 1372 with
-    /// no gaps or repeats. The number is the flag's identity, not the name. Inserting a member in
+    /// The enum is int-backed, and every member has an explicit value running from 0 to 1622 with
+    /// no gaps or repeats (None and none are aliases of NONE). The number is the flag's identity, not the name. Inserting a member in
     /// the middle, or renumbering, changes the meaning of any int already stored or compared
-    /// elsewhere. Add new flags at the end with the next free value (1373), and never reuse a
+    /// elsewhere. Add new flags at the end with the next free value (1623), and never reuse a
     /// retired number.
     /// </summary>
     public enum EnumDipSwitchs : int {
@@ -3060,9 +3060,519 @@ public class DipSwitchs : UnityEngine.MonoBehaviour {
         [DescriptionAttribute("")]
         UCD_CH_VENTILATORE2 = 1371,
         /// <summary>
-        /// The last member, 1372. The next flag added should take 1373.
+        /// The last member of the first table, 1372.
         /// </summary>
         [DescriptionAttribute("")]
         UCD_CH_VENTILATORE3 = 1372,
+        /// <summary>
+        /// Appended flags, 1373 on: names the graphs use that nothing defined, the last switch of
+        /// each DC_ShowMultiDialogAuto sequence (its switches are built as prefix1..prefixN) and the
+        /// dream flags DC_UnlockDreamScene builds as the room's name in upper case plus "D". None and
+        /// none are spellings of NONE. The next flag added should take 1623.
+        /// </summary>
+        [DescriptionAttribute("")]
+        S_00 = 1373,
+        [DescriptionAttribute("")]
+        YELLOW_LIME = 1374,
+        [DescriptionAttribute("")]
+        SPEECH_NONE = 1375,
+        [DescriptionAttribute("")]
+        noSwitch = 1376,
+        [DescriptionAttribute("")]
+        IsDishwasherOff = 1377,
+        [DescriptionAttribute("")]
+        Tutorial_MuseumRoom_hall = 1378,
+        [DescriptionAttribute("")]
+        DUMMY = 1379,
+        [DescriptionAttribute("")]
+        SW_HornoOk1 = 1380,
+        [DescriptionAttribute("")]
+        S_79_BOSS_HARBOR = 1381,
+        [DescriptionAttribute("")]
+        SW_Esp_Eliminar_optativo = 1382,
+        [DescriptionAttribute("")]
+        SW_RecogioToallaDelVestuario = 1383,
+        [DescriptionAttribute("")]
+        SW_Ing_Rezar = 1384,
+        [DescriptionAttribute("")]
+        SW_Ing_Eliminar_optativo = 1385,
+        [DescriptionAttribute("")]
+        SW_Esp_Invitar = 1386,
+        [DescriptionAttribute("")]
+        SW_Colocar_camisa = 1387,
+        [DescriptionAttribute("")]
+        choiceofShirtLeftInDesk = 1388,
+        [DescriptionAttribute("")]
+        SW_Rezar_optativo = 1389,
+        [DescriptionAttribute("")]
+        _20F = 1390,
+        [DescriptionAttribute("")]
+        SPEECH_BRASS = 1391,
+        [DescriptionAttribute("")]
+        Dip01 = 1392,
+        [DescriptionAttribute("")]
+        S_93_LAPIDE_MEMORIA_VISITATA = 1393,
+        [DescriptionAttribute("")]
+        Red = 1394,
+        [DescriptionAttribute("")]
+        S_99_HARBOR_DISTRETTO = 1395,
+        [DescriptionAttribute("")]
+        S_85_COMPLETATAQUESTDISTRETTO = 1396,
+        [DescriptionAttribute("")]
+        Blue = 1397,
+        [DescriptionAttribute("")]
+        Grn = 1398,
+        [DescriptionAttribute("")]
+        Ylw = 1399,
+        [DescriptionAttribute("")]
+        S_92_SBUGIAROTTA_AVVISTATA = 1400,
+        [DescriptionAttribute("")]
+        S_80_COLLISIONE_DIPENDENTE_BSUBMARINE2 = 1401,
+        [DescriptionAttribute("")]
+        VistaQuadro22 = 1402,
+        [DescriptionAttribute("")]
+        P5_C_2_3_4_SanDiegoStationOffice_MikeAskCZachEscape = 1403,
+        [DescriptionAttribute("")]
+        Global_SanDiegoStationOffice_MikeDialogRepeat = 1404,
+        [DescriptionAttribute("")]
+        Global_GiftMaxed = 1405,
+        [DescriptionAttribute("")]
+        SW_Esp_Ofrecer = 1406,
+        [DescriptionAttribute("")]
+        SW_Esp_Eliminar_obl = 1407,
+        [DescriptionAttribute("")]
+        SW_Ing_Dar = 1408,
+        [DescriptionAttribute("")]
+        SW_Ing_Eliminar_obl = 1409,
+        [DescriptionAttribute("")]
+        SW_Esp_Invitar1 = 1410,
+        [DescriptionAttribute("")]
+        SW_Colocar_corbata = 1411,
+        [DescriptionAttribute("")]
+        SW_Eliminar_optativo = 1412,
+        [DescriptionAttribute("")]
+        SW_Comer_optativo = 1413,
+        [DescriptionAttribute("")]
+        AH_CH_ACCENDINO5 = 1414,
+        [DescriptionAttribute("")]
+        AH_CH_BICCHIERE6 = 1415,
+        [DescriptionAttribute("")]
+        AH_CH_BUSTOFEMMINILE6 = 1416,
+        [DescriptionAttribute("")]
+        AH_CH_BUSTOMASCHILE6 = 1417,
+        [DescriptionAttribute("")]
+        AH_CH_CANDELA6 = 1418,
+        [DescriptionAttribute("")]
+        AH_CH_CREDENZANASCOSTA6 = 1419,
+        [DescriptionAttribute("")]
+        AH_CH_CUSCINO5 = 1420,
+        [DescriptionAttribute("")]
+        AH_CH_DIVANO4 = 1421,
+        [DescriptionAttribute("")]
+        AH_CH_FINESTRA6 = 1422,
+        [DescriptionAttribute("")]
+        AH_CH_GRAAL5 = 1423,
+        [DescriptionAttribute("")]
+        AH_CH_LAMPADA6 = 1424,
+        [DescriptionAttribute("")]
+        AH_CH_LIBRERIA6 = 1425,
+        [DescriptionAttribute("")]
+        AH_CH_OROLOGIO6 = 1426,
+        [DescriptionAttribute("")]
+        AH_CH_POLTRONA6 = 1427,
+        [DescriptionAttribute("")]
+        AH_CH_STATUETTA5 = 1428,
+        [DescriptionAttribute("")]
+        AH_CH_TAVOLINO4 = 1429,
+        [DescriptionAttribute("")]
+        AH_CH_VASO6 = 1430,
+        [DescriptionAttribute("")]
+        CC_CH_QUADROGRANDE6 = 1431,
+        [DescriptionAttribute("")]
+        CC_D_CH_CAMINO6 = 1432,
+        [DescriptionAttribute("")]
+        CC_D_CH_QUADROPICCOLO6 = 1433,
+        [DescriptionAttribute("")]
+        CR_CH_BAR6 = 1434,
+        [DescriptionAttribute("")]
+        CR_CH_COMODINO4 = 1435,
+        [DescriptionAttribute("")]
+        CR_CH_COMONDINO1 = 1436,
+        [DescriptionAttribute("")]
+        CR_CH_COMONDINO2 = 1437,
+        [DescriptionAttribute("")]
+        CR_CH_COMONDINO3 = 1438,
+        [DescriptionAttribute("")]
+        CR_CH_COMONDINO4 = 1439,
+        [DescriptionAttribute("")]
+        CR_CH_ELMO6 = 1440,
+        [DescriptionAttribute("")]
+        CR_CH_FINESTRA4 = 1441,
+        [DescriptionAttribute("")]
+        CR_CH_GUARDAROBA6 = 1442,
+        [DescriptionAttribute("")]
+        CR_CH_HOWEA5 = 1443,
+        [DescriptionAttribute("")]
+        CR_CH_LETTO4 = 1444,
+        [DescriptionAttribute("")]
+        CR_CH_PARAVENTO3 = 1445,
+        [DescriptionAttribute("")]
+        CR_CH_POLTRONA5 = 1446,
+        [DescriptionAttribute("")]
+        CR_CH_SPECCHIOGRANDE4 = 1447,
+        [DescriptionAttribute("")]
+        CR_CH_TAVOLINO4 = 1448,
+        [DescriptionAttribute("")]
+        CR_D_CH_OROLOGIO3 = 1449,
+        [DescriptionAttribute("")]
+        HA_CH_ALTRO6 = 1450,
+        [DescriptionAttribute("")]
+        HA_CH_BARILI5 = 1451,
+        [DescriptionAttribute("")]
+        HA_CH_CASSETTINA6 = 1452,
+        [DescriptionAttribute("")]
+        HA_CH_CORDA6 = 1453,
+        [DescriptionAttribute("")]
+        HA_CH_GANCIO6 = 1454,
+        [DescriptionAttribute("")]
+        HA_CH_LATTA3 = 1455,
+        [DescriptionAttribute("")]
+        HA_CH_MACCHINA6 = 1456,
+        [DescriptionAttribute("")]
+        HA_CH_MICCIA4 = 1457,
+        [DescriptionAttribute("")]
+        HA_CH_NUMERO4 = 1458,
+        [DescriptionAttribute("")]
+        HA_CH_PORTA5 = 1459,
+        [DescriptionAttribute("")]
+        HA_CH_SACCHI5 = 1460,
+        [DescriptionAttribute("")]
+        HA_CH_SCATOLA5 = 1461,
+        [DescriptionAttribute("")]
+        HD_CH_BINARI7 = 1462,
+        [DescriptionAttribute("")]
+        HD_CH_CANCELLO4 = 1463,
+        [DescriptionAttribute("")]
+        HD_CH_CASSE7 = 1464,
+        [DescriptionAttribute("")]
+        HD_CH_GABBIANO7 = 1465,
+        [DescriptionAttribute("")]
+        HD_CH_GRONDAIA5 = 1466,
+        [DescriptionAttribute("")]
+        HD_CH_GRU7 = 1467,
+        [DescriptionAttribute("")]
+        HD_CH_PORTA7 = 1468,
+        [DescriptionAttribute("")]
+        HD_CH_USCITASBAGLIATA7 = 1469,
+        [DescriptionAttribute("")]
+        HD_CH_VICOLO3 = 1470,
+        [DescriptionAttribute("")]
+        MHD_CH_OPERE3 = 1471,
+        [DescriptionAttribute("")]
+        MHD_CH_PORTA3 = 1472,
+        [DescriptionAttribute("")]
+        MHD_CH_TAVOLO6 = 1473,
+        [DescriptionAttribute("")]
+        MW_CH_CASCO4 = 1474,
+        [DescriptionAttribute("")]
+        MW_CH_GANCIO4 = 1475,
+        [DescriptionAttribute("")]
+        MW_CH_LAMPADARIO4 = 1476,
+        [DescriptionAttribute("")]
+        MW_CH_MULETTO4 = 1477,
+        [DescriptionAttribute("")]
+        MW_CH_SCALA4 = 1478,
+        [DescriptionAttribute("")]
+        MW_CH_SCATOLASPORCA4 = 1479,
+        [DescriptionAttribute("")]
+        MW_CH_SCATOLASPOSTATA4 = 1480,
+        [DescriptionAttribute("")]
+        MW_CH_SCATOLEVARIE4 = 1481,
+        [DescriptionAttribute("")]
+        MW_CH_SCATOLONE4 = 1482,
+        [DescriptionAttribute("")]
+        MW_D_CH_IMPRONTE4 = 1483,
+        [DescriptionAttribute("")]
+        PPO_CH_APPENDIABITI7 = 1484,
+        [DescriptionAttribute("")]
+        PPO_CH_DIVANO4 = 1485,
+        [DescriptionAttribute("")]
+        PPO_CH_LAMPADAMURO5 = 1486,
+        [DescriptionAttribute("")]
+        PPO_CH_MOBILE5 = 1487,
+        [DescriptionAttribute("")]
+        PPO_CH_NIGHTS6 = 1488,
+        [DescriptionAttribute("")]
+        PPO_CH_PAVONE6 = 1489,
+        [DescriptionAttribute("")]
+        PPO_CH_POLTRONA5 = 1490,
+        [DescriptionAttribute("")]
+        PPO_CH_POSACENERE4 = 1491,
+        [DescriptionAttribute("")]
+        PPO_CH_PROUD6 = 1492,
+        [DescriptionAttribute("")]
+        PPO_CH_QUADRO6 = 1493,
+        [DescriptionAttribute("")]
+        PPO_CH_SCHEDARIO4 = 1494,
+        [DescriptionAttribute("")]
+        PPO_CH_SCIARPA6 = 1495,
+        [DescriptionAttribute("")]
+        PPO_CH_SCRIVANIA9 = 1496,
+        [DescriptionAttribute("")]
+        PPO_JO_DIALOGO_CIRCOSTANZA3 = 1497,
+        [DescriptionAttribute("")]
+        PPP_CH_BANCONE6 = 1498,
+        [DescriptionAttribute("")]
+        PPP_CH_BICCHIERI6 = 1499,
+        [DescriptionAttribute("")]
+        PPP_CH_BIRRA6 = 1500,
+        [DescriptionAttribute("")]
+        PPP_CH_BOTTIGLIE7 = 1501,
+        [DescriptionAttribute("")]
+        PPP_CH_BRONZO6 = 1502,
+        [DescriptionAttribute("")]
+        PPP_CH_DIVANO4 = 1503,
+        [DescriptionAttribute("")]
+        PPP_CH_LAMPADA4 = 1504,
+        [DescriptionAttribute("")]
+        PPP_CH_MARTINI5 = 1505,
+        [DescriptionAttribute("")]
+        PPP_CH_PALCO7 = 1506,
+        [DescriptionAttribute("")]
+        PPP_CH_PARAVENTO4 = 1507,
+        [DescriptionAttribute("")]
+        PPP_CH_POLTRONA5 = 1508,
+        [DescriptionAttribute("")]
+        PPP_CH_POSACENERE5 = 1509,
+        [DescriptionAttribute("")]
+        PPP_CH_ROSA5 = 1510,
+        [DescriptionAttribute("")]
+        PPP_CH_SANSEVIERIA6 = 1511,
+        [DescriptionAttribute("")]
+        PPP_CH_SGABELLO4 = 1512,
+        [DescriptionAttribute("")]
+        PPS_CH_CARTACCIA5 = 1513,
+        [DescriptionAttribute("")]
+        PPS_CH_ELETTRICITA6 = 1514,
+        [DescriptionAttribute("")]
+        PPS_CH_GRONDAIA5 = 1515,
+        [DescriptionAttribute("")]
+        PPS_CH_INSEGNA5 = 1516,
+        [DescriptionAttribute("")]
+        PPS_CH_LAMPIONE5 = 1517,
+        [DescriptionAttribute("")]
+        PPS_CH_MANIFESTOGRANDE6 = 1518,
+        [DescriptionAttribute("")]
+        PPS_CH_MANIFESTOPICCOLO6 = 1519,
+        [DescriptionAttribute("")]
+        PPS_CH_NEGOZIO5 = 1520,
+        [DescriptionAttribute("")]
+        PPS_CH_RUOTA6 = 1521,
+        [DescriptionAttribute("")]
+        PPS_CH_SIMBOLO6 = 1522,
+        [DescriptionAttribute("")]
+        PPS_CH_TOMBINO5 = 1523,
+        [DescriptionAttribute("")]
+        SH_CH_ARMADIO3 = 1524,
+        [DescriptionAttribute("")]
+        SH_CH_ASTEMETALLO6 = 1525,
+        [DescriptionAttribute("")]
+        SH_CH_BORSADONNA5 = 1526,
+        [DescriptionAttribute("")]
+        SH_CH_BORSAGRANDE4 = 1527,
+        [DescriptionAttribute("")]
+        SH_CH_BOTTIGLIAMILK4 = 1528,
+        [DescriptionAttribute("")]
+        SH_CH_BOTTIGLIASCIROPPO5 = 1529,
+        [DescriptionAttribute("")]
+        SH_CH_BOTTIGLIETTA4 = 1530,
+        [DescriptionAttribute("")]
+        SH_CH_BRETELLE4 = 1531,
+        [DescriptionAttribute("")]
+        SH_CH_CALDAIA6 = 1532,
+        [DescriptionAttribute("")]
+        SH_CH_CAMICIA5 = 1533,
+        [DescriptionAttribute("")]
+        SH_CH_CAMINO5 = 1534,
+        [DescriptionAttribute("")]
+        SH_CH_CAPPELLO6 = 1535,
+        [DescriptionAttribute("")]
+        SH_CH_CARTELLO4 = 1536,
+        [DescriptionAttribute("")]
+        SH_CH_CARTONE4 = 1537,
+        [DescriptionAttribute("")]
+        SH_CH_CIBOTOPI6 = 1538,
+        [DescriptionAttribute("")]
+        SH_CH_FINESTRA4 = 1539,
+        [DescriptionAttribute("")]
+        SH_CH_GIORNALI7 = 1540,
+        [DescriptionAttribute("")]
+        SH_CH_LAMPADA4 = 1541,
+        [DescriptionAttribute("")]
+        SH_CH_LAMPADARIO4 = 1542,
+        [DescriptionAttribute("")]
+        SH_CH_LAVABOBROCCA6 = 1543,
+        [DescriptionAttribute("")]
+        SH_CH_LETTI6 = 1544,
+        [DescriptionAttribute("")]
+        SH_CH_LIMA6 = 1545,
+        [DescriptionAttribute("")]
+        SH_CH_MARTELLO4 = 1546,
+        [DescriptionAttribute("")]
+        SH_CH_PADELLA6 = 1547,
+        [DescriptionAttribute("")]
+        SH_CH_PANE5 = 1548,
+        [DescriptionAttribute("")]
+        SH_CH_PANNIAPPESI3 = 1549,
+        [DescriptionAttribute("")]
+        SH_CH_PENTOLA4 = 1550,
+        [DescriptionAttribute("")]
+        SH_CH_PIATTO6 = 1551,
+        [DescriptionAttribute("")]
+        SH_CH_PORTA7 = 1552,
+        [DescriptionAttribute("")]
+        SH_CH_SCALALEGNO3 = 1553,
+        [DescriptionAttribute("")]
+        SH_CH_SCARPA6 = 1554,
+        [DescriptionAttribute("")]
+        SH_CH_SCIARPA4 = 1555,
+        [DescriptionAttribute("")]
+        SH_CH_SCOPA4 = 1556,
+        [DescriptionAttribute("")]
+        SH_CH_SECCHIO5 = 1557,
+        [DescriptionAttribute("")]
+        SH_CH_SEDIA4 = 1558,
+        [DescriptionAttribute("")]
+        SH_CH_SEGA6 = 1559,
+        [DescriptionAttribute("")]
+        SH_CH_SGABELLO4 = 1560,
+        [DescriptionAttribute("")]
+        SH_CH_SHAKER4 = 1561,
+        [DescriptionAttribute("")]
+        SH_CH_SPAZZOLE5 = 1562,
+        [DescriptionAttribute("")]
+        SH_CH_STOVIGLIE6 = 1563,
+        [DescriptionAttribute("")]
+        SH_CH_TAVOLO5 = 1564,
+        [DescriptionAttribute("")]
+        SH_CH_TEIERA5 = 1565,
+        [DescriptionAttribute("")]
+        SH_CH_UOVA7 = 1566,
+        [DescriptionAttribute("")]
+        SH_CH_VASO6 = 1567,
+        [DescriptionAttribute("")]
+        SS_CH_CHAPLIN4 = 1568,
+        [DescriptionAttribute("")]
+        SS_CH_CIARPAME3 = 1569,
+        [DescriptionAttribute("")]
+        SS_CH_FINESTRE4 = 1570,
+        [DescriptionAttribute("")]
+        SS_CH_LATRINA4 = 1571,
+        [DescriptionAttribute("")]
+        SS_CH_MALTEDMILK4 = 1572,
+        [DescriptionAttribute("")]
+        SS_CH_PANNI4 = 1573,
+        [DescriptionAttribute("")]
+        SS_CH_POSTERSBIADITO4 = 1574,
+        [DescriptionAttribute("")]
+        SS_CH_SCALE4 = 1575,
+        [DescriptionAttribute("")]
+        SS_CH_SCATOLA3 = 1576,
+        [DescriptionAttribute("")]
+        TTL_CH_APPENDIABITI6 = 1577,
+        [DescriptionAttribute("")]
+        TTL_CH_BAMBOLA8 = 1578,
+        [DescriptionAttribute("")]
+        TTL_CH_BIBLIOTECA6 = 1579,
+        [DescriptionAttribute("")]
+        TTL_CH_BIBLIOTECAALTA5 = 1580,
+        [DescriptionAttribute("")]
+        TTL_CH_CAPRA4 = 1581,
+        [DescriptionAttribute("")]
+        TTL_CH_CARTINA6 = 1582,
+        [DescriptionAttribute("")]
+        TTL_CH_DIVANO6 = 1583,
+        [DescriptionAttribute("")]
+        TTL_CH_FERMACARTE6 = 1584,
+        [DescriptionAttribute("")]
+        TTL_CH_FINESTRA4 = 1585,
+        [DescriptionAttribute("")]
+        TTL_CH_LAMPADA5 = 1586,
+        [DescriptionAttribute("")]
+        TTL_CH_LAMPADAGRANDE5 = 1587,
+        [DescriptionAttribute("")]
+        TTL_CH_LAMPADOMANZIA3 = 1588,
+        [DescriptionAttribute("")]
+        TTL_CH_POSACENERE7 = 1589,
+        [DescriptionAttribute("")]
+        TTL_CH_SARRACENIA7 = 1590,
+        [DescriptionAttribute("")]
+        TTL_CH_SFERA9 = 1591,
+        [DescriptionAttribute("")]
+        TTL_CH_SFERAARMILLARE6 = 1592,
+        [DescriptionAttribute("")]
+        TTL_CH_ZANNA5 = 1593,
+        [DescriptionAttribute("")]
+        UC_CH_BACHECA3 = 1594,
+        [DescriptionAttribute("")]
+        UC_CH_CARTINA4 = 1595,
+        [DescriptionAttribute("")]
+        UC_CH_SCRIVANIA3 = 1596,
+        [DescriptionAttribute("")]
+        UC_CH_TARGHETTA3 = 1597,
+        [DescriptionAttribute("")]
+        ZEPPELINCABIND = 1598,
+        [DescriptionAttribute("")]
+        MUSEUMHALLFURTOD = 1599,
+        [DescriptionAttribute("")]
+        CHAMBERENTRANCED = 1600,
+        [DescriptionAttribute("")]
+        POLICESTATIONENTRANCED = 1601,
+        [DescriptionAttribute("")]
+        MUSEUMHALLDAYD = 1602,
+        [DescriptionAttribute("")]
+        CHAMBERENTRANCEDD = 1603,
+        [DescriptionAttribute("")]
+        CHAMBERROOMDD = 1604,
+        [DescriptionAttribute("")]
+        MUSEUMHALLDD = 1605,
+        [DescriptionAttribute("")]
+        MUSEUMHALLDAYDD = 1606,
+        [DescriptionAttribute("")]
+        MUSEUMWAREHOUSEDD = 1607,
+        [DescriptionAttribute("")]
+        MUSEUMALLEYDD = 1608,
+        [DescriptionAttribute("")]
+        POLICESTATIONOFFICEDD = 1609,
+        [DescriptionAttribute("")]
+        POLICESTATIONOFFICEDAYDD = 1610,
+        [DescriptionAttribute("")]
+        ARCKERHOUSEDD = 1611,
+        [DescriptionAttribute("")]
+        PROUDPEACOCKSTREETDD = 1612,
+        [DescriptionAttribute("")]
+        PROUDPEACOCKPUBDD = 1613,
+        [DescriptionAttribute("")]
+        PROUDPEACOCKOFFICEDD = 1614,
+        [DescriptionAttribute("")]
+        TELETATOWERLIBRARYDD = 1615,
+        [DescriptionAttribute("")]
+        TETHALLDD = 1616,
+        [DescriptionAttribute("")]
+        TETARCHIVEDD = 1617,
+        [DescriptionAttribute("")]
+        SPRAWLSTREETDD = 1618,
+        [DescriptionAttribute("")]
+        SPRAWLHOUSEDD = 1619,
+        [DescriptionAttribute("")]
+        HARBORDOCKDD = 1620,
+        [DescriptionAttribute("")]
+        HARBORALLEYDD = 1621,
+        [DescriptionAttribute("")]
+        CHARLESCHAMBERDD = 1622,
+        [DescriptionAttribute("NONE")]
+        None = NONE,
+        [DescriptionAttribute("NONE")]
+        none = NONE,
     }
 }

@@ -599,9 +599,9 @@ public class GlobalData : MonoBehaviour
 		uiTextStream = new List<UITextData>();
 		
 		// The type name is built from the language enum name, for example
-		// "Dialogs_en+EnumDialogs". Each language needs a matching nested enum for every table, or
-		// Type.GetType returns null and the loop below throws.
-		Type diagType = Type.GetType("Dialogs_"+language.ToString()+"+EnumDialogs");
+		// "Dialogs_en+EnumDialogs". The dialog and character tables have one definition for every
+		// language, Dialogs_en.EnumDialogs and Chars.EnumChars, which serve where no own table exists.
+		Type diagType = Type.GetType("Dialogs_"+language.ToString()+"+EnumDialogs") ?? typeof(Dialogs_en.EnumDialogs);
 		// Each public static field of the enum becomes one entry, in declaration order, with its
 		// text read from its attributes. A missing attribute gives null.
 		foreach (FieldInfo info in diagType.GetFields(BindingFlags.Public | BindingFlags.Static))
@@ -621,7 +621,7 @@ public class GlobalData : MonoBehaviour
 			sceneStream.Add(new SceneData(info.Name,GetStringValue(info)));
 		}
 
-		Type charsType = Type.GetType("Chars_"+language.ToString()+"+EnumChars");
+		Type charsType = Type.GetType("Chars_"+language.ToString()+"+EnumChars") ?? typeof(Chars.EnumChars);
 		foreach (FieldInfo info in charsType.GetFields(BindingFlags.Public | BindingFlags.Static))
 		{
 			charsStream.Add(new CharData(info.Name,GetStringValue(info)));

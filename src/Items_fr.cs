@@ -1,6 +1,4 @@
 using UnityEngine;
-using StringValueAttribute = StringEnum.StringValueAttribute;
-using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 using System.ComponentModel;
 /** @class	Items_fr
 	@brief		Questa classe si occupa della gestione dei beni in gioco

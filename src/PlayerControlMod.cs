@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic; 
 
-public class PlayerControlMod : MonoBehaviour {
+public class PlayerControl : MonoBehaviour {
 
 	// Prospective Var 
 	Vector2 positionTarget;
@@ -33,6 +33,10 @@ public class PlayerControlMod : MonoBehaviour {
 	[HideInInspector] public bool isWalking = true;
 	[HideInInspector] public bool isTalking = false;
     [HideInInspector] public bool isPlayingCustomAnimation = false;
+	// A thought (a Charlie line in brackets) keeps the mouth still: thinking plays Stay, not Talk.
+	[HideInInspector] public bool isThinking = false;
+	// Set by an inventory item while it is dragged, so the camera does not zoom meanwhile.
+	[HideInInspector] public bool draggingItem = false;
 
 	public Color targetLightColor = Color.gray;
 	public Color currentLightColor = Color.gray;
@@ -162,11 +166,11 @@ public class PlayerControlMod : MonoBehaviour {
             {
                 // Talk is restarted only when a different clip is playing, so the looping
                 // animation is not reset every frame.
-                if (isTalking && player.animation.name != "Talk_" + currentAnimationSuffix)
+                if (isTalking && !isThinking && player.animation.name != "Talk_" + currentAnimationSuffix)
                 {
                     PlayAnimation("Talk_" + currentAnimationSuffix, true);
                 }
-                else if (!isTalking)
+                else if (!isTalking || isThinking)
                 {
                     // isWalking is true at start, so the first idle frame always plays Stay once
                     // before the name check takes over.

@@ -157,9 +157,7 @@ public class Scenes_en : MonoBehaviour
       [StringValue("Load saved game")]
       LoadGame,
       /// <summary>
-      /// InAppPurchase exists only in this table. Scenes_fr goes straight from LoadGame to Map, so
-      /// every later member has a different integer value in the two enums. Convert between them by
-      /// member name, not by casting the number.
+      /// Convert between the language tables by member name, not by casting the number.
       /// </summary>
       [StringValue("In App Purchase")]
       InAppPurchase,

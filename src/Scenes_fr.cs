@@ -3,9 +3,8 @@ using UnityEngine;
 public class Scenes_fr : MonoBehaviour
 {
    /// <summary>
-   /// French scene titles. The members follow the same order as Scenes_en.EnumScenes except that
-   /// InAppPurchase is missing, so after LoadGame each member's value is one less than its English
-   /// counterpart. Look up a scene by member name when switching between the two tables.
+   /// French scene titles. The members follow the same order as Scenes_en.EnumScenes. Look up a
+   /// scene by member name when switching between the two tables.
    /// </summary>
    public enum EnumScenes
    {
@@ -159,11 +158,8 @@ public class Scenes_fr : MonoBehaviour
       SaveGame,
       [StringValue("Charger une sauvegarde")]
       LoadGame,
-      /// <summary>
-      /// Map follows LoadGame directly because there is no InAppPurchase entry in this table.
-      /// Adding that member here would shift every later value by one and line the values up with
-      /// Scenes_en.
-      /// </summary>
+      [StringValue("Achat intégré")]
+      InAppPurchase,
       [StringValue("Carte")]
       Map,
       [StringValue("Carte")]

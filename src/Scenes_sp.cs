@@ -153,10 +153,8 @@ public class Scenes_sp : MonoBehaviour {
 		SaveGame,
 		[StringValue("Cargar partida")]
 		LoadGame,
-		/// <summary>
-		/// The members from here on sit directly after LoadGame in this enum, so their implicit
-		/// values follow from that order.
-		/// </summary>
+		[StringValue("Compra integrada")]
+		InAppPurchase,
 		[StringValue("Mapa")]
 		Map,
 		[StringValue("Mapa")]

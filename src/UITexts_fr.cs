@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using syvinoCore.EnumHelper;
 
 
 /// <summary>
@@ -10,9 +9,9 @@ using syvinoCore.EnumHelper;
 public class UITexts_fr : MonoBehaviour {
 	
 	/// <summary>
-	/// Values are numbered in declaration order, from 0 for NONE. This file has no BuyGame or
-	/// WantBuy, so every key from Language onward has a different number than in the German and
-	/// Italian enums. Match keys across languages by name, not by integer.
+	/// Values are numbered in declaration order, from 0 for NONE. BuyGame and WantBuy sit where the
+	/// English enum has them; the Italian enum orders keys differently. Match keys across languages
+	/// by name, not by integer.
 	/// </summary>
 	public enum EnumUITexts {
 		/// <summary>
@@ -35,6 +34,7 @@ public class UITexts_fr : MonoBehaviour {
         [StringValue("Options")]Options,
         [StringValue("Quitter")]Exit,
         [StringValue("Crédits")]Credits,
+        [StringValue("Acheter le jeu")]BuyGame,
         [StringValue("Langue")]Language,
         [StringValue("Italien")]Italian,
         [StringValue("Anglais")]English,
@@ -59,6 +59,7 @@ public class UITexts_fr : MonoBehaviour {
         [StringValue("Revenir au menu principal\u00A0?")]WantMainMenu,
         [StringValue("Quitter\u00A0?")]WantExit,
         [StringValue("Charger cette sauvegarde\u00A0?")]WantLoad,
+        [StringValue("Voulez-vous acheter le jeu\u00A0?")]WantBuy,
 
 
         [StringValue("Musique")]Music,

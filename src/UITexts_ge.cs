@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using syvinoCore.EnumHelper;
 
 
 /// <summary>
@@ -34,8 +33,7 @@ public class UITexts_ge : MonoBehaviour {
 		[StringValue("Verlassen")]Exit,
 		[StringValue("Mitwirkende")]Credits,
 		/// <summary>
-		/// This key exists only in the German and Italian enums. Code using it against the French
-		/// or Spanish enum will not compile.
+		/// BuyGame and WantBuy keep their English and Italian texts here.
 		/// </summary>
 		[StringValue("Buy game")]BuyGame,	
 		[StringValue("Sprache")]Language,
@@ -59,9 +57,6 @@ public class UITexts_ge : MonoBehaviour {
 		[StringValue("Möchtest du zum Hauptmenü zurückkehren?")]WantMainMenu,
 		[StringValue("Möchtest du das Spiel verlassen?")]WantExit,
 		[StringValue("Möchtest du den Spielstand laden?")]WantLoad,
-		/// <summary>
-		/// WantBuy exists only here and in the Italian enum.
-		/// </summary>
 		[StringValue("Sei sicuro di volere acquistare il gioco?")]WantBuy,
 		[StringValue("Music")]Music,
 		[StringValue("Effects")]Sounds,

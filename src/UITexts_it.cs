@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using syvinoCore.EnumHelper;
 
 
 /// <summary>

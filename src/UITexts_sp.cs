@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using syvinoCore.EnumHelper;
 
 
 /// <summary>
@@ -9,9 +8,8 @@ using syvinoCore.EnumHelper;
 public class UITexts_sp : MonoBehaviour {
 	
 	/// <summary>
-	/// Like the French enum, this has no BuyGame or WantBuy. The integer value of a key therefore
-	/// matches French only where declaration order matches, and differs from German and Italian
-	/// from Language onward.
+	/// Keys follow the English order (BuyGame after Credits, WantBuy after WantLoad); the Italian
+	/// enum orders keys differently, so match keys across languages by name, not by integer.
 	/// </summary>
 	public enum EnumUITexts {
 		/// <summary>
@@ -34,6 +32,7 @@ public class UITexts_sp : MonoBehaviour {
         [StringValue("Opciones")]Options,
         [StringValue("Salir")]Exit,
         [StringValue("Créditos")]Credits,        
+        [StringValue("Comprar juego")]BuyGame,
         [StringValue("Idioma")]Language,
         [StringValue("Italiano")]Italian,
         [StringValue("Inglés")]English,
@@ -61,6 +60,7 @@ public class UITexts_sp : MonoBehaviour {
         [StringValue("¿Deseas volver al menú principal?")]WantMainMenu,
         [StringValue("¿Quieres salir?")]WantExit,
         [StringValue("¿Quieres cargar una partida guardada?")]WantLoad,
+        [StringValue("¿Quieres comprar el juego?")]WantBuy,
 
         [StringValue("Música")]Music,
         [StringValue("Efectos")]Sounds,

@@ -1,0 +1,68 @@
+using UnityEngine;
+
+/// <summary>
+/// Shake started by TweenManager.ShakeGameObject: each frame the object is put at a random offset
+/// of up to amount around its rest position, the offset shrinking to nothing over the time; at the
+/// end it is back at rest and the component removes itself.
+/// </summary>
+public class ShakeTween : MonoBehaviour
+{
+	private Vector3 rest;
+	private Vector2 amount;
+	private float duration;
+	private float elapsed;
+	private string callback;
+	private object callbackTarget;
+	private bool finished;
+
+	/// <summary>
+	/// Done and about to be removed: a new tween needs a new component.
+	/// </summary>
+	public bool isFinished { get { return finished; } }
+	private bool running;
+
+	public void Begin(Vector2 _amount, float time, string _callback, object _callbackTarget)
+	{
+		// A shake restarted while running keeps the original rest position.
+		if (!running)
+		{
+			rest = transform.position;
+		}
+		amount = _amount;
+		duration = time;
+		elapsed = 0f;
+		callback = _callback;
+		callbackTarget = _callbackTarget;
+		finished = false;
+		running = true;
+		if (duration <= 0f)
+		{
+			Finish();
+		}
+	}
+
+	void Update()
+	{
+		if (finished) return;
+		elapsed += Time.deltaTime;
+		if (elapsed >= duration)
+		{
+			Finish();
+			return;
+		}
+		float strength = 1f - elapsed / duration;
+		transform.position = new Vector3(
+			rest.x + Random.Range(-amount.x, amount.x) * strength,
+			rest.y + Random.Range(-amount.y, amount.y) * strength,
+			rest.z);
+	}
+
+	private void Finish()
+	{
+		finished = true;
+		running = false;
+		transform.position = rest;
+		Destroy(this);
+		TweenManager.Callback(gameObject, callback, callbackTarget);
+	}
+}

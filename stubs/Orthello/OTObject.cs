@@ -1,0 +1,111 @@
+// Stand-in for Orthello 2D's OTObject (the Orthello package is not here): the base of every
+// Orthello object. Its transform holds it: position is the world x/y, depth the local z, size the
+// x/y scale (the mesh is a unit quad), rotation the z angle. A BoxCollider on it follows the pivot.
+using UnityEngine;
+
+public class OTObject : MonoBehaviour
+{
+	public delegate void ObjectDelegate(OTObject owner);
+
+	// Called when Fire1 goes down or comes up with the pointer over the object.
+	public ObjectDelegate onInput;
+
+	bool _visible = true;
+	Vector2 _pivotPoint = Vector2.zero;
+	bool _draggable;
+	bool dragging;
+	Vector3 dragOffset;
+
+	public Vector2 position
+	{
+		get { Vector3 p = transform.position; return new Vector2(p.x, p.y); }
+		set { Vector3 p = transform.position; transform.position = new Vector3(value.x, value.y, p.z); }
+	}
+
+	public Vector2 size
+	{
+		get { Vector3 s = transform.localScale; return new Vector2(s.x, s.y); }
+		set { Vector3 s = transform.localScale; transform.localScale = new Vector3(value.x, value.y, s.z); }
+	}
+
+	public float rotation
+	{
+		get { return transform.localEulerAngles.z; }
+		set { Vector3 e = transform.localEulerAngles; transform.localEulerAngles = new Vector3(e.x, e.y, value); }
+	}
+
+	// Drawing order: lower is nearer to the camera.
+	public int depth
+	{
+		get { return Mathf.RoundToInt(transform.localPosition.z); }
+		set { Vector3 p = transform.localPosition; transform.localPosition = new Vector3(p.x, p.y, value); }
+	}
+
+	// An invisible object is not drawn and cannot be hit by the pointer.
+	public bool visible
+	{
+		get { return _visible; }
+		set
+		{
+			_visible = value;
+			Renderer r = renderer;
+			if (r != null) r.enabled = value;
+		}
+	}
+
+	// Where the transform sits on the quad: (0,0) the centre, (-0.5,0.5) the top left corner;
+	// the quad (and a box collider) is moved by -pivotPoint * size.
+	public Vector2 pivotPoint
+	{
+		get { return _pivotPoint; }
+		set
+		{
+			_pivotPoint = value;
+			BoxCollider box = GetComponent<BoxCollider>();
+			if (box != null) box.center = new Vector3(-value.x, -value.y, box.center.z);
+		}
+	}
+
+	// A draggable object follows the pointer while Fire1 is held after pressing on it.
+	public bool draggable
+	{
+		get { return _draggable; }
+		set { _draggable = value; if (!value) dragging = false; }
+	}
+
+	protected virtual void Update()
+	{
+		HandleInput();
+	}
+
+	void HandleInput()
+	{
+		bool down = Input.GetButtonDown("Fire1");
+		bool up = Input.GetButtonUp("Fire1");
+		if (_draggable)
+		{
+			if (down && OT.PointerOn(gameObject))
+			{
+				dragging = true;
+				dragOffset = transform.position - PointerWorld();
+			}
+			if (dragging)
+			{
+				Vector3 p = PointerWorld() + dragOffset;
+				transform.position = new Vector3(p.x, p.y, transform.position.z);
+				if (up || !Input.GetButton("Fire1")) dragging = false;
+			}
+		}
+		if (onInput != null && (down || up) && OT.PointerOn(gameObject))
+			onInput(this);
+	}
+
+	// The pointer in world space, through the first camera that draws this object's layer.
+	Vector3 PointerWorld()
+	{
+		int mask = 1 << gameObject.layer;
+		foreach (Camera cam in Camera.allCameras)
+			if ((cam.cullingMask & mask) != 0) return cam.ScreenToWorldPoint(Input.mousePosition);
+		return transform.position;
+	}
+}

@@ -1,0 +1,38 @@
+// Stand-in for Unity 4's UnityEngine.AndroidJavaObject / AndroidJavaClass (Unity is not here).
+// This is not an Android player: there is no Java VM, so objects construct but reach nothing;
+// calls and field reads give default values (a Java object is an empty AndroidJavaObject).
+using System;
+
+namespace UnityEngine
+{
+	public class AndroidJavaObject : IDisposable
+	{
+		readonly string className;
+
+		public AndroidJavaObject(string className, params object[] args) { this.className = className; }
+
+		public void Call(string methodName, params object[] args) { }
+
+		public T Call<T>(string methodName, params object[] args) { return Nothing<T>(); }
+		public T CallStatic<T>(string methodName, params object[] args) { return Nothing<T>(); }
+		public void CallStatic(string methodName, params object[] args) { }
+		public T Get<T>(string fieldName) { return Nothing<T>(); }
+		public T GetStatic<T>(string fieldName) { return Nothing<T>(); }
+
+		public void Dispose() { }
+
+		static T Nothing<T>()
+		{
+			if (typeof(AndroidJavaObject).IsAssignableFrom(typeof(T)))
+				return (T)(object)new AndroidJavaObject(typeof(T).Name);
+			return default(T);
+		}
+
+		public override string ToString() { return className; }
+	}
+
+	public class AndroidJavaClass : AndroidJavaObject
+	{
+		public AndroidJavaClass(string className) : base(className) { }
+	}
+}

@@ -1,0 +1,124 @@
+// Stand-in for Unity 4's UnityEngine.AudioSource (Unity is not here). Nothing is
+// heard: a clip plays for its length on the game clock, and a clip starting on an active object is
+// shown as "sound <clip name>".
+using System;
+
+namespace UnityEngine
+{
+	public sealed class AudioSource : Behaviour
+	{
+		AudioClip audioClip;
+		bool playing;
+		bool paused;
+		float startedAt;     // game time at which the clip's position 0 was (or will be) playing
+		float pausedAt;      // clip position when paused
+		float oneShotsUntil = float.NegativeInfinity;
+
+		public AudioClip clip
+		{
+			get { return audioClip; }
+			set { audioClip = value; }
+		}
+
+		public float volume { get; set; } = 1f;
+		public float pitch { get; set; } = 1f;
+		public float panLevel { get; set; } = 1f;
+		public float pan { get; set; }
+		public bool loop { get; set; }
+		public bool mute { get; set; }
+		public bool playOnAwake { get; set; } = true;
+		public int priority { get; set; } = 128;
+
+		float Rate { get { return Math.Abs(pitch) > 1e-6f ? Math.Abs(pitch) : 1e-6f; } }
+
+		float Position
+		{
+			get
+			{
+				if (audioClip == null) return 0f;
+				if (paused) return pausedAt;
+				if (!playing) return 0f;
+				float p = (Time.time - startedAt) * Rate;
+				if (p < 0f) return 0f;
+				if (loop && audioClip.length > 0f) p %= audioClip.length;
+				return Math.Min(p, audioClip.length);
+			}
+		}
+
+		public bool isPlaying
+		{
+			get
+			{
+				if (Time.time < oneShotsUntil) return true;
+				if (!playing || paused || audioClip == null) return false;
+				if (loop) return true;
+				return (Time.time - startedAt) * Rate < audioClip.length;
+			}
+		}
+
+		public float time
+		{
+			get { return Position; }
+			set
+			{
+				if (paused) pausedAt = value;
+				else startedAt = Time.time - value / Rate;
+			}
+		}
+
+		public int timeSamples
+		{
+			get { return audioClip == null ? 0 : (int)(Position * audioClip.frequency); }
+			set { if (audioClip != null) time = (float)value / audioClip.frequency; }
+		}
+
+		public void Play() { Play(0UL); }
+
+		// delay in samples at 44.1 kHz
+		public void Play(ulong delay)
+		{
+			if (audioClip == null) return;
+			playing = true;
+			paused = false;
+			startedAt = Time.time + delay / 44100f;
+			Announce(audioClip);
+		}
+
+		public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
+
+		public void PlayOneShot(AudioClip clip, float volumeScale)
+		{
+			if (clip == null) return;
+			oneShotsUntil = Math.Max(oneShotsUntil, Time.time + clip.length / Rate);
+			Announce(clip);
+		}
+
+		public void Stop()
+		{
+			playing = false;
+			paused = false;
+			oneShotsUntil = float.NegativeInfinity;
+		}
+
+		public void Pause()
+		{
+			if (!playing || paused) return;
+			pausedAt = Position;
+			paused = true;
+		}
+
+		void Announce(AudioClip c)
+		{
+			if (gameObject != null && gameObject.activeInHierarchy) Engine.Show("sound " + c.name);
+		}
+
+		internal override void OnEngineEnable()
+		{
+			if (playOnAwake && audioClip != null) Play();
+		}
+
+		internal override void OnEngineDisable() { Stop(); }
+
+		internal override void OnEngineCloned(Component original) { Stop(); }
+	}
+}

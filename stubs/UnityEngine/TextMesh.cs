@@ -1,0 +1,157 @@
+// Stand-in for Unity 4's UnityEngine.TextMesh, Renderer and MeshRenderer (Unity is not here).
+// A new non-empty text on an active object is shown as "text <object name>: <text>".
+using System;
+
+namespace UnityEngine
+{
+	public enum TextAnchor
+	{
+		UpperLeft = 0, UpperCenter = 1, UpperRight = 2,
+		MiddleLeft = 3, MiddleCenter = 4, MiddleRight = 5,
+		LowerLeft = 6, LowerCenter = 7, LowerRight = 8
+	}
+
+	public enum TextAlignment
+	{
+		Left = 0,
+		Center = 1,
+		Right = 2
+	}
+
+	public enum FontStyle
+	{
+		Normal = 0,
+		Bold = 1,
+		Italic = 2,
+		BoldAndItalic = 3
+	}
+
+	public sealed class TextMesh : Component
+	{
+		// Unity's built-in font, shared by every TextMesh that was given no other.
+		static Font builtinFont;
+		internal static Font BuiltinFont
+		{
+			get
+			{
+				if (builtinFont == null)
+				{
+					builtinFont = new Font();
+					builtinFont.name = "Arial";
+					builtinFont.material = new Material();
+					builtinFont.material.name = "Font Material";
+				}
+				return builtinFont;
+			}
+		}
+
+		string content = "";
+		Font textFont;
+
+		public string text
+		{
+			get { return content; }
+			set
+			{
+				string v = value ?? "";
+				if (v == content) return;
+				content = v;
+				if (v.Length > 0 && gameObject != null && gameObject.activeInHierarchy)
+					Engine.Show("text " + gameObject.name + ": " + v);
+			}
+		}
+
+		public Font font
+		{
+			get { return textFont ?? BuiltinFont; }
+			set { textFont = value; }
+		}
+
+		public int fontSize { get; set; }
+		public FontStyle fontStyle { get; set; }
+		public float characterSize { get; set; } = 1f;
+		public float lineSpacing { get; set; } = 1f;
+		public float offsetZ { get; set; }
+		public float tabSize { get; set; } = 4f;
+		public bool richText { get; set; } = true;
+		public TextAnchor anchor { get; set; }
+		public TextAlignment alignment { get; set; }
+		public Color color { get; set; } = Color.white;
+
+		// Local size of the text block: lines of half-square glyphs.
+		internal Vector2 LocalSize
+		{
+			get
+			{
+				string[] lines = content.Split('\n');
+				int longest = 0;
+				foreach (string l in lines) longest = Math.Max(longest, l.Length);
+				float lineHeight = characterSize * (fontSize > 0 ? fontSize : 13) * 0.1f;
+				return new Vector2(longest * lineHeight * 0.5f, lines.Length * lineHeight * lineSpacing);
+			}
+		}
+	}
+
+	public class Renderer : Component
+	{
+		bool isOn = true;
+		Material shared;
+		Material instance;
+
+		public bool enabled { get { return isOn; } set { isOn = value; } }
+		public bool isVisible { get { return isOn && gameObject != null && gameObject.activeInHierarchy; } }
+
+		public Material sharedMaterial
+		{
+			get { return shared; }
+			set { shared = value; instance = null; }
+		}
+
+		// The renderer's own copy of its material, made on first use.
+		public Material material
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = shared != null ? new Material(shared) : new Material();
+					instance.name = (shared != null ? shared.name : "Default-Diffuse") + " (Instance)";
+					shared = instance;
+				}
+				return instance;
+			}
+			set { shared = value; instance = value; }
+		}
+
+		public Material[] materials { get { return new[] { material }; } set { material = value != null && value.Length > 0 ? value[0] : null; } }
+		public Material[] sharedMaterials { get { return new[] { sharedMaterial }; } set { sharedMaterial = value != null && value.Length > 0 ? value[0] : null; } }
+
+		public int sortingOrder { get; set; }
+
+		// World box: the object's collider, else its text, else a point at its position.
+		public Bounds bounds
+		{
+			get
+			{
+				Collider c = gameObject.GetComponent<Collider>();
+				if (c != null) return c.bounds;
+				TextMesh t = gameObject.GetComponent<TextMesh>();
+				Vector3 s = transform.lossyScale;
+				if (t != null)
+				{
+					Vector2 size = t.LocalSize;
+					return new Bounds(transform.position, new Vector3(Math.Abs(size.x * s.x), Math.Abs(size.y * s.y), 0f));
+				}
+				return new Bounds(transform.position, Vector3.zero);
+			}
+		}
+
+		internal override void OnEngineCloned(Component original)
+		{
+			// a copied renderer gets its own material instance, as a copied prefab would
+			if (instance != null) { instance = new Material(instance); shared = instance; }
+		}
+	}
+
+	public class MeshRenderer : Renderer { }
+}
