@@ -139,6 +139,10 @@ namespace UnityEngine
 			return null;
 		}
 
+		static readonly HashSet<string> reported = new HashSet<string>();
+
+		// An exception in game code is shown as "error: ..." and the frame goes on (as in Unity);
+		// the full trace goes to standard error the first time it happens.
 		internal static void Report(Exception e)
 		{
 			string where = "";
@@ -148,7 +152,7 @@ namespace UnityEngine
 				if (lines.Length > 0) where = " " + lines[0].Trim();
 			}
 			Engine.Show("error: " + e.GetType().Name + ": " + e.Message + where);
-			Console.Error.WriteLine(e);
+			if (reported.Add(e.GetType().FullName + where)) Console.Error.WriteLine(e);
 		}
 
 		// Calls a Unity message (Awake, Update, OnTriggerEnter ...) if the behaviour's class has it;
