@@ -103,7 +103,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_145;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_145;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_145;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_145;
+            var light_11 = logic_DC_ShowDialogById__actor_145;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_145;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_145;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_145;
@@ -160,7 +160,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_146;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_146;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_146;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_146;
+            var light_11 = logic_DC_ShowDialogById__actor_146;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_146;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_146;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_146;
@@ -214,7 +214,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_147;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_147;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_147;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_147;
+            var light_11 = logic_DC_ShowDialogById__actor_147;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_147;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_147;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_147;
@@ -268,7 +268,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_148;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_148;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_148;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_148;
+            var light_11 = logic_DC_ShowDialogById__actor_148;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_148;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_148;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_148;
@@ -322,7 +322,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_149;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_149;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_149;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_149;
+            var light_11 = logic_DC_ShowDialogById__actor_149;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_149;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_149;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_149;
@@ -376,7 +376,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_150;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_150;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_150;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_150;
+            var light_11 = logic_DC_ShowDialogById__actor_150;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_150;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_150;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_150;
@@ -430,7 +430,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_151;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_151;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_151;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_151;
+            var light_11 = logic_DC_ShowDialogById__actor_151;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_151;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_151;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_151;
@@ -484,7 +484,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_152;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_152;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_152;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_152;
+            var light_11 = logic_DC_ShowDialogById__actor_152;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_152;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_152;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_152;
@@ -613,7 +613,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_154;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_154;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_154;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_154;
+            var light_11 = logic_DC_ShowDialogById__actor_154;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_154;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_154;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_154;
@@ -667,7 +667,7 @@ public partial class CharlesChamber : uScriptLogic
             String light_8 = logic_DC_ShowDialogById_audioClipName_155;
             Boolean light_9 = logic_DC_ShowDialogById_noManual_155;
             Boolean light_10 = logic_DC_ShowDialogById_autoClose_155;
-            UnityEngine.Object light_11 = logic_DC_ShowDialogById__actor_155;
+            var light_11 = logic_DC_ShowDialogById__actor_155;
             String light_12 = logic_DC_ShowDialogById_talkAnimationName_155;
             String light_13 = logic_DC_ShowDialogById_idleAnimationName_155;
             Boolean light_14 = logic_DC_ShowDialogById_noAutodetect_155;

@@ -40,12 +40,12 @@ public partial class MuseumHall : uScriptLogic {
     /// Each CompareBool node holds its own instance, so the True result read after In belongs to
     /// that node alone.
     /// </summary>
-    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_675;
-    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_676;
-    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_677;
-    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_678;
-    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_679;
-    private DC_UnlockAchievement logic_DC_UnlockAchievement_DC_UnlockAchievement_693;
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_675 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_676 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_677 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_678 = new uScriptCon_CompareBool();
+    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_679 = new uScriptCon_CompareBool();
+    private DC_UnlockAchievement logic_DC_UnlockAchievement_DC_UnlockAchievement_693 = new DC_UnlockAchievement();
     /// <summary>
     /// This value is not set in the methods shown. Relay_In_693 passes whatever it holds at call
     /// time.
