@@ -39,7 +39,9 @@ namespace UnityEngine
 		}
 
 		const string Fire1 = "Fire1";
-		const float TapInterval = 0.5f;
+		// A press this soon after the last one is the next tap: two clicks typed one after the other
+		// (each followed by the host's half second) are a double tap.
+		const float TapInterval = 0.75f;
 
 		static Vector3 pointer;
 		static Vector3 lastFramePointer;
