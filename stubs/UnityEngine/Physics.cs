@@ -265,7 +265,7 @@ namespace UnityEngine
 		// ---- triggers ----
 		// Each frame every pair of overlapping usable colliders where at least one isTrigger gets
 		// OnTriggerEnter / OnTriggerStay / OnTriggerExit(Collider other) on both objects (and on the
-		// object of an attached Rigidbody higher up). No Rigidbody is required. Overlap is tested in
+		// object of an attached Rigidbody higher up). One side needs a Rigidbody. Overlap is tested in
 		// x and y only (the game is 2D under an orthographic camera). Colliders on the same object
 		// or on an object and its descendant never pair. A pair that ends because an object was
 		// destroyed, deactivated or its collider disabled gets no Exit (as in Unity 4).
@@ -287,6 +287,8 @@ namespace UnityEngine
 				{
 					Collider a = list[i], b = list[j];
 					if (!a.isTrigger && !b.isTrigger) continue;
+					// As in Unity, trigger messages need a Rigidbody on one side.
+					if (a.attachedRigidbody == null && b.attachedRigidbody == null) continue;
 					if (!Overlap2D(boxes[i], boxes[j])) continue;
 					if (a.transform.IsChildOf(b.transform) || b.transform.IsChildOf(a.transform)) continue;
 					long key = Key(a, b);
