@@ -10,6 +10,8 @@ namespace UnityEngine
 		int instanceId = ++nextId;
 		string objectName = "";
 		internal bool destroyed;
+		// Destroy(obj) was called this frame; the object goes at the end of the frame.
+		internal bool dying;
 
 		public Object() { }
 
@@ -30,6 +32,7 @@ namespace UnityEngine
 			Object copy = (Object)MemberwiseClone();
 			copy.instanceId = ++nextId;
 			copy.destroyed = false;
+			copy.dying = false;
 			return copy;
 		}
 
@@ -80,6 +83,7 @@ namespace UnityEngine
 		public static void Destroy(Object obj, float t)
 		{
 			if (IsNull(obj)) return;
+			if (t <= 0f) obj.dying = true;
 			Runtime.ScheduleDestroy(obj, Time.time + Math.Max(0f, t));
 		}
 

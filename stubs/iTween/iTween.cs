@@ -343,7 +343,7 @@ public class iTween : MonoBehaviour
 	{
 		foreach (iTween other in GetComponents<iTween>())
 		{
-			if (other == this || !other.running || other.finished || other.kind != kind) continue;
+			if (other == this || other.dying || !other.running || other.finished || other.kind != kind) continue;
 			if (SameArgs(other.args, args))
 			{
 				finished = true;
