@@ -74,6 +74,8 @@ namespace Host
 			c.orthographicSize = 384f;
 			var global = new GameObject("globalObject");
 			global.AddComponent<GlobalData>();
+			// kept with it until the player quits ("On quit" it gives the screen's sleep back)
+			global.AddComponent<ScreenSaverController>();
 
 			Application.LoadLevel(scene);
 			Engine.Frame();   // the load happens at the end of this frame
@@ -104,14 +106,23 @@ namespace Host
 			{
 				case "click": Click(rest); break;
 				case "drag": Drag(rest); break;
+				case "hold": Hold(rest); break;
 				case "key": Key(rest); break;
 				case "wait": Wait(rest); break;
 				case "look": Look(); break;
-				case "quit": Ended = true; break;
-				default: Print("host: unknown command '" + verb + "' (click NAME, drag NAME TARGET, key KEY, wait SECONDS, look, quit)"); break;
+				case "quit": End(); break;
+				default: Print("host: unknown command '" + verb + "' (click NAME, drag NAME TARGET, hold NAME SECONDS, key KEY, wait SECONDS, look, quit)"); break;
 			}
-			if (Engine.QuitRequested) Ended = true;
+			if (Engine.QuitRequested) End();
 			return !Ended;
+		}
+
+		// The player quits: every object is destroyed (OnDestroy runs), once.
+		void End()
+		{
+			if (Ended) return;
+			Ended = true;
+			Engine.Shutdown();
 		}
 
 		public void Run(float seconds) { Engine.Run(seconds); }
@@ -152,6 +163,26 @@ namespace Host
 				Engine.PointerAt(Vector3.Lerp(from.Value, to.Value, i / (float)DragFrames));
 				Engine.Frame();
 			}
+			Engine.Button("Fire1", false);
+			Engine.Frame();
+			Settle();
+		}
+
+		// Fire1 held down on NAME for SECONDS (a button that acts while pressed), then released.
+		void Hold(string args)
+		{
+			string[] parts = args.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			float s;
+			if (parts.Length != 2 || !float.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out s) || s < 0f)
+			{
+				Print("host: hold NAME SECONDS");
+				return;
+			}
+			Vector3? p = PointOn(parts[0]);
+			if (!p.HasValue) return;
+			Engine.PointerAt(p.Value);
+			Engine.Button("Fire1", true);
+			Engine.Run(s);
 			Engine.Button("Fire1", false);
 			Engine.Frame();
 			Settle();
@@ -225,12 +256,13 @@ namespace Host
 			return null;
 		}
 
-		// The camera that draws the object; hotspot colliders (Triggers layer, drawn by no
-		// camera) are clicked through the main camera, as PlayerControl casts its ray.
+		// The camera that draws the object; hotspot colliders and the floor (Triggers, Background,
+		// Walkable_Area layers, drawn by no camera) are clicked through the main camera, as
+		// PlayerControl casts its ray.
 		static Camera CameraFor(GameObject go)
 		{
 			Camera cam = Engine.FindCameraFor(go);
-			if (cam == null && go.layer == LayerMask.NameToLayer("Triggers")) cam = Camera.main;
+			if (cam == null && (go.layer == LayerMask.NameToLayer("Triggers") || go.layer == LayerMask.NameToLayer("Background") || go.layer == LayerMask.NameToLayer("Walkable_Area"))) cam = Camera.main;
 			return cam;
 		}
 
@@ -280,9 +312,28 @@ namespace Host
 			{
 				Vector3 p = player.transform.position;
 				Print("player " + player.name + " at " + Mathf.RoundToInt(p.x) + "," + Mathf.RoundToInt(p.y));
+				if (Camera.main != null)
+					Print("camera at " + Mathf.RoundToInt(Camera.main.transform.position.x) + "," + Mathf.RoundToInt(Camera.main.transform.position.y));
 			}
 			Print("clickable: " + string.Join(" ", Clickables()));
 			foreach (string t in Texts()) Print("text " + t);
+			foreach (AudioSource a in Object.FindObjectsOfType<AudioSource>())
+				if (a.isPlaying && a.clip != null) Print("playing " + a.clip.name + " at volume " + a.volume.ToString("0.##", CultureInfo.InvariantCulture));
+			foreach (string i in Images()) Print("image " + i);
+		}
+
+		// The cut-scene pictures showing (DC_AddImageOnScreen's CutScene_Img clones): texture,
+		// size, position and alpha, as their tweens leave them. A click on one is a tap.
+		public List<string> Images()
+		{
+			var images = new List<string>();
+			foreach (OTSprite s in Object.FindObjectsOfType<OTSprite>())
+			{
+				if (!s.gameObject.name.StartsWith("CutScene_Img") || s.image == null) continue;
+				images.Add(s.image.name + " " + Mathf.RoundToInt(s.size.x) + "x" + Mathf.RoundToInt(s.size.y) + " at " + Mathf.RoundToInt(s.position.x) + "," + Mathf.RoundToInt(s.position.y)
+					+ " alpha " + s.alpha.ToString("0.##", CultureInfo.InvariantCulture));
+			}
+			return images;
 		}
 
 		// The nearest object up the parents (itself first) whose name no other active object has
@@ -322,6 +373,8 @@ namespace Host
 			SetStatic(typeof(GUIModalBuyGame), "isGuiActive", null);
 			SetStatic(typeof(GUIModalBuyGameWithoutButton), "isGuiActive2", null);
 			SetStatic(typeof(GoogleManager), "isAuthenticating", null);
+			foreach (string e in new[] { "onBillerReady", "onTransactionsRestored", "onPurchaseCancelled", "onPurchaseFailed", "onPurchaseComplete" })
+				SetStatic(typeof(Unibiller), e, null);
 			// Orthello's creation mode (set by battles) and its list of created objects
 			SetStatic(typeof(OT), "runtimeCreation", false);
 			FieldInfo created = typeof(OT).GetField("created", BindingFlags.Static | BindingFlags.NonPublic);

@@ -70,8 +70,8 @@ public class BoxMinigamePiece : MonoBehaviour
 	{
 		float angle = Angle(transform.position, Camera.mainCamera.ScreenToWorldPoint(Input.mousePosition));
 			
-		// The angle runs clockwise from +x, so 45-135 means the pointer is below the piece and
-		// gives grid y -1; grid y therefore grows upward on screen.
+		// The angle runs counter-clockwise from +x, so 45-135 means the pointer is above the piece
+		// and gives grid y -1; grid y grows downward on screen.
 		if(angle >= 45f && angle < 135f)
 			return new Vector2(0f, -1f);
 		else if(angle >= 135f && angle < 225f)
@@ -91,7 +91,7 @@ public class BoxMinigamePiece : MonoBehaviour
 	    float angle = Vector2.Angle(v1, v2);
 	
 	    // Vector2.Angle is unsigned (0-180); the cross sign extends it to 0-360, e.g. a pointer
-	    // straight below gives 90.
+	    // straight below gives 270.
 	    if(Vector3.Cross(v1, v2).z > 0)
 	        angle = 360 - angle;
 		

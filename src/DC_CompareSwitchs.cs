@@ -17,8 +17,10 @@ public class DC_CompareSwitchs : uScriptLogic
 	#region Methodes
 
 	/// <summary>
-	/// True when every given switch holds its expected state, otherwise False. A slot left at NONE
-	/// (the default value, 0) is unused and skipped.
+	/// True when every given switch is on, otherwise False (the graphs run a flag's first-time branch
+	/// on False and set the flag there, whatever its "Is On" holds). Switch 1 is always given; switches
+	/// 2-10 only when their "Is On" box is ticked (it is on every real second flag; the unticked
+	/// slots hold fillers). A slot left at NONE is skipped.
 	/// </summary>
 	public void In
 		(
@@ -34,7 +36,7 @@ public class DC_CompareSwitchs : uScriptLogic
 			[FriendlyName("Switch 10"), SocketState(false, false)] DipSwitchs.EnumDipSwitchs switch10, [FriendlyName("Is On 10"), SocketState(false, false)] bool iSwitch10
 		)
 	{
-		bool result = Check(switch1, iSwitch1) && Check(switch2, iSwitch2) && Check(switch3, iSwitch3) && Check(switch4, iSwitch4) && Check(switch5, iSwitch5)
+		bool result = Check(switch1, true) && Check(switch2, iSwitch2) && Check(switch3, iSwitch3) && Check(switch4, iSwitch4) && Check(switch5, iSwitch5)
 			&& Check(switch6, iSwitch6) && Check(switch7, iSwitch7) && Check(switch8, iSwitch8) && Check(switch9, iSwitch9) && Check(switch10, iSwitch10);
 
 		if (result)
@@ -50,13 +52,13 @@ public class DC_CompareSwitchs : uScriptLogic
 	/// <summary>
 	/// A switch missing from the global list counts as off.
 	/// </summary>
-	private bool Check(DipSwitchs.EnumDipSwitchs _switch, bool expected)
+	private bool Check(DipSwitchs.EnumDipSwitchs _switch, bool given)
 	{
-		if (_switch == DipSwitchs.EnumDipSwitchs.NONE) return true;
+		if (_switch == DipSwitchs.EnumDipSwitchs.NONE || !given) return true;
 		string id = _switch.ToString();
 		DipSwitch dipSwitch = DCHelper.globalData.dipSwitchs.Find(o => o.id == id);
 		bool value = (dipSwitch != null) ? dipSwitch.value : false;
-		return value == expected;
+		return value;
 	}
 
 	#endregion

@@ -13,7 +13,8 @@ public class DipSwitchs : UnityEngine.MonoBehaviour {
     }
     /// <summary>
     /// The enum is int-backed, and every member has an explicit value running from 0 to 1622 with
-    /// no gaps or repeats (None and none are aliases of NONE). The number is the flag's identity, not the name. Inserting a member in
+    /// no gaps or repeats (None and none are aliases of NONE, and so are Red, Blue, Grn and Ylw, which only
+    /// fill the unused slots of Finale's switch comparison; 1394 and 1397-1399 are retired). The number is the flag's identity, not the name. Inserting a member in
     /// the middle, or renumbering, changes the meaning of any int already stored or compared
     /// elsewhere. Add new flags at the end with the next free value (1623), and never reuse a
     /// retired number.
@@ -3113,17 +3114,17 @@ public class DipSwitchs : UnityEngine.MonoBehaviour {
         [DescriptionAttribute("")]
         S_93_LAPIDE_MEMORIA_VISITATA = 1393,
         [DescriptionAttribute("")]
-        Red = 1394,
+        Red = NONE,
         [DescriptionAttribute("")]
         S_99_HARBOR_DISTRETTO = 1395,
         [DescriptionAttribute("")]
         S_85_COMPLETATAQUESTDISTRETTO = 1396,
         [DescriptionAttribute("")]
-        Blue = 1397,
+        Blue = NONE,
         [DescriptionAttribute("")]
-        Grn = 1398,
+        Grn = NONE,
         [DescriptionAttribute("")]
-        Ylw = 1399,
+        Ylw = NONE,
         [DescriptionAttribute("")]
         S_92_SBUGIAROTTA_AVVISTATA = 1400,
         [DescriptionAttribute("")]

@@ -74,6 +74,7 @@ public class InAppPurchase : MonoBehaviour
 		this.isModalGuiActive = false;
 
 		// set purchasable Id
+		DCHelper.globalData.InitInAppPurchase();
         this.purchasableId = DCHelper.globalData.unibillManager.purchasableId;
 	}
 

@@ -127,8 +127,9 @@ public class LoadGameScene : MonoBehaviour {
 	}
 	
 	public void OnBackClicked(GUIStandardButton owner){
-		// Clearing enabled also stops Update, so Back and Escape leave the scene only once.
-		if(enabled && Input.GetButtonUp("Fire1")){
+		// Clearing enabled also stops Update, so Back and Escape leave the scene only once. The
+		// button calls back on the frame it is touched, when Fire1 is down, not up.
+		if(enabled){
 			enabled = false;
 			
 			DCHelper.globalData.ChangeScene(DCHelper.globalData.cameFromScene);

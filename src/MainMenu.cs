@@ -12,9 +12,20 @@ public class MainMenu : MonoBehaviour {
 	GUIStandardLabel L_ExitTitle;
 	GameObject modalExit;
 	bool isLeaving;
+	bool isAuthenticating;
 
 	void Awake() {
 		DCHelper.globalData.currentScene = Scenes_en.EnumScenes.MainMenu;
+		// The Google Play buttons (GoogleManager) tell the menu while a sign-in runs; it waits.
+		GoogleManager.isAuthenticating += SetAuthenticating;
+	}
+
+	void OnDestroy() {
+		GoogleManager.isAuthenticating -= SetAuthenticating;
+	}
+
+	void SetAuthenticating(bool b) {
+		isAuthenticating = b;
 	}
 
 	void Start () {
@@ -47,7 +58,7 @@ public class MainMenu : MonoBehaviour {
 	}
 
 	void Update () {
-		if (isLeaving) return;
+		if (isLeaving || isAuthenticating) return;
 
 		// While the exit question is open only its buttons answer.
 		if (modalExit.activeSelf) {

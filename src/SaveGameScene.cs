@@ -108,7 +108,8 @@ public class SaveGameScene : MonoBehaviour
 	
 	public void OnBackClicked(GUIStandardButton owner)
 	{
-		if(Input.GetButtonUp("Fire1") && enabled)
+		// The button calls back on the frame it is touched, when Fire1 is down, not up.
+		if(enabled)
 		{
 			enabled = false;
 			DCHelper.globalData.ChangeScene(DCHelper.globalData.cameFromScene);

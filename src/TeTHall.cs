@@ -1351,7 +1351,7 @@ public partial class TeTHall : uScriptLogic
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_220 = DipSwitchs.EnumDipSwitchs.choiceofShirtLeftInDesk;
     private System.Boolean logic_DC_CompareSwitchs_iSwitch10_220 = (bool)false;
     // DC_TimeDelay 1 221
-    private System.Boolean logic_DC_TimeDelay_disableControl_221 = (bool)true;
+    private System.Boolean logic_DC_TimeDelay_disableControl_221 = (bool)false;
     /// <summary>
     /// DrivenDelay is false on every delay node here.
     /// </summary>

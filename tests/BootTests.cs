@@ -1,11 +1,15 @@
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
+// Job 1: boot from Splash01 to the main menu.
 public class BootTests
 {
 	[Fact]
 	public void SplashesLeadToTheMainMenu()
 	{
+		// A fresh data folder: the first Splash03 of the day, but the ads stand-in has no plug-in,
+		// so the interstitial scene is skipped.
 		var s = Play.New();
 		s.Start("Splash01");
 		string[] lines = s.Run("wait 15");
@@ -21,6 +25,17 @@ public class BootTests
 		s.Start("Splash01");
 		s.Run("wait 1");
 		string[] lines = s.Run("click Main Camera", "click Main Camera");
+		Assert.Contains("scene Splash02", lines);
+	}
+
+	[Fact]
+	public void ASingleTapDoesNotSkipAndTheSplashHoldsUntilItsFadeIsOver()
+	{
+		var s = Play.New();
+		s.Start("Splash01");
+		s.Run("wait 1", "click Main Camera", "wait 3");
+		Assert.Equal("Splash01", Application.loadedLevelName);
+		string[] lines = s.Run("wait 2");
 		Assert.Contains("scene Splash02", lines);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Orthello 2D's OTObject (the Orthello package is not here): the base of every
-// Orthello object. Its transform holds it: position is the world x/y, depth the local z, size the
+// Orthello object. Its transform holds it: position is the world x/y, depth the world z, size the
 // x/y scale (the mesh is a unit quad), rotation the z angle. A BoxCollider on it follows the pivot.
 using UnityEngine;
 
@@ -34,11 +34,12 @@ public class OTObject : MonoBehaviour
 		set { Vector3 e = transform.localEulerAngles; transform.localEulerAngles = new Vector3(e.x, e.y, value); }
 	}
 
-	// Drawing order: lower is nearer to the camera.
+	// Drawing order: lower is nearer to the camera. The world z, as the GUI scripts read it back
+	// (position.z = depth every frame, depth = the parent's position.z).
 	public int depth
 	{
-		get { return Mathf.RoundToInt(transform.localPosition.z); }
-		set { Vector3 p = transform.localPosition; transform.localPosition = new Vector3(p.x, p.y, value); }
+		get { return Mathf.RoundToInt(transform.position.z); }
+		set { Vector3 p = transform.position; transform.position = new Vector3(p.x, p.y, value); }
 	}
 
 	// An invisible object is not drawn and cannot be hit by the pointer.

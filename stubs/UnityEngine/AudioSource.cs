@@ -61,6 +61,8 @@ namespace UnityEngine
 			get { return Position; }
 			set
 			{
+				// a seek outside the clip is refused; the position stays where it was
+				if (audioClip == null || value < 0f || value >= audioClip.length) return;
 				if (paused) pausedAt = value;
 				else startedAt = Time.time - value / Rate;
 			}

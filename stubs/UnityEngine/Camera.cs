@@ -162,7 +162,19 @@ namespace UnityEngine
 		public static int height { get { return h; } }
 		public static float dpi { get { return 96f; } }
 		public static bool fullScreen { get { return full; } set { full = value; } }
-		public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
+		static int sleep = SleepTimeout.SystemSetting;
+
+		// The display's sleep: what a person notices, so a change is shown.
+		public static int sleepTimeout
+		{
+			get { return sleep; }
+			set
+			{
+				if (value == sleep) return;
+				sleep = value;
+				Engine.Show("screen sleep " + (value == SleepTimeout.NeverSleep ? "never" : value == SleepTimeout.SystemSetting ? "system setting" : value + " s"));
+			}
+		}
 
 		public static Resolution currentResolution { get { return new Resolution(w, h, 60); } }
 		public static Resolution[] resolutions { get { return new[] { currentResolution }; } }
@@ -178,7 +190,7 @@ namespace UnityEngine
 			w = DefaultWidth;
 			h = DefaultHeight;
 			full = false;
-			sleepTimeout = SleepTimeout.SystemSetting;
+			sleep = SleepTimeout.SystemSetting;
 		}
 	}
 

@@ -88,6 +88,10 @@ namespace UnityEngine
 			return new Vector3(p.x, p.y, 0f);
 		}
 
+		// The end of a run (quit typed or Application.Quit): as Unity's player does on quitting,
+		// destroys every object, kept ones too, so their OnDestroy runs.
+		public static void Shutdown() { Runtime.Shutdown(); }
+
 		// Tests: drops every object (kept ones too) without calling game code, and resets time,
 		// input, the loaded level, Quit, the Resources cache and the PlayerPrefs cache.
 		public static void Reset()

@@ -522,6 +522,13 @@ namespace UnityEngine
 			Input.EndFrame();
 		}
 
+		// The player quits: every object, kept ones too, is destroyed (OnDestroy runs).
+		internal static void Shutdown()
+		{
+			foreach (GameObject go in objects.ToArray())
+				if (!go.destroyed && !go.isTemplate && go.transform.parentTransform == null) DestroyGameObject(go);
+		}
+
 		// Drops everything (kept objects too) without calling game code.
 		internal static void Reset()
 		{

@@ -46,6 +46,7 @@ namespace UnityEngine
 		}
 
 		string content = "";
+		string shown;   // the words last shown (line breaks as spaces): re-wrapping is no new text
 		Font textFont;
 
 		public string text
@@ -56,8 +57,11 @@ namespace UnityEngine
 				string v = value ?? "";
 				if (v == content) return;
 				content = v;
-				if (v.Length > 0 && gameObject != null && gameObject.activeInHierarchy)
-					Engine.Show("text " + gameObject.name + ": " + v);
+				if (v.Length == 0) { shown = null; return; }
+				string words = v.Replace("\n", " ");
+				if (words == shown || gameObject == null || !gameObject.activeInHierarchy) return;
+				shown = words;
+				Engine.Show("text " + gameObject.name + ": " + v);
 			}
 		}
 
