@@ -27,10 +27,9 @@ public class DC_ShowMultiDialog : uScriptLogic
 	public enum EnumSequenceMode
 	{
 		Loop, RepeatLast, RepeatFirst, RepeatRandom, Quit,
-		// Appended names the graphs use; like any mode without its own case they play the lines
-		// once and then end. DefaultAuto and Standard are the default mode, Close is Quit.
-		Sequence, SimpleLeft, SimpleRight,
-		DefaultAuto = Loop, Standard = Loop, Close = Quit
+		// Appended names the graphs use. Their nodes all have the Loop layout (one switch fewer
+		// than lines), so they are Loop.
+		DefaultAuto = Loop, Standard = Loop, Close = Loop, Sequence = Loop, SimpleLeft = Loop, SimpleRight = Loop
 	}
 	
 	public bool Out

@@ -53,18 +53,18 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 		RepeatFirst,
 		RepeatRandom,
 		Quit,
-		// Appended names the graphs use; like any mode without its own branch they play the lines
-		// once and then end. DefaultAuto and Standard are the default mode, Close is Quit.
-		DisplaySequence,
-		StandardBarman,
-		All,
-		Start,
-		Mode100,
-		SimpleRight,
+		// Appended names the graphs use. The switch table holds only prefix1..prefix(n-1) for
+		// their nodes, the Loop layout, so they are Loop.
+		DisplaySequence = Loop,
+		StandardBarman = Loop,
+		All = Loop,
+		Start = Loop,
+		Mode100 = Loop,
+		SimpleRight = Loop,
 		DefaultAuto = Loop,
 		Standard = Loop,
-		Close = Quit,
-		ALL = All
+		Close = Loop,
+		ALL = Loop
 	}
 
 	/// <summary>
