@@ -233,6 +233,7 @@ public class DC_ShowMultiDialog : uScriptLogic
 			GameObject.FindWithTag("Player").GetComponent<PlayerControl>().isTalking = false;
 		}
 		
+		guiDialog.Close();
 		OnDialogClosed(this, new EventArgs());
 	}
 }

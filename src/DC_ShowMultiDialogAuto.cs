@@ -362,6 +362,7 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 			GameObject.FindWithTag("Player").GetComponent<PlayerControl>().isTalking = false;
 			GameObject.FindWithTag("Player").GetComponent<PlayerControl>().isThinking = false;
 		}
+		this.guiDialog.Close();
 		// Raised with no null check, so a handler must be attached before the dialog closes.
 		this.OnDialogClosed(this, default(System.EventArgs));
 	}
