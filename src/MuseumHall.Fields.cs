@@ -370,7 +370,9 @@ public partial class MuseumHall : uScriptLogic
     DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch1_612 = default(DipSwitchs.EnumDipSwitchs);
     DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_491 = default(DipSwitchs.EnumDipSwitchs);
     DC_GotoScene logic_DC_GotoScene_DC_GotoScene_505 = new DC_GotoScene();
-    Scenes_en.EnumScenes logic_DC_GotoScene_scene_505 = default(Scenes_en.EnumScenes);
+    // The party's last line leads out: MuseumHallFurto (the theft) is the one scene no other graph
+    // goes to, and its graph and PoliceStationOffice's came-from check continue from there.
+    Scenes_en.EnumScenes logic_DC_GotoScene_scene_505 = Scenes_en.EnumScenes.MuseumHallFurto;
     bool logic_DC_GotoScene_withFade_505 = (bool)true;
     DC_PlayActorAnimation logic_DC_PlayActorAnimation_DC_PlayActorAnimation_101 = new DC_PlayActorAnimation();
     DC_PlayActorAnimation logic_DC_PlayActorAnimation_DC_PlayActorAnimation_264 = new DC_PlayActorAnimation();
