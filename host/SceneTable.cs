@@ -1,5 +1,7 @@
 // The scene builder: for each level the game loads it builds, from the scene table
 // (host/scenes/: _table.json and one <Level>.json a level), the objects that level's scripts look up. See host/README.md for the format.
+// Objects are made by the stand-in (Engine.Builder, the prefab form); the host adds templates, rules,
+// grids, "/Name" references, layer-mask strings, and switches the roots on once every member is set.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,6 +14,8 @@ namespace Host
 	public sealed class SceneTable
 	{
 		readonly JsonObject table;
+		readonly List<GameObject> roots = new List<GameObject>();     // of the scene being built, in build order
+		readonly HashSet<GameObject> off = new HashSet<GameObject>();  // roots that stay off ("active": false)
 
 		public SceneTable(string folder)
 		{
@@ -40,11 +44,6 @@ namespace Host
 
 		public bool Has(string level) { return Section("scenes")[level] is JsonObject; }
 
-		public IEnumerable<string> Levels
-		{
-			get { foreach (var kv in Section("scenes")) yield return kv.Key; }
-		}
-
 		// Engine.SceneBuilder: called after LoadLevel cleared the old scene.
 		public void Build(string level)
 		{
@@ -54,13 +53,15 @@ namespace Host
 				Engine.Show("host: scene " + level + " is not in the scene table; only a camera is built");
 				scene = new JsonObject { ["kit"] = "menu" };
 			}
-			var b = new SpecBuilder();
+			roots.Clear();
+			off.Clear();
+			var b = new Engine.Builder("scene " + level, m => Engine.Show("host: " + m), Read);
 			var built = new Dictionary<string, GameObject>();
 			var first = new List<GameObject>();   // named and scene objects: switched on before the kit
 			var kitRoots = new List<GameObject>();
 
 			// the kit
-			string kit = SpecBuilder.Str(scene, "kit");
+			string kit = Str(scene, "kit");
 			if (kit != null)
 			{
 				if (Section("kits")[kit] is JsonArray objects)
@@ -81,11 +82,11 @@ namespace Host
 				foreach (JsonNode n in names)
 				{
 					JsonObject entry = n is JsonObject o ? (JsonObject)o.DeepClone() : new JsonObject { ["name"] = n.GetValue<string>() };
-					string name = SpecBuilder.Str(entry, "name");
+					string name = Str(entry, "name");
 					if (name == null || built.ContainsKey(name)) continue;
 					JsonObject rule = RuleFor(name);
-					if (entry["template"] == null) entry["template"] = SpecBuilder.Str(rule, "template") ?? "plain";
-					string grid = SpecBuilder.Str(rule, "grid") ?? "screen";
+					if (entry["template"] == null) entry["template"] = Str(rule, "template") ?? "plain";
+					string grid = Str(rule, "grid") ?? "screen";
 					List<(JsonObject, JsonObject)> list;
 					if (!byGrid.TryGetValue(grid, out list)) { byGrid[grid] = list = new List<(JsonObject, JsonObject)>(); gridOrder.Add(grid); }
 					list.Add((entry, rule));
@@ -118,7 +119,7 @@ namespace Host
 					kitRoots.Add(master);
 				}
 				foreach (JsonNode g in graphs)
-					b.AddComponent(master, new JsonObject { ["type"] = g.GetValue<string>() + "_Component" }, master);
+					b.Add(master, JsonSerializer.SerializeToElement(new JsonObject { ["type"] = g.GetValue<string>() + "_Component" }));
 			}
 
 			// components added to (or members set on) objects of the kit
@@ -132,28 +133,58 @@ namespace Host
 						Engine.Show("host: scene " + level + " adds to a missing object " + kv.Key);
 						continue;
 					}
-					foreach (JsonNode c in kv.Value.AsArray())
-						b.AddComponent(target, (JsonObject)c.DeepClone(), Root(target));
+					foreach (JsonNode c in kv.Value.AsArray()) b.Add(target, JsonSerializer.SerializeToElement(c));
 				}
 			}
 
-			var order = new List<GameObject>(first);
-			order.AddRange(kitRoots);
-			b.Activate(order);
+			// as Unity loads a scene: every member set, then the roots switched on (Awake runs)
+			b.SetMembers();
+			first.AddRange(kitRoots);
+			foreach (GameObject go in first)
+				if (!off.Contains(go)) go.SetActive(true);
 		}
 
-		static GameObject Root(GameObject go)
+		GameObject Make(Engine.Builder b, JsonObject spec, Dictionary<string, GameObject> built)
 		{
-			Transform t = go.transform;
-			while (t.parent != null) t = t.parent;
-			return t.gameObject;
-		}
-
-		GameObject Make(SpecBuilder b, JsonObject spec, Dictionary<string, GameObject> built)
-		{
-			GameObject go = b.CreateRoot(spec);
+			GameObject go = b.Build(JsonSerializer.SerializeToElement(spec));
+			roots.Add(go);
+			if (spec["active"] is JsonValue a && a.TryGetValue(out bool on) && !on) off.Add(go);
 			Index(go, built);
 			return go;
+		}
+
+		// The host's own member values (Engine.Builder reads the rest): for an int, a layer mask
+		// "all", "all but GUI, Triggers" or "GUI, Triggers"; for a scene object, "/Name" (a root
+		// object of the scene) or "/Name/Child".
+		bool Read(JsonElement v, Type type, GameObject root, out object value)
+		{
+			value = null;
+			if (v.ValueKind != JsonValueKind.String) return false;
+			string s = v.GetString();
+			if (type == typeof(int) && (s == "all" || s.StartsWith("all but ") || LayerMask.NameToLayer(s.Split(',')[0].Trim()) >= 0))
+			{
+				bool but = s.StartsWith("all but ");
+				int m = 0;
+				foreach (string part in (but ? s.Substring(8) : s).Split(','))
+					if (part.Trim().Length > 0) m |= 1 << Math.Max(0, LayerMask.NameToLayer(part.Trim()));
+				value = s == "all" ? -1 : but ? ~m : m;
+				return true;
+			}
+			bool isObject = type == typeof(GameObject) || type == typeof(UnityEngine.Object);
+			if (!s.StartsWith("/") || !(isObject || typeof(Component).IsAssignableFrom(type))) return false;
+			string[] parts = s.Substring(1).Split(new[] { '/' }, 2);
+			GameObject go = null;
+			foreach (GameObject r in roots)
+				if (go == null && r.name == parts[0]) go = parts.Length == 1 ? r : r.transform.Find(parts[1])?.gameObject;
+			if (go == null) throw new FormatException("no object '" + s + "'");
+			value = isObject ? go : go.GetComponent(type);
+			if (value == null) throw new FormatException("object '" + s + "' has no " + type.Name);
+			return true;
+		}
+
+		static string Str(JsonObject o, string key)
+		{
+			return o != null && o[key] is JsonValue v && v.TryGetValue(out string s) ? s : null;
 		}
 
 		static void Index(GameObject go, Dictionary<string, GameObject> built)
@@ -171,7 +202,7 @@ namespace Host
 			if (spec["children"] is JsonArray children)
 				for (int i = 0; i < children.Count; i++)
 					if (children[i] is JsonObject child) children[i] = Spec(child);
-			string template = SpecBuilder.Str(spec, "template");
+			string template = Str(spec, "template");
 			if (template == null) return spec;
 			JsonObject baseSpec = Section("templates")[template] as JsonObject;
 			if (baseSpec == null)
@@ -200,7 +231,7 @@ namespace Host
 			if (table["rules"] is JsonArray rules)
 				foreach (JsonNode r in rules)
 				{
-					string prefix = SpecBuilder.Str(r as JsonObject, "prefix") ?? "";
+					string prefix = Str(r as JsonObject, "prefix") ?? "";
 					if (name.StartsWith(prefix, StringComparison.Ordinal)) return (JsonObject)r;
 				}
 			return new JsonObject { ["template"] = "plain", ["grid"] = "screen" };

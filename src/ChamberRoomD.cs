@@ -18,6 +18,7 @@ GameObject event_UnityEngine_GameObject_Instance_0 = null;
 GameObject event_UnityEngine_GameObject_Instance_9 = null;
 GameObject event_UnityEngine_GameObject_Instance_25 = null;
 GameObject event_UnityEngine_GameObject_Instance_44 = null;
+GameObject event_UnityEngine_GameObject_Instance_38 = null;
 
 #endregion
 public ChamberRoomD()
@@ -155,9 +156,26 @@ eventSender.OnTrigger += new DC_PlayerOnTrigger.uScriptEventHandler(Instance_OnT
 }
 }
 }
+if (null == event_UnityEngine_GameObject_Instance_38)
+{
+// The brain icon (GUINote in a dream room) broadcasts GotoBrainMap; its listener sits on the master.
+event_UnityEngine_GameObject_Instance_38 = uScript_MasterComponent.LatestMaster;
+if (null != event_UnityEngine_GameObject_Instance_38)
+{
+DC_GotoBrainMap eventSender = event_UnityEngine_GameObject_Instance_38.GetComponent<DC_GotoBrainMap>();
+if (null == eventSender)
+{
+eventSender = event_UnityEngine_GameObject_Instance_38.AddComponent<DC_GotoBrainMap>();
+}
+if (null != eventSender)
+{
+eventSender.OnBrainMap += new DC_GotoBrainMap.uScriptEventHandler(Instance_OnBrainMap_38);
+}
+}
+}
 }
 /// <summary>
-/// Detaches the same four handlers SyncEventListeners attached, looked up again by component type.
+/// Detaches the same handlers SyncEventListeners attached, looked up again by component type.
 /// This runs first in OnDestroy so no scene or trigger event reaches this script after teardown
 /// begins.
 /// </summary>
@@ -193,6 +211,14 @@ DC_PlayerOnTrigger eventSender = event_UnityEngine_GameObject_Instance_44.GetCom
 if (null != eventSender)
 {
 eventSender.OnTrigger -= new DC_PlayerOnTrigger.uScriptEventHandler(Instance_OnTrigger_44);
+}
+}
+if (null != event_UnityEngine_GameObject_Instance_38)
+{
+DC_GotoBrainMap eventSender = event_UnityEngine_GameObject_Instance_38.GetComponent<DC_GotoBrainMap>();
+if (null != eventSender)
+{
+eventSender.OnBrainMap -= new DC_GotoBrainMap.uScriptEventHandler(Instance_OnBrainMap_38);
 }
 }
 }
@@ -430,6 +456,14 @@ if (relayCallCount < MaxRelayCallCount)
 relayCallCount = 0;
 }
 Relay_OnTrigger_44();
+}
+private void Instance_OnBrainMap_38(object o, EventArgs e)
+{
+if (relayCallCount < MaxRelayCallCount)
+{
+relayCallCount = 0;
+}
+Relay_OnBrainMap_38();
 }
 #region Actions
 private DC_CompareSwitchs logic_DC_CompareSwitchs_DC_CompareSwitchs_1 = new DC_CompareSwitchs();
@@ -1941,6 +1975,14 @@ void Relay_OnTrigger_44()
 {
 if ( CheckDebugBreak("ce67b2b3-ac04-4801-81c0-35ca1f76e9a5", "DC Player Activate Trigger", new ContinueExecution(this.Relay_OnTrigger_44) ) ) { return; }
 Relay_In_47();
+}
+/// <summary>
+/// The brain icon leads to the dream map only once the opening (CR_D_CH_INIZIO) is over, as the door does.
+/// </summary>
+void Relay_OnBrainMap_38()
+{
+if ( CheckDebugBreak("6c1e0d52-38b1-4a5e-9f0e-0d5b7a1c3e38", "DC Goto Brain Map", new ContinueExecution(this.Relay_OnBrainMap_38) ) ) { return; }
+Relay_In_46();
 }
 ///Relay In 45
 void Relay_In_45()

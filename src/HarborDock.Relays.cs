@@ -60,19 +60,21 @@ public partial class HarborDock : uScriptLogic
    }
 
    /// <summary>
-   /// Trigger_cancello2: the gate lines HD_CH_CANCELLO (node 58).
+   /// Trigger_cancello2: the gate lines HD_CH_CANCELLO (node 58) come through the check 132, as the
+   /// other hotspots' lines come through 133 to 138.
    /// </summary>
    private void Relay_OnTrigger_57()
    {
-      Relay_In_58();
+      Relay_In_132();
    }
 
    /// <summary>
-   /// Trigger_uscitaSbagliata: the wrong-exit lines HD_CH_USCITASBAGLIATA (node 60).
+   /// Trigger_uscitaSbagliata: the player turns (160) and the check 131 leads to the wrong-exit lines
+   /// HD_CH_USCITASBAGLIATA (node 60).
    /// </summary>
    private void Relay_OnTrigger_59()
    {
-      Relay_In_60();
+      Relay_In_160();
    }
 
    /// <summary>
@@ -645,7 +647,8 @@ public partial class HarborDock : uScriptLogic
    }
 
    /// <summary>
-   /// The chase switch: set, the scene goes to Porto (78); otherwise the player walks out (196).
+   /// The chase switch: set, the player walks out (196); otherwise the scene goes to Porto (78), as the
+   /// map sends the player to Porto while the chase is not done.
    /// </summary>
    private void Relay_In_77()
    {
@@ -663,7 +666,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_78();
+         Relay_In_196();
       }
       else
       {
@@ -675,7 +678,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_196();
+         Relay_In_78();
       }
       else
       {
@@ -2129,8 +2132,9 @@ public partial class HarborDock : uScriptLogic
    }
 
    /// <summary>
-   /// Trigger_uscita. The player walks to the exit (196), turns (33), the music stops (200) and after half a
-   /// second (201) the scene goes to the Map (34). After the fight the chase switch is tested first (77).
+   /// Trigger_uscita. Before the fight the chase switch is tested (77): the player walks to the exit (196),
+   /// turns (33), the music stops (200) and after half a second (201) the scene goes to the Map (34).
+   /// After the fight the explosion switch is tested (154): not yet, Charlie refuses (155).
    /// </summary>
    private void Relay_In_130()
    {
@@ -2148,7 +2152,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_77();
+         Relay_In_154();
       }
       else
       {
@@ -2160,7 +2164,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_196();
+         Relay_In_77();
       }
       else
       {
@@ -2195,6 +2199,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
+         Relay_In_60();
       }
       else
       {
@@ -2225,6 +2230,7 @@ public partial class HarborDock : uScriptLogic
          {
             return;
          }
+         Relay_In_58();
       }
       else
       {
@@ -2405,6 +2411,9 @@ public partial class HarborDock : uScriptLogic
       }
    }
 
+   /// <summary>
+   /// Scene start after the fight: back from the alley (202), the fuse burns (189: its sound, then the spark).
+   /// </summary>
    private void Relay_In_199()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -2421,6 +2430,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
+         Relay_In_202();
       }
       else
       {
@@ -2519,6 +2529,7 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
+         Relay_In_189();
       }
       else
       {

@@ -45,7 +45,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// and 125 start it at false, so the default is not uniform.
     /// </summary>
     private bool logic_DC_ShowMultiDialogAuto_noManual_1 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_1 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_1 = true;
     /// <summary>
     /// Null by default. Each _actor field in this list starts out with no GameObject assigned.
     /// </summary>
@@ -63,7 +63,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_4 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_4 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_4 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_4 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_4 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_4 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_4 = false;
@@ -78,7 +78,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_6 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_6 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_6 = true;
-    private bool logic_DC_ShowDialogById_autoClose_6 = false;
+    private bool logic_DC_ShowDialogById_autoClose_6 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_6 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_6 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_7 = false;
@@ -86,7 +86,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_7 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_7 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_7 = true;
-    private bool logic_DC_ShowDialogById_autoClose_7 = false;
+    private bool logic_DC_ShowDialogById_autoClose_7 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_7 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_7 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_8 = false;
@@ -94,7 +94,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_8 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_8 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_8 = true;
-    private bool logic_DC_ShowDialogById_autoClose_8 = false;
+    private bool logic_DC_ShowDialogById_autoClose_8 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_8 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_8 = false;
     /// <summary>
@@ -103,77 +103,77 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_9 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_9 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_9 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_9 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_9 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_9 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_9 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_9 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_12 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_12 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_12 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_12 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_12 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_12 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_12 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_12 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_14 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_14 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_14 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_14 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_14 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_14 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_14 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_14 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_15 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_15 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_15 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_15 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_15 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_15 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_15 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_15 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_18 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_18 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_18 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_18 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_18 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_18 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_18 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_18 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_21 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_21 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_21 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_21 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_21 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_21 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_21 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_21 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_23 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_23 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_23 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_23 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_23 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_23 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_23 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_23 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_24 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_24 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_24 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_24 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_24 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_24 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_24 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_24 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_27 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_27 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_27 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_27 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_27 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_27 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_27 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_27 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_29 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_29 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_29 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_29 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_29 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_29 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_29 = false;
     private Chars.EnumChars logic_DC_ShowMultiDialogAuto_customPortrait_29 = ((Chars.EnumChars)(0));
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_30 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_30 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_30 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_30 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_30 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_30 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_30 = false;
@@ -204,7 +204,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_42 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_42 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_42 = true;
-    private bool logic_DC_ShowDialogById_autoClose_42 = false;
+    private bool logic_DC_ShowDialogById_autoClose_42 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_42 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_42 = false;
     /// <summary>
@@ -217,7 +217,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_44 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_44 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_44 = true;
-    private bool logic_DC_ShowDialogById_autoClose_44 = false;
+    private bool logic_DC_ShowDialogById_autoClose_44 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_44 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_44 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_45 = false;
@@ -225,7 +225,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_45 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_45 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_45 = true;
-    private bool logic_DC_ShowDialogById_autoClose_45 = false;
+    private bool logic_DC_ShowDialogById_autoClose_45 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_45 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_45 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_46 = false;
@@ -233,7 +233,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_46 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_46 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_46 = true;
-    private bool logic_DC_ShowDialogById_autoClose_46 = false;
+    private bool logic_DC_ShowDialogById_autoClose_46 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_46 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_46 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_47 = false;
@@ -241,7 +241,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_47 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_47 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_47 = true;
-    private bool logic_DC_ShowDialogById_autoClose_47 = false;
+    private bool logic_DC_ShowDialogById_autoClose_47 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_47 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_47 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_48 = false;
@@ -249,7 +249,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_48 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_48 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_48 = true;
-    private bool logic_DC_ShowDialogById_autoClose_48 = false;
+    private bool logic_DC_ShowDialogById_autoClose_48 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_48 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_48 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_49 = false;
@@ -257,7 +257,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_49 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_49 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_49 = true;
-    private bool logic_DC_ShowDialogById_autoClose_49 = false;
+    private bool logic_DC_ShowDialogById_autoClose_49 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_49 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_49 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_50 = false;
@@ -265,7 +265,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_50 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_50 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_50 = true;
-    private bool logic_DC_ShowDialogById_autoClose_50 = false;
+    private bool logic_DC_ShowDialogById_autoClose_50 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_50 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_50 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_51 = false;
@@ -273,7 +273,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_51 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_51 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_51 = true;
-    private bool logic_DC_ShowDialogById_autoClose_51 = false;
+    private bool logic_DC_ShowDialogById_autoClose_51 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_51 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_51 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_52 = false;
@@ -281,7 +281,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_52 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_52 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_52 = true;
-    private bool logic_DC_ShowDialogById_autoClose_52 = false;
+    private bool logic_DC_ShowDialogById_autoClose_52 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_52 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_52 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_53 = false;
@@ -289,7 +289,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_53 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_53 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_53 = true;
-    private bool logic_DC_ShowDialogById_autoClose_53 = false;
+    private bool logic_DC_ShowDialogById_autoClose_53 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_53 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_53 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_54 = false;
@@ -297,7 +297,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_54 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_54 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_54 = true;
-    private bool logic_DC_ShowDialogById_autoClose_54 = false;
+    private bool logic_DC_ShowDialogById_autoClose_54 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_54 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_54 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_55 = false;
@@ -305,7 +305,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_55 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_55 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_55 = true;
-    private bool logic_DC_ShowDialogById_autoClose_55 = false;
+    private bool logic_DC_ShowDialogById_autoClose_55 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_55 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_55 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_56 = false;
@@ -313,7 +313,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_56 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_56 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_56 = true;
-    private bool logic_DC_ShowDialogById_autoClose_56 = false;
+    private bool logic_DC_ShowDialogById_autoClose_56 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_56 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_56 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_57 = false;
@@ -321,7 +321,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_57 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_57 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_57 = true;
-    private bool logic_DC_ShowDialogById_autoClose_57 = false;
+    private bool logic_DC_ShowDialogById_autoClose_57 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_57 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_57 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_58 = false;
@@ -329,7 +329,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_58 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_58 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_58 = true;
-    private bool logic_DC_ShowDialogById_autoClose_58 = false;
+    private bool logic_DC_ShowDialogById_autoClose_58 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_58 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_58 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_59 = false;
@@ -337,7 +337,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_59 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_59 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_59 = true;
-    private bool logic_DC_ShowDialogById_autoClose_59 = false;
+    private bool logic_DC_ShowDialogById_autoClose_59 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_59 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_59 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_60 = false;
@@ -345,7 +345,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_60 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_60 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_60 = true;
-    private bool logic_DC_ShowDialogById_autoClose_60 = false;
+    private bool logic_DC_ShowDialogById_autoClose_60 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_60 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_60 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_61 = false;
@@ -353,7 +353,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_61 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_61 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_61 = true;
-    private bool logic_DC_ShowDialogById_autoClose_61 = false;
+    private bool logic_DC_ShowDialogById_autoClose_61 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_61 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_61 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_62 = false;
@@ -361,7 +361,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_62 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_62 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_62 = true;
-    private bool logic_DC_ShowDialogById_autoClose_62 = false;
+    private bool logic_DC_ShowDialogById_autoClose_62 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_62 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_62 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_63 = false;
@@ -369,7 +369,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_63 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_63 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_63 = true;
-    private bool logic_DC_ShowDialogById_autoClose_63 = false;
+    private bool logic_DC_ShowDialogById_autoClose_63 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_63 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_63 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_64 = false;
@@ -377,7 +377,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_64 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_64 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_64 = true;
-    private bool logic_DC_ShowDialogById_autoClose_64 = false;
+    private bool logic_DC_ShowDialogById_autoClose_64 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_64 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_64 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_65 = false;
@@ -385,7 +385,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_65 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_65 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_65 = true;
-    private bool logic_DC_ShowDialogById_autoClose_65 = false;
+    private bool logic_DC_ShowDialogById_autoClose_65 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_65 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_65 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_66 = false;
@@ -393,7 +393,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_66 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_66 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_66 = true;
-    private bool logic_DC_ShowDialogById_autoClose_66 = false;
+    private bool logic_DC_ShowDialogById_autoClose_66 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_66 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_66 = false;
     /// <summary>
@@ -448,7 +448,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_72 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_72 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_72 = true;
-    private bool logic_DC_ShowDialogById_autoClose_72 = false;
+    private bool logic_DC_ShowDialogById_autoClose_72 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_72 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_72 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_73 = false;
@@ -456,7 +456,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_73 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_73 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_73 = true;
-    private bool logic_DC_ShowDialogById_autoClose_73 = false;
+    private bool logic_DC_ShowDialogById_autoClose_73 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_73 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_73 = false;
     /// <summary>
@@ -544,7 +544,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_91 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_91 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_91 = true;
-    private bool logic_DC_ShowDialogById_autoClose_91 = false;
+    private bool logic_DC_ShowDialogById_autoClose_91 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_91 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_91 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_92 = false;
@@ -552,7 +552,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_92 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_92 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_92 = true;
-    private bool logic_DC_ShowDialogById_autoClose_92 = false;
+    private bool logic_DC_ShowDialogById_autoClose_92 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_92 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_92 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_93 = false;
@@ -560,7 +560,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_93 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_93 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_93 = true;
-    private bool logic_DC_ShowDialogById_autoClose_93 = false;
+    private bool logic_DC_ShowDialogById_autoClose_93 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_93 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_93 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_94 = false;
@@ -568,7 +568,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_94 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_94 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_94 = true;
-    private bool logic_DC_ShowDialogById_autoClose_94 = false;
+    private bool logic_DC_ShowDialogById_autoClose_94 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_94 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_94 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_95 = false;
@@ -576,7 +576,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_95 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_95 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_95 = true;
-    private bool logic_DC_ShowDialogById_autoClose_95 = false;
+    private bool logic_DC_ShowDialogById_autoClose_95 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_95 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_95 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_96 = false;
@@ -584,7 +584,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_96 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_96 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_96 = true;
-    private bool logic_DC_ShowDialogById_autoClose_96 = false;
+    private bool logic_DC_ShowDialogById_autoClose_96 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_96 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_96 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_97 = false;
@@ -592,7 +592,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_97 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_97 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_97 = true;
-    private bool logic_DC_ShowDialogById_autoClose_97 = false;
+    private bool logic_DC_ShowDialogById_autoClose_97 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_97 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_97 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_98 = false;
@@ -600,7 +600,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_98 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_98 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_98 = true;
-    private bool logic_DC_ShowDialogById_autoClose_98 = false;
+    private bool logic_DC_ShowDialogById_autoClose_98 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_98 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_98 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_99 = false;
@@ -608,7 +608,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_99 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_99 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_99 = true;
-    private bool logic_DC_ShowDialogById_autoClose_99 = false;
+    private bool logic_DC_ShowDialogById_autoClose_99 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_99 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_99 = false;
     /// <summary>
@@ -759,7 +759,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_126 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_126 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_126 = true;
-    private bool logic_DC_ShowDialogById_autoClose_126 = false;
+    private bool logic_DC_ShowDialogById_autoClose_126 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_126 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_126 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_127 = false;
@@ -767,7 +767,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_127 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_127 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_127 = true;
-    private bool logic_DC_ShowDialogById_autoClose_127 = false;
+    private bool logic_DC_ShowDialogById_autoClose_127 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_127 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_127 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_128 = false;
@@ -775,7 +775,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_128 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_128 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_128 = true;
-    private bool logic_DC_ShowDialogById_autoClose_128 = false;
+    private bool logic_DC_ShowDialogById_autoClose_128 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_128 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_128 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_129 = false;
@@ -783,7 +783,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_129 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_129 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_129 = true;
-    private bool logic_DC_ShowDialogById_autoClose_129 = false;
+    private bool logic_DC_ShowDialogById_autoClose_129 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_129 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_129 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_130 = false;
@@ -791,7 +791,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_130 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_130 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_130 = true;
-    private bool logic_DC_ShowDialogById_autoClose_130 = false;
+    private bool logic_DC_ShowDialogById_autoClose_130 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_130 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_130 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_131 = false;
@@ -799,7 +799,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_131 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_131 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_131 = true;
-    private bool logic_DC_ShowDialogById_autoClose_131 = false;
+    private bool logic_DC_ShowDialogById_autoClose_131 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_131 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_131 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_132 = false;
@@ -807,7 +807,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_132 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_132 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_132 = true;
-    private bool logic_DC_ShowDialogById_autoClose_132 = false;
+    private bool logic_DC_ShowDialogById_autoClose_132 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_132 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_132 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_133 = false;
@@ -815,7 +815,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_133 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_133 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_133 = true;
-    private bool logic_DC_ShowDialogById_autoClose_133 = false;
+    private bool logic_DC_ShowDialogById_autoClose_133 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_133 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_133 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_134 = false;
@@ -823,7 +823,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_134 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_134 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_134 = true;
-    private bool logic_DC_ShowDialogById_autoClose_134 = false;
+    private bool logic_DC_ShowDialogById_autoClose_134 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_134 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_134 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_135 = false;
@@ -831,7 +831,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_135 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_135 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_135 = true;
-    private bool logic_DC_ShowDialogById_autoClose_135 = false;
+    private bool logic_DC_ShowDialogById_autoClose_135 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_135 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_135 = false;
     private bool logic_DC_ShowDialogById_useCustomPortrait_136 = false;
@@ -839,7 +839,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private bool logic_DC_ShowDialogById_useCustomExpression_136 = false;
     private CharExpressions.EnumCharExpressions logic_DC_ShowDialogById_customExpression_136 = ((CharExpressions.EnumCharExpressions)(0));
     private bool logic_DC_ShowDialogById_noManual_136 = true;
-    private bool logic_DC_ShowDialogById_autoClose_136 = false;
+    private bool logic_DC_ShowDialogById_autoClose_136 = true;
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_136 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_136 = false;
     /// <summary>
@@ -870,7 +870,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private float logic_DC_TweenImage_alpha_149 = 1f;
     private DC_ShowMultiDialogAuto.EnumSequenceMode logic_DC_ShowMultiDialogAuto_mode_153 = ((DC_ShowMultiDialogAuto.EnumSequenceMode)(0));
     private bool logic_DC_ShowMultiDialogAuto_noManual_153 = true;
-    private bool logic_DC_ShowMultiDialogAuto_autoClose_153 = false;
+    private bool logic_DC_ShowMultiDialogAuto_autoClose_153 = true;
     private UnityEngine.GameObject logic_DC_ShowMultiDialogAuto__actor_153 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowMultiDialogAuto_noAutodetect_153 = false;
     private bool logic_DC_ShowMultiDialogAuto_useCustomPortrait_153 = false;

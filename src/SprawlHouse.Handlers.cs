@@ -93,15 +93,17 @@ public partial class SprawlHouse : uScriptLogic
    }
 
    /// <summary>
-   /// Scene start: the music (249), the entry through the window when coming from SprawlStreet (231), the
-   /// tools already taken (204) and the first fragment already taken (139).
+   /// Scene start: the music (249), the climbing stand-in hidden (250), the entry through the window when
+   /// coming from SprawlStreet (231), the tools already taken (204), and the first fragment: hidden until
+   /// Hemmet has been (138, 142), then shown (140) until it is taken (139, 141).
    /// </summary>
    private void Relay_OnStart_137()
    {
       Relay_In_249();
+      Relay_In_250();
       Relay_In_231();
       Relay_In_204();
-      Relay_In_139();
+      Relay_In_138();
    }
 
    /// <summary>
@@ -1761,9 +1763,9 @@ public partial class SprawlHouse : uScriptLogic
 
    /// <summary>
    /// Every closed dialog comes here. Until the fragment search has failed (SH_CH_RICERCAFRAMMENTI_NEGATIVA),
-   /// the analyses are counted: before Hemmet came (138) SH_ANALISI1 to 4 (146 to 106; after the fourth
-   /// Hemmet arrives, 333), after him the two post-Hemmet analyses (147 to 151), unless the fragments were
-   /// seen in GarmeRen (220); the second one ends in the failed-search line (149).
+   /// the analyses are counted: SH_ANALISI1 to 4 (146 to 106; after the fourth Hemmet arrives, 333), then
+   /// the two post-Hemmet analyses (105 True, 147 to 151), unless the fragments were seen in GarmeRen (220);
+   /// the second one ends in the failed-search line (149).
    /// </summary>
    private void Relay_In_99()
    {
@@ -1792,7 +1794,7 @@ public partial class SprawlHouse : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_138();
+         Relay_In_146();
       }
       else
       {
@@ -1816,7 +1818,7 @@ public partial class SprawlHouse : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_220();
+         Relay_In_139();
       }
       else
       {
@@ -1828,7 +1830,7 @@ public partial class SprawlHouse : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_146();
+         Relay_In_142();
       }
       else
       {
@@ -1960,6 +1962,7 @@ public partial class SprawlHouse : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
+         Relay_In_220();
       }
       else
       {
@@ -3925,6 +3928,7 @@ public partial class SprawlHouse : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
+         Relay_In_140();
       }
       else
       {

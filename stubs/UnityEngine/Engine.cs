@@ -2,6 +2,7 @@
 // feeds input and builds scenes; everything a person would see goes out through Show.
 using System;
 using System.IO;
+using System.Text.Json;
 
 namespace UnityEngine
 {
@@ -17,6 +18,20 @@ namespace UnityEngine
 
 		// Called with the level name after LoadLevel has cleared the old scene.
 		public static Action<string> SceneBuilder;
+
+		// Scene objects in the prefab form (top of Resources.cs), for the host's SceneBuilder: Build
+		// makes a tree, off at its root; Add puts a component spec on an object; SetMembers sets every
+		// member once all objects exist. read takes values the prefab form does not (true: read).
+		public delegate bool Reader(JsonElement value, Type type, GameObject root, out object result);
+
+		public sealed class Builder
+		{
+			readonly Resources.Context ctx;
+			public Builder(string where, Action<string> fault, Reader read) { ctx = new Resources.Context(where, false, fault, read); }
+			public GameObject Build(JsonElement spec) { return Resources.BuildObject(spec, null, "GameObject", ctx); }
+			public void Add(GameObject go, JsonElement spec) { ctx.Add(go, spec); }
+			public void SetMembers() { ctx.SetMembers(); }
+		}
 
 		// Set by Application.Quit.
 		public static bool QuitRequested;
@@ -74,18 +89,6 @@ namespace UnityEngine
 			foreach (Camera cam in Camera.allCameras)
 				if ((cam.cullingMask & (1 << go.layer)) != 0 && (best == null || cam.depth > best.depth)) best = cam;
 			return best;
-		}
-
-		// Screen point of the centre of the object's collider (or of its position) through the
-		// camera that draws it; null if no camera draws it.
-		public static Vector3? ScreenPointOf(GameObject go)
-		{
-			Camera cam = FindCameraFor(go);
-			if (cam == null) return null;
-			Collider col = go.GetComponent<Collider>();
-			Vector3 world = col != null ? col.bounds.center : go.transform.position;
-			Vector3 p = cam.WorldToScreenPoint(world);
-			return new Vector3(p.x, p.y, 0f);
 		}
 
 		// The end of a run (quit typed or Application.Quit): as Unity's player does on quitting,

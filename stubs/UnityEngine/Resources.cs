@@ -17,7 +17,9 @@
 // the path of an object in the same prefab ("" = the root, "Child/Sub" below the root; for a
 // component type, that object's component of that type); a string starting with "res:" is
 // Resources.Load(<rest>, member type) instead; for other asset types (Texture, AudioClip, Material
-// ...) a string is always a Resources path.
+// ...) a string is always a Resources path. A component type listed again on an object (the exact
+// type) sets its members on the one there. The host builds scene objects from the same form
+// (Engine.Builder).
 // Anything else asked of Resources (textures, audio clips, text assets, materials, fonts) is a blank
 // placeholder named by its path: a 1x1 Texture2D, a 2 s AudioClip at 44100 Hz, an empty TextAsset.
 // Load(path) with no type and no prefab gives a Texture2D placeholder; Load(path, typeof(GameObject))
@@ -130,25 +132,62 @@ namespace UnityEngine
 			}
 			using (doc)
 			{
-				var members = new List<KeyValuePair<Component, JsonElement>>();
-				string defaultName = Path.GetFileName(path);
-				GameObject root = BuildObject(doc.RootElement, null, defaultName, members);
-				var ctx = new Context { root = root, path = path };
-				foreach (var m in members) ApplyMembers(m.Key, m.Value, ctx);
+				var ctx = new Context("prefab " + path, true, m => Debug.LogError("Resources: " + m), null);
+				GameObject root = BuildObject(doc.RootElement, null, Path.GetFileName(path), ctx);
+				ctx.SetMembers();
 				return root;
 			}
 		}
 
-		sealed class Context
+		// One build in the prefab form: a prefab (a template), or scene objects of the host
+		// (Engine.Builder). Members are set once every object of the build exists.
+		internal sealed class Context
 		{
-			public GameObject root;
-			public string path;
+			public readonly string where;          // "prefab GUI/FadeObj", "scene ChamberRoom"
+			public readonly bool template;
+			public readonly Action<string> fault;
+			public readonly Engine.Reader read;    // the host's own values (null: none)
+			public GameObject root;                // of the member being set
+			readonly List<KeyValuePair<Component, JsonElement>> members = new List<KeyValuePair<Component, JsonElement>>();
+
+			public Context(string where, bool template, Action<string> fault, Engine.Reader read)
+			{
+				this.where = where;
+				this.template = template;
+				this.fault = fault;
+				this.read = read;
+			}
+
+			// The spec's component on the object (one it has of that exact type takes the members).
+			public void Add(GameObject go, JsonElement spec)
+			{
+				string typeName = Str(spec, "type");
+				Type t = Runtime.FindType(typeName, typeof(Component));
+				if (t == null)
+				{
+					fault("no component class '" + typeName + "' (object " + go.name + " in " + where + ")");
+					return;
+				}
+				Component c = go.GetComponent(t);
+				if (c == null || c.GetType() != t) c = go.AddComponent(t);
+				members.Add(new KeyValuePair<Component, JsonElement>(c, spec.Clone()));
+			}
+
+			public void SetMembers()
+			{
+				foreach (var m in members)
+				{
+					root = m.Key.transform.root.gameObject;
+					ApplyMembers(m.Key, m.Value, this);
+				}
+				members.Clear();
+			}
 		}
 
-		static GameObject BuildObject(JsonElement e, Transform parent, string defaultName, List<KeyValuePair<Component, JsonElement>> members)
+		internal static GameObject BuildObject(JsonElement e, Transform parent, string defaultName, Context ctx)
 		{
 			string name = Str(e, "name") ?? defaultName;
-			var go = new GameObject(name, true);
+			var go = new GameObject(name, ctx.template);
 			go.transform.LinkParent(parent);
 			JsonElement v;
 			if (e.TryGetProperty("tag", out v) && v.ValueKind == JsonValueKind.String) go.tag = v.GetString();
@@ -158,38 +197,19 @@ namespace UnityEngine
 				else if (v.ValueKind == JsonValueKind.String)
 				{
 					int l = LayerMask.NameToLayer(v.GetString());
-					if (l < 0) Debug.LogError("Resources: unknown layer " + v.GetString() + " in prefab " + name);
+					if (l < 0) ctx.fault("unknown layer " + v.GetString() + " (object " + name + " in " + ctx.where + ")");
 					else go.layer = l;
 				}
 			}
-			if (e.TryGetProperty("active", out v) && (v.ValueKind == JsonValueKind.False || v.ValueKind == JsonValueKind.True))
-				go.SetActiveSilently(v.GetBoolean());
+			// a scene tree is off at its root until the host switches it on
+			go.SetActiveSilently(!(e.TryGetProperty("active", out v) && v.ValueKind == JsonValueKind.False) && (ctx.template || parent != null));
 			if (e.TryGetProperty("position", out v)) go.transform.localPosition = (Vector3)ConvertNumbers(v, typeof(Vector3));
 			if (e.TryGetProperty("rotation", out v)) go.transform.localEulerAngles = (Vector3)ConvertNumbers(v, typeof(Vector3));
 			if (e.TryGetProperty("scale", out v)) go.transform.localScale = (Vector3)ConvertNumbers(v, typeof(Vector3));
 			if (e.TryGetProperty("components", out v) && v.ValueKind == JsonValueKind.Array)
-			{
-				foreach (JsonElement ce in v.EnumerateArray())
-				{
-					string typeName = Str(ce, "type");
-					Type t = Runtime.FindType(typeName, typeof(Component));
-					if (t == null)
-					{
-						Debug.LogError("Resources: no component class '" + typeName + "' (prefab object " + name + ")");
-						continue;
-					}
-					Component c;
-					if (t == typeof(Transform)) c = go.transform;
-					else
-					{
-						c = Runtime.CreateComponent(t);
-						go.AttachComponent(c);
-					}
-					members.Add(new KeyValuePair<Component, JsonElement>(c, ce.Clone()));
-				}
-			}
+				foreach (JsonElement ce in v.EnumerateArray()) ctx.Add(go, ce);
 			if (e.TryGetProperty("children", out v) && v.ValueKind == JsonValueKind.Array)
-				foreach (JsonElement ch in v.EnumerateArray()) BuildObject(ch, go.transform, "GameObject", members);
+				foreach (JsonElement ch in v.EnumerateArray()) BuildObject(ch, go.transform, "GameObject", ctx);
 			return go;
 		}
 
@@ -204,8 +224,12 @@ namespace UnityEngine
 			foreach (JsonProperty p in e.EnumerateObject())
 			{
 				if (p.Name == "type" && target is Component) continue;
-				if (!SetMember(target, p.Name, p.Value, ctx))
-					Debug.LogError("Resources: " + target.GetType().Name + " has no member '" + p.Name + "' (prefab " + ctx.path + ")");
+				string at = " (" + (target is Component c ? "object " + c.name + " in " : "") + ctx.where + ")";
+				try
+				{
+					if (!SetMember(target, p.Name, p.Value, ctx)) ctx.fault(target.GetType().Name + " has no member '" + p.Name + "'" + at);
+				}
+				catch (Exception x) { ctx.fault("cannot set " + target.GetType().Name + "." + p.Name + at + ": " + x.Message); }
 			}
 		}
 
@@ -232,6 +256,8 @@ namespace UnityEngine
 
 		static object Convert(JsonElement v, Type type, Context ctx)
 		{
+			object read;
+			if (ctx.read != null && ctx.read(v, type, ctx.root, out read)) return read;
 			Type nullable = Nullable.GetUnderlyingType(type);
 			if (nullable != null) return v.ValueKind == JsonValueKind.Null ? null : Convert(v, nullable, ctx);
 			switch (v.ValueKind)
@@ -255,7 +281,7 @@ namespace UnityEngine
 					ApplyMembers(o, v, ctx);
 					return o;
 			}
-			throw new FormatException("Resources: cannot read " + v + " as " + type.Name);
+			throw new FormatException("cannot read " + v + " as " + type.Name);
 		}
 
 		static object ConvertString(string s, Type type, Context ctx)
@@ -269,10 +295,10 @@ namespace UnityEngine
 				if (s.StartsWith("res:")) return Load(s.Substring(4), type == typeof(Object) ? null : type);
 				if (!inScene) return Load(s, type);
 				Transform t = s.Length == 0 ? ctx.root.transform : ctx.root.transform.Find(s);
-				if (t == null) throw new FormatException("Resources: no object '" + s + "' in prefab " + ctx.path);
+				if (t == null) throw new FormatException("no object '" + s + "'");
 				if (type == typeof(GameObject) || type == typeof(Object)) return t.gameObject;
 				Component c = t.gameObject.GetComponent(type);
-				if (c == null) throw new FormatException("Resources: object '" + s + "' in prefab " + ctx.path + " has no " + type.Name);
+				if (c == null) throw new FormatException("object '" + s + "' has no " + type.Name);
 				return c;
 			}
 			return System.Convert.ChangeType(s, type, CultureInfo.InvariantCulture);
@@ -294,7 +320,7 @@ namespace UnityEngine
 			if (type == typeof(Color)) return new Color(F(0, 0), F(1, 0), F(2, 0), F(3, 1));
 			if (type == typeof(Rect)) return new Rect(F(0, 0), F(1, 0), F(2, 0), F(3, 0));
 			if (type == typeof(Quaternion)) return n.Count == 4 ? new Quaternion(n[0], n[1], n[2], n[3]) : Quaternion.Euler(F(0, 0), F(1, 0), F(2, 0));
-			throw new FormatException("Resources: cannot read numbers as " + type.Name);
+			throw new FormatException("cannot read numbers as " + type.Name);
 		}
 
 		static object ConvertArray(JsonElement v, Type type, Context ctx)
@@ -315,7 +341,7 @@ namespace UnityEngine
 				foreach (JsonElement x in v.EnumerateArray()) list.Add(Convert(x, et, ctx));
 				return list;
 			}
-			throw new FormatException("Resources: cannot read an array as " + type.Name);
+			throw new FormatException("cannot read an array as " + type.Name);
 		}
 	}
 }
