@@ -145,6 +145,15 @@ public partial class PoliceStationOfficeDay : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_PlayActorAnimation_DC_PlayActorAnimation_190.In(logic_DC_PlayActorAnimation_actor_190, logic_DC_PlayActorAnimation_animName_190, logic_DC_PlayActorAnimation__loop_190, logic_DC_PlayActorAnimation__reverse_190, logic_DC_PlayActorAnimation__disableControl_190);
+
+         // Evaluate output paths: while the pickup plays, delay 220 hides the waste paper and its
+         // trigger (96); nothing else calls 220, the only node that hides them.
+         bool test = logic_DC_PlayActorAnimation_DC_PlayActorAnimation_190.Out;
+
+         if ( test == true )
+         {
+            Relay_In_220();
+         }
       }
       else
       {
@@ -379,6 +388,15 @@ public partial class PoliceStationOfficeDay : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_PlayActorAnimation_DC_PlayActorAnimation_201.In(logic_DC_PlayActorAnimation_actor_201, logic_DC_PlayActorAnimation_animName_201, logic_DC_PlayActorAnimation__loop_201, logic_DC_PlayActorAnimation__reverse_201, logic_DC_PlayActorAnimation__disableControl_201);
+
+         // Evaluate output paths: a looped play (_loop_201) never finishes, so, as every looped
+         // animation of this graph (92, 167, 169, 217), it goes on from Out.
+         bool test = logic_DC_PlayActorAnimation_DC_PlayActorAnimation_201.Out;
+
+         if ( test == true )
+         {
+            Relay_In_203();
+         }
       }
       else
       {
@@ -390,7 +408,6 @@ public partial class PoliceStationOfficeDay : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-         Relay_In_203();
       }
       else
       {

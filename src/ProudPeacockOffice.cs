@@ -402,46 +402,46 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// 75, 77 and 123.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_69 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_69 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_69 = true;
     /// <summary>
     /// Node 70 differs from node 69 in two ways: its slot 1 flag starts false, and its slots 2 to
     /// 10 use a different switch value.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_70 = false;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_70 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_70 = ((DipSwitchs.EnumDipSwitchs)(30));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_70 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_70 = true;
     private bool logic_DC_ShowDialogById_useCustomPortrait_72 = false;
     private Chars.EnumChars logic_DC_ShowDialogById_customPortrait_72 = ((Chars.EnumChars)(0));
@@ -464,80 +464,80 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// different switch value.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_74 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_74 = ((DipSwitchs.EnumDipSwitchs)(34));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_74 = true;
     /// <summary>
     /// Node 75 starts slot 1 false, like node 70, and gives slots 2 to 10 their own switch value.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_75 = false;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_75 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_75 = ((DipSwitchs.EnumDipSwitchs)(31));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_75 = true;
     /// <summary>
     /// Nodes 76 and 78 use the same slot 3 and slot 4 values. Node 79 adds a slot 2 value as well.
     /// </summary>
-    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_76 = ((Dialogs_en.EnumDialogs)(11));
+    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_76 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText4_76 = ((Dialogs_en.EnumDialogs)(0));
     /// <summary>
     /// Node 77 starts slot 1 false, and its slots 2 to 10 share one switch value.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_77 = false;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_77 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_77 = ((DipSwitchs.EnumDipSwitchs)(32));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_77 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_77 = true;
-    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_78 = ((Dialogs_en.EnumDialogs)(11));
+    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_78 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText4_78 = ((Dialogs_en.EnumDialogs)(0));
     /// <summary>
     /// Only this choice node sets slot 2 here. Nodes 76 and 78 leave slot 2 out of this list.
     /// </summary>
-    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText2_79 = ((Dialogs_en.EnumDialogs)(12));
-    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_79 = ((Dialogs_en.EnumDialogs)(11));
+    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText2_79 = Dialogs_en.EnumDialogs.NONE;
+    private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_79 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText4_79 = ((Dialogs_en.EnumDialogs)(0));
     private bool logic_DC_ShowDialogById_useCustomPortrait_91 = false;
     private Chars.EnumChars logic_DC_ShowDialogById_customPortrait_91 = ((Chars.EnumChars)(0));
@@ -699,11 +699,10 @@ public partial class ProudPeacockOffice : uScriptLogic
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_110 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_110 = false;
     /// <summary>
-    /// Node 111 starts with loop true, so this actor animation repeats, unlike node 101, which
-    /// plays once.
+    /// Node 111 plays once, as node 101 does: its end goes on to 138.
     /// </summary>
     private UnityEngine.GameObject logic_DC_PlayActorAnimation_actor_111 = default(UnityEngine.GameObject);
-    private bool logic_DC_PlayActorAnimation__loop_111 = true;
+    private bool logic_DC_PlayActorAnimation__loop_111 = false;
     private bool logic_DC_PlayActorAnimation__reverse_111 = false;
     private bool logic_DC_PlayPlayerAnimation__loop_112 = false;
     /// <summary>
@@ -717,23 +716,23 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// they must keep testing the same condition.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch2_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch3_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch3_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch4_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch4_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch5_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch5_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch6_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch6_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch7_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch7_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch8_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch8_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch9_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch9_123 = true;
-    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_123 = ((DipSwitchs.EnumDipSwitchs)(33));
+    private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_123 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_123 = true;
     /// <summary>
     /// Nodes 124 and 125 start noManual false. Nodes 126 to 136 start it true.

@@ -48,9 +48,8 @@ public partial class TeletaTowerLibrary : uScriptLogic
       {
          return;
       }
-      // This trigger starts the teleport-actor chain: teleport actor, then play animation, then
-      // compare switches, which leads to either Relay_In_189 or a visibility change.
-      this.Relay_In_40();
+      // The paperweight: the player turns south (400), then its lines (24).
+      this.Relay_In_400();
    }
    
    
@@ -297,9 +296,8 @@ public partial class TeletaTowerLibrary : uScriptLogic
       {
          return;
       }
-      // This shares its target with Relay_OnTrigger_42. Changes to Relay_In_43 reach both
-      // triggers.
-      this.Relay_In_43();
+      // The crystal ball: the player turns south (403), then its lines (30).
+      this.Relay_In_403();
    }
    
    
@@ -801,7 +799,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
    
    
    /// <summary>
-   /// This trigger shares its target, Relay_In_43, with Relay_OnTrigger_29.
+   /// Trigger_teleta: the talk with Teleta (43).
    /// </summary>
    private void Relay_OnTrigger_42()
    {
