@@ -125,8 +125,6 @@ namespace Host
 			Engine.Shutdown();
 		}
 
-		public void Run(float seconds) { Engine.Run(seconds); }
-
 		void Settle() { Engine.Run(SettleSeconds); }
 
 		// ---- commands ----
