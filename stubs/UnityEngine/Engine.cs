@@ -43,7 +43,7 @@ namespace UnityEngine
 			{
 				if (dataPath == null)
 				{
-					string home = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+					string home = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify);
 					if (string.IsNullOrEmpty(home)) home = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".local", "share");
 					dataPath = Path.Combine(home, "detective-adventure");
 				}
