@@ -93,10 +93,6 @@ public class DCGuiHelper
 	{
 		Camera gui = GuiCamera();
 		Camera main = Camera.main;
-		if (main == null)
-		{
-			main = Camera.mainCamera;
-		}
 		if (gui != null && (main == null || g.transform.IsChildOf(gui.transform) || (main.cullingMask & (1 << g.layer)) == 0))
 		{
 			return gui;

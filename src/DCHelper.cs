@@ -13,7 +13,6 @@ public class DCHelper
 	/// The game is laid out on a 1280 x 768 design screen (1024 x 768 on iPad): the cameras show
 	/// 768 units in height (orthographic size 384), and design coordinates are scaled by ratio.
 	/// </summary>
-	public const float designWidth = 1280f;
 	public const float designHeight = 768f;
 
 	// Reading time of a dialog line: (words + 1) * timeForWord + timeToAddInReading, never less

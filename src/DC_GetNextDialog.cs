@@ -43,11 +43,9 @@ public class DC_GetNextDialog : uScriptLogic
 			next = DCHelper.globalData.dialogStream.Find(o => o.id.StartsWith(prefix) && BlockPart(o.id) == nextSuffix);
 		}
 
-		Dialogs_en.EnumDialogs nextDialog;
 		if (next != null && Enum.IsDefined(typeof(Dialogs_en.EnumDialogs), next.id))
 		{
-			nextDialog = (Dialogs_en.EnumDialogs)Enum.Parse(typeof(Dialogs_en.EnumDialogs), next.id);
-			dialog = nextDialog;
+			dialog = (Dialogs_en.EnumDialogs)Enum.Parse(typeof(Dialogs_en.EnumDialogs), next.id);
 			if (DialogFound != null) DialogFound(this, new System.EventArgs());
 		}
 		else

@@ -81,7 +81,7 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 		{
 			this._switchs = new string[dialogsNum - 1];
 		}
-		else if (mode != DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatRandom)
+		else if (mode == DC_ShowMultiDialogAuto.EnumSequenceMode.Quit || mode == DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatFirst || mode == DC_ShowMultiDialogAuto.EnumSequenceMode.RepeatLast)
 		{
 			this._switchs = new string[dialogsNum];
 		}

@@ -12,9 +12,10 @@ public class DipSwitchs : UnityEngine.MonoBehaviour {
     public DipSwitchs() {
     }
     /// <summary>
-    /// The enum is int-backed, and every member has an explicit value running from 0 to 1622 with
-    /// no gaps or repeats (None and none are aliases of NONE, and so are Red, Blue, Grn and Ylw, which only
-    /// fill the unused slots of Finale's switch comparison; 1394 and 1397-1399 are retired). The number is the flag's identity, not the name. Inserting a member in
+    /// The enum is int-backed, and every member has an explicit value from 0 to 1622. 1394 and
+    /// 1397-1399 are retired; None, none, Red, Blue, Grn and Ylw are aliases of NONE (the last four
+    /// only fill the unused slots of Finale's switch comparison); no other value repeats. The number
+    /// is the flag's identity, not the name. Inserting a member in
     /// the middle, or renumbering, changes the meaning of any int already stored or compared
     /// elsewhere. Add new flags at the end with the next free value (1623), and never reuse a
     /// retired number.

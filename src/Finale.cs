@@ -19,8 +19,7 @@ public partial class Finale : uScriptLogic
 	/// </summary>
 	private uScript_GUI thisScriptsOnGuiListener;
 	/// <summary>
-	/// The execution state starts at Continue, so a fresh instance does not begin in a paused or
-	/// stopped state.
+	/// Starts null: no continuation is stored, so a fresh instance does not begin paused.
 	/// </summary>
 	private Finale.ContinueExecution m_ContinueExecution;
 	/// <summary>

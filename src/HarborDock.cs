@@ -24,8 +24,8 @@ private  const int MaxRelayCallCount = 1000;
  uScript_GUI thisScriptsOnGuiListener;
 
  /// <summary>
- /// Starts in the Continue state and is paired with m_Breakpoint below. Both begin in a state where
- /// nothing is paused.
+ /// Starts null (nothing stored to resume) and is paired with m_Breakpoint below. Both begin in a
+ /// state where nothing is paused.
  /// </summary>
  ContinueExecution m_ContinueExecution;
  bool m_Breakpoint = false;

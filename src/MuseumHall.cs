@@ -27,7 +27,7 @@ public partial class MuseumHall : uScriptLogic
     [HideInInspector]
     private uScript_GUI thisScriptsOnGuiListener = null;
     /// <summary>
-    /// Starts as Continue, so execution is not held back unless something changes this value first.
+    /// Starts null, so execution is not held back until a breakpoint stores a continuation.
     /// </summary>
     private ContinueExecution m_ContinueExecution;
     /// <summary>

@@ -20,8 +20,7 @@ public partial class MuseumWarehouse : uScriptLogic
    /// </summary>
    private uScript_GUI thisScriptsOnGuiListener;
    /// <summary>
-   /// Defaults to Continue. Whatever sets this decides what the logic engine does after an event
-   /// has been handled.
+   /// Starts null. A breakpoint stores the relay to resume here; Update calls it on a later frame.
    /// </summary>
    private ContinueExecution m_ContinueExecution; //Instructs the Logic Engine how to function once the event has been processed
    /// <summary>

@@ -21,7 +21,7 @@ public partial class PoliceStationOffice : uScriptLogic
    private GameObject parentGameObject;
    private uScript_GUI thisScriptsOnGuiListener;
    /// <summary>
-   /// Execution state starts as Continue, so a new instance runs without waiting for anything.
+   /// Starts null: no continuation is stored, so a new instance runs without waiting for anything.
    /// </summary>
    private PoliceStationOffice.ContinueExecution m_ContinueExecution;
    /// <summary>

@@ -25,7 +25,7 @@ public partial class PoliceStationOfficeDay : uScriptLogic
 
 
    /// <summary>
-   /// The graph starts in WaitingOnEvent, so no continuation is pending until an event moves it on.
+   /// Starts null, so no continuation is pending until a breakpoint stores one.
    /// </summary>
    private ContinueExecution m_ContinueExecution;
 

@@ -17,8 +17,7 @@ public partial class Porto : uScriptLogic
 private UnityEngine.GameObject parentGameObject = null;
 private uScript_GUI thisScriptsOnGuiListener = null;
 /// <summary>
-/// The graph starts out waiting on input rather than running, so nothing proceeds until an event
-/// arrives.
+/// Starts null: no continuation is stored until a breakpoint stores one.
 /// </summary>
 private ContinueExecution m_ContinueExecution;
 private bool m_Breakpoint = false;

@@ -22,7 +22,7 @@ using UnityEngine;
         #pragma warning restore 414
 
         /// <summary>
-        /// Every new instance starts in the Continue state of the nested ContinueExecution type.
+        /// Every new instance starts with no stored continuation (null).
         /// </summary>
         ProudPeacockPub.ContinueExecution m_ContinueExecution;
 

@@ -21,7 +21,7 @@ public partial class ProudPeacockStreet : uScriptLogic
     /// </summary>
     private uScript_GUI thisScriptsOnGuiListener;
     /// <summary>
-    /// New instances start with ContinueExecution.Once rather than any other member of that enum.
+    /// New instances start with no stored continuation (null).
     /// </summary>
     private ContinueExecution m_ContinueExecution;
     /// <summary>

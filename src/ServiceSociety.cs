@@ -20,7 +20,7 @@ public partial class ServiceSociety : uScriptLogic
    private uScript_GUI thisScriptsOnGuiListener;
    
    /// <summary>
-   /// Execution starts in Continuously mode, and the breakpoint flag below starts off.
+   /// Starts with no stored continuation (null), and the breakpoint flag below starts off.
    /// </summary>
    private ServiceSociety.ContinueExecution m_ContinueExecution;
    

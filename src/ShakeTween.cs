@@ -13,18 +13,17 @@ public class ShakeTween : MonoBehaviour
 	private float elapsed;
 	private string callback;
 	private object callbackTarget;
-	private bool finished;
+	private bool finished = true;
 
 	/// <summary>
-	/// Done and about to be removed: a new tween needs a new component.
+	/// Not started, or done and about to be removed: a new tween needs a new component.
 	/// </summary>
 	public bool isFinished { get { return finished; } }
-	private bool running;
 
 	public void Begin(Vector2 _amount, float time, string _callback, object _callbackTarget)
 	{
 		// A shake restarted while running keeps the original rest position.
-		if (!running)
+		if (finished)
 		{
 			rest = transform.position;
 		}
@@ -34,7 +33,6 @@ public class ShakeTween : MonoBehaviour
 		callback = _callback;
 		callbackTarget = _callbackTarget;
 		finished = false;
-		running = true;
 		if (duration <= 0f)
 		{
 			Finish();
@@ -60,7 +58,6 @@ public class ShakeTween : MonoBehaviour
 	private void Finish()
 	{
 		finished = true;
-		running = false;
 		transform.position = rest;
 		Destroy(this);
 		TweenManager.Callback(gameObject, callback, callbackTarget);

@@ -11,7 +11,7 @@ public partial class TeTHall : uScriptLogic
     private UnityEngine.GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     /// <summary>
-    /// Starts as Running, so the graph is not paused when the object is created.
+    /// Starts null (no stored continuation), so the graph is not paused when the object is created.
     /// </summary>
     private ContinueExecution m_ContinueExecution;
     /// <summary>

@@ -284,10 +284,6 @@ public partial class TeletaTowerLibrary : uScriptLogic
    
    
    
-   /// <summary>
-   /// This enters the same orientation node as Relay_OnTrigger_42, so both triggers turn the player
-   /// and then run the switch comparison at node 44.
-   /// </summary>
    private void Relay_OnTrigger_29()
    {
       if (CheckDebugBreak("2eff3fda-f8ed-4cd5-9906-6b1a8a5503b3", 

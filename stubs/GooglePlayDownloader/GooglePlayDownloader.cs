@@ -13,14 +13,10 @@ public static class GooglePlayDownloader
         return Application.platform == RuntimePlatform.Android;
     }
 
-    // The folder that holds the expansion files; null when there is none (no Android storage).
+    // The folder that holds the expansion files; null: no Android external storage can be
+    // reached from here.
     public static string GetExpansionFilePath()
     {
-        if (!RunningOnAndroid())
-        {
-            return null;
-        }
-        // No Android external storage can be reached from here.
         return null;
     }
 

@@ -42,7 +42,6 @@ public class OTAnimatingSprite : OTSprite
 	public string animationFrameset
 	{
 		get { return _animationFrameset; }
-		set { PlayLoop(value); }
 	}
 
 	public bool isPlaying

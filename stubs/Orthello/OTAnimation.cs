@@ -11,8 +11,6 @@ public class OTAnimationFrameset
 	public int startFrame;
 	public int endFrame;
 
-	public OTAnimationFrameset() { }
-
 	// startFrame to endFrame inclusive (counting down when endFrame is lower).
 	public int frameCount
 	{

@@ -23,7 +23,6 @@ public class OTSprite : OTObject
 	public Texture texture
 	{
 		get { return _image != null ? _image : FrameTexture(); }
-		set { _image = value; }
 	}
 
 	public Color tintColor
@@ -71,13 +70,6 @@ public class OTSprite : OTObject
 			}
 			m.color = ShownColor();
 			return m;
-		}
-		set
-		{
-			_material = value;
-			Renderer r = renderer;
-			if (r != null && value != null) r.material = value;
-			ShowColor();
 		}
 	}
 

@@ -1,11 +1,9 @@
 // Stand-in for Unity 4's UnityEngine.AndroidJavaObject / AndroidJavaClass (Unity is not here).
 // This is not an Android player: there is no Java VM, so objects construct but reach nothing;
 // calls and field reads give default values (a Java object is an empty AndroidJavaObject).
-using System;
-
 namespace UnityEngine
 {
-	public class AndroidJavaObject : IDisposable
+	public class AndroidJavaObject
 	{
 		readonly string className;
 
@@ -14,12 +12,8 @@ namespace UnityEngine
 		public void Call(string methodName, params object[] args) { }
 
 		public T Call<T>(string methodName, params object[] args) { return Nothing<T>(); }
-		public T CallStatic<T>(string methodName, params object[] args) { return Nothing<T>(); }
-		public void CallStatic(string methodName, params object[] args) { }
 		public T Get<T>(string fieldName) { return Nothing<T>(); }
 		public T GetStatic<T>(string fieldName) { return Nothing<T>(); }
-
-		public void Dispose() { }
 
 		static T Nothing<T>()
 		{

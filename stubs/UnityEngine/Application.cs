@@ -1,30 +1,19 @@
 // Stand-in for Unity 4's UnityEngine.Application, RuntimePlatform and SystemLanguage (Unity is not here).
-using System;
-
 namespace UnityEngine
 {
 	public enum RuntimePlatform
 	{
 		OSXEditor = 0,
-		OSXPlayer = 1,
 		WindowsPlayer = 2,
 		OSXWebPlayer = 3,
-		OSXDashboardPlayer = 4,
 		WindowsWebPlayer = 5,
-		WindowsEditor = 7,
 		IPhonePlayer = 8,
-		Android = 11,
-		LinuxPlayer = 13
+		Android = 11
 	}
 
 	public enum SystemLanguage
 	{
-		Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch,
-		English, Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hugarian, Icelandic,
-		Indonesian, Italian, Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese,
-		Romanian, Russian, SerboCroatian, Slovak, Slovenian, Spanish, Swedish, Thai, Turkish,
-		Ukrainian, Vietnamese, Unknown,
-		Hungarian = Hugarian
+		English = 10
 	}
 
 	// A desktop (Windows) player; levels are built by the host through Engine.SceneBuilder.
@@ -33,13 +22,10 @@ namespace UnityEngine
 		public static RuntimePlatform platform { get { return RuntimePlatform.WindowsPlayer; } }
 		public static bool isEditor { get { return false; } }
 		public static bool isPlaying { get { return true; } }
-		public static bool isWebPlayer { get { return false; } }
 		public static SystemLanguage systemLanguage { get { return SystemLanguage.English; } }
 		public static int targetFrameRate { get; set; } = -1;
 		public static string loadedLevelName { get { return Runtime.loadedLevelName; } }
 		public static string persistentDataPath { get { return Engine.DataPath; } }
-		public static string dataPath { get { return AppContext.BaseDirectory.TrimEnd('/', '\\'); } }
-		public static bool isLoadingLevel { get { return false; } }
 
 		// At the end of the current frame: everything not kept by DontDestroyOnLoad is destroyed,
 		// loadedLevelName set, "scene <name>" shown, then the host builds the scene.

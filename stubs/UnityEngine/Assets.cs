@@ -37,15 +37,9 @@ namespace UnityEngine
 		public float length { get { return clipLength; } }
 		public int frequency { get { return clipFrequency; } }
 		public int samples { get { return (int)(clipLength * clipFrequency); } }
-		public int channels { get { return 1; } }
 	}
 
-	public class TextAsset : Object
-	{
-		internal string content = "";
-		public string text { get { return content; } }
-		public byte[] bytes { get { return System.Text.Encoding.UTF8.GetBytes(content); } }
-	}
+	public class TextAsset : Object { }
 
 	public class Shader : Object
 	{
@@ -55,16 +49,12 @@ namespace UnityEngine
 	public class Material : Object
 	{
 		readonly System.Collections.Generic.Dictionary<string, Color> colors = new System.Collections.Generic.Dictionary<string, Color>();
-		readonly System.Collections.Generic.Dictionary<string, float> floats = new System.Collections.Generic.Dictionary<string, float>();
-		readonly System.Collections.Generic.Dictionary<string, Texture> textures = new System.Collections.Generic.Dictionary<string, Texture>();
 
 		public Material(Material source)
 		{
 			name = source.name;
 			shader = source.shader;
 			foreach (var kv in source.colors) colors[kv.Key] = kv.Value;
-			foreach (var kv in source.floats) floats[kv.Key] = kv.Value;
-			foreach (var kv in source.textures) textures[kv.Key] = kv.Value;
 		}
 
 		public Material(Shader shader) { this.shader = shader; }
@@ -74,7 +64,6 @@ namespace UnityEngine
 		public Shader shader { get; set; }
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 
 		public void SetColor(string propertyName, Color color) { colors[propertyName] = color; }
 
@@ -82,27 +71,6 @@ namespace UnityEngine
 		{
 			Color c;
 			return colors.TryGetValue(propertyName, out c) ? c : Color.white;
-		}
-
-		public void SetFloat(string propertyName, float value) { floats[propertyName] = value; }
-
-		public float GetFloat(string propertyName)
-		{
-			float f;
-			return floats.TryGetValue(propertyName, out f) ? f : 0f;
-		}
-
-		public void SetTexture(string propertyName, Texture texture) { textures[propertyName] = texture; }
-
-		public Texture GetTexture(string propertyName)
-		{
-			Texture t;
-			return textures.TryGetValue(propertyName, out t) ? t : null;
-		}
-
-		public bool HasProperty(string propertyName)
-		{
-			return colors.ContainsKey(propertyName) || floats.ContainsKey(propertyName) || textures.ContainsKey(propertyName);
 		}
 	}
 

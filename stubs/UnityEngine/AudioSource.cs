@@ -9,10 +9,7 @@ namespace UnityEngine
 	{
 		AudioClip audioClip;
 		bool playing;
-		bool paused;
 		float startedAt;     // game time at which the clip's position 0 was (or will be) playing
-		float pausedAt;      // clip position when paused
-		float oneShotsUntil = float.NegativeInfinity;
 
 		public AudioClip clip
 		{
@@ -23,11 +20,8 @@ namespace UnityEngine
 		public float volume { get; set; } = 1f;
 		public float pitch { get; set; } = 1f;
 		public float panLevel { get; set; } = 1f;
-		public float pan { get; set; }
 		public bool loop { get; set; }
-		public bool mute { get; set; }
 		public bool playOnAwake { get; set; } = true;
-		public int priority { get; set; } = 128;
 
 		float Rate { get { return Math.Abs(pitch) > 1e-6f ? Math.Abs(pitch) : 1e-6f; } }
 
@@ -36,7 +30,6 @@ namespace UnityEngine
 			get
 			{
 				if (audioClip == null) return 0f;
-				if (paused) return pausedAt;
 				if (!playing) return 0f;
 				float p = (Time.time - startedAt) * Rate;
 				if (p < 0f) return 0f;
@@ -49,8 +42,7 @@ namespace UnityEngine
 		{
 			get
 			{
-				if (Time.time < oneShotsUntil) return true;
-				if (!playing || paused || audioClip == null) return false;
+				if (!playing || audioClip == null) return false;
 				if (loop) return true;
 				return (Time.time - startedAt) * Rate < audioClip.length;
 			}
@@ -63,8 +55,7 @@ namespace UnityEngine
 			{
 				// a seek outside the clip is refused; the position stays where it was
 				if (audioClip == null || value < 0f || value >= audioClip.length) return;
-				if (paused) pausedAt = value;
-				else startedAt = Time.time - value / Rate;
+				startedAt = Time.time - value / Rate;
 			}
 		}
 
@@ -81,32 +72,13 @@ namespace UnityEngine
 		{
 			if (audioClip == null) return;
 			playing = true;
-			paused = false;
 			startedAt = Time.time + delay / 44100f;
 			Announce(audioClip);
-		}
-
-		public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-		public void PlayOneShot(AudioClip clip, float volumeScale)
-		{
-			if (clip == null) return;
-			oneShotsUntil = Math.Max(oneShotsUntil, Time.time + clip.length / Rate);
-			Announce(clip);
 		}
 
 		public void Stop()
 		{
 			playing = false;
-			paused = false;
-			oneShotsUntil = float.NegativeInfinity;
-		}
-
-		public void Pause()
-		{
-			if (!playing || paused) return;
-			pausedAt = Position;
-			paused = true;
 		}
 
 		void Announce(AudioClip c)

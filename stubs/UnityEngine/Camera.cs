@@ -7,23 +7,17 @@ namespace UnityEngine
 	public enum CameraClearFlags
 	{
 		Skybox = 1,
-		SolidColor = 2,
-		Depth = 3,
-		Nothing = 4
+		Depth = 3
 	}
 
 	// Looks along its transform's forward (+z unrotated); orthographicSize is half the view height
 	// in world units.
 	public class Camera : Behaviour
 	{
-		float? fixedAspect;
-
-		public bool orthographic { get { return true; } }
 		public float orthographicSize { get; set; } = 5f;
 		public int cullingMask { get; set; } = -1;
 		public float depth { get; set; }
-		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
-		public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
+		public Rect rect { get; } = new Rect(0f, 0f, 1f, 1f);
 		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public float nearClipPlane { get; set; } = 0.3f;
 		public float farClipPlane { get; set; } = 1000f;
@@ -59,8 +53,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static int allCamerasCount { get { return allCameras.Length; } }
-
 		internal bool IsDrawing { get { return !destroyed && enabled && gameObject != null && gameObject.activeInHierarchy; } }
 
 		float TargetWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
@@ -73,27 +65,16 @@ namespace UnityEngine
 				Rect r = rect;
 				return new Rect(r.x * TargetWidth, r.y * TargetHeight, r.width * TargetWidth, r.height * TargetHeight);
 			}
-			set
-			{
-				rect = new Rect(value.x / TargetWidth, value.y / TargetHeight, value.width / TargetWidth, value.height / TargetHeight);
-			}
 		}
-
-		public float pixelWidth { get { return pixelRect.width; } }
-		public float pixelHeight { get { return pixelRect.height; } }
 
 		public float aspect
 		{
 			get
 			{
-				if (fixedAspect.HasValue) return fixedAspect.Value;
 				Rect p = pixelRect;
 				return p.height > 0f ? p.width / p.height : 1f;
 			}
-			set { fixedAspect = value; }
 		}
-
-		public void ResetAspect() { fixedAspect = null; }
 
 		// ---- conversions ----
 
@@ -134,21 +115,16 @@ namespace UnityEngine
 			Vector3 origin = ScreenToWorldPoint(new Vector3(position.x, position.y, nearClipPlane));
 			return new Ray(origin, transform.rotation * Vector3.forward);
 		}
-
-		public Ray ViewportPointToRay(Vector3 position) { return ScreenPointToRay(ViewportToScreenPoint(position)); }
 	}
 
 	public struct Resolution
 	{
-		int m_Width, m_Height, m_RefreshRate;
+		int m_Width, m_Height;
 
-		internal Resolution(int width, int height, int refreshRate) { m_Width = width; m_Height = height; m_RefreshRate = refreshRate; }
+		internal Resolution(int width, int height) { m_Width = width; m_Height = height; }
 
-		public int width { get { return m_Width; } set { m_Width = value; } }
-		public int height { get { return m_Height; } set { m_Height = value; } }
-		public int refreshRate { get { return m_RefreshRate; } set { m_RefreshRate = value; } }
-
-		public override string ToString() { return m_Width + " x " + m_Height + " @ " + m_RefreshRate + "Hz"; }
+		public int width { get { return m_Width; } }
+		public int height { get { return m_Height; } }
 	}
 
 	// A desktop window of 1024x768 unless SetResolution changes it.
@@ -156,12 +132,9 @@ namespace UnityEngine
 	{
 		const int DefaultWidth = 1024, DefaultHeight = 768;
 		static int w = DefaultWidth, h = DefaultHeight;
-		static bool full;
 
 		public static int width { get { return w; } }
 		public static int height { get { return h; } }
-		public static float dpi { get { return 96f; } }
-		public static bool fullScreen { get { return full; } set { full = value; } }
 		static int sleep = SleepTimeout.SystemSetting;
 
 		// The display's sleep: what a person notices, so a change is shown.
@@ -176,20 +149,17 @@ namespace UnityEngine
 			}
 		}
 
-		public static Resolution currentResolution { get { return new Resolution(w, h, 60); } }
-		public static Resolution[] resolutions { get { return new[] { currentResolution }; } }
+		public static Resolution currentResolution { get { return new Resolution(w, h); } }
 
 		public static void SetResolution(int width, int height, bool fullscreen)
 		{
 			if (width > 0 && height > 0) { w = width; h = height; }
-			full = fullscreen;
 		}
 
 		internal static void Reset()
 		{
 			w = DefaultWidth;
 			h = DefaultHeight;
-			full = false;
 			sleep = SleepTimeout.SystemSetting;
 		}
 	}
@@ -202,8 +172,6 @@ namespace UnityEngine
 
 	public enum RenderTextureFormat
 	{
-		ARGB32 = 0,
-		Depth = 1,
 		Default = 7
 	}
 
@@ -213,14 +181,7 @@ namespace UnityEngine
 		{
 			this.width = width;
 			this.height = height;
-			this.depth = depth;
-			this.format = format;
 		}
-
-		public RenderTexture(int width, int height, int depth) : this(width, height, depth, RenderTextureFormat.Default) { }
-
-		public int depth { get; set; }
-		public RenderTextureFormat format { get; set; }
 
 		public static RenderTexture active { get; set; }
 	}

@@ -15,7 +15,7 @@ namespace UnityEngine
 		// objects): the copy keeps what its own constructor gave it.
 		static readonly object Skip = new object();
 
-		internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
+		internal static Object Clone(Object original)
 		{
 			GameObject srcRoot = original as GameObject;
 			if (srcRoot == null && original is Component comp) srcRoot = comp.gameObject;
@@ -35,8 +35,6 @@ namespace UnityEngine
 				if (p.Key is Behaviour sb) ((Behaviour)p.Value).EnabledField = sb.EnabledField;
 				p.Value.OnEngineCloned(p.Key);
 			}
-			if (position.HasValue) root.transform.position = position.Value;
-			if (rotation.HasValue) root.transform.rotation = rotation.Value;
 			if (root.activeInHierarchy) Runtime.ActivateTree(root);
 			if (original is Component c) return (Object)map[c];
 			return root;

@@ -5,16 +5,12 @@ namespace UnityEngine
 {
 	public enum ScaleMode
 	{
-		StretchToFill = 0,
-		ScaleAndCrop = 1,
-		ScaleToFit = 2
+		StretchToFill = 0
 	}
 
 	public sealed class GUILayoutOption
 	{
-		internal readonly string kind;
-		internal readonly float value;
-		internal GUILayoutOption(string kind, float value) { this.kind = kind; this.value = value; }
+		internal GUILayoutOption() { }
 	}
 
 	public class GUI
@@ -32,6 +28,6 @@ namespace UnityEngine
 		public static void EndHorizontal() { }
 		public static void Space(float pixels) { }
 		public static string TextArea(string text, params GUILayoutOption[] options) { return text; }
-		public static GUILayoutOption Width(float width) { return new GUILayoutOption("width", width); }
+		public static GUILayoutOption Width(float width) { return new GUILayoutOption(); }
 	}
 }

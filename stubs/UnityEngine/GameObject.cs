@@ -13,14 +13,7 @@ namespace UnityEngine
 		string objectTag = "Untagged";
 		Transform objectTransform;
 
-		public GameObject() : this("New Game Object") { }
-
 		public GameObject(string name) : this(name, false) { }
-
-		public GameObject(string name, params Type[] components) : this(name, false)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
 
 		internal GameObject(string name, bool template)
 		{
@@ -104,9 +97,6 @@ namespace UnityEngine
 			if (componentType == null || !typeof(Component).IsAssignableFrom(componentType))
 				throw new ArgumentException("AddComponent: " + componentType + " is not a component type");
 			if (componentType == typeof(Transform)) return objectTransform;
-			foreach (RequireComponent req in componentType.GetCustomAttributes(typeof(RequireComponent), true))
-				foreach (Type r in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-					if (r != null && GetComponent(r) == null) AddComponent(r);
 			Component c = Runtime.CreateComponent(componentType);
 			AttachComponent(c);
 			if (activeInHierarchy) Runtime.Activate(c);
@@ -126,13 +116,6 @@ namespace UnityEngine
 		{
 			foreach (Component c in components)
 				if (!c.destroyed && type.IsInstanceOfType(c)) return c;
-			return null;
-		}
-
-		public Component GetComponent(string type)
-		{
-			foreach (Component c in components)
-				if (!c.destroyed && (c.GetType().Name == type || c.GetType().FullName == type)) return c;
 			return null;
 		}
 
@@ -169,8 +152,6 @@ namespace UnityEngine
 			return Cast<T>(GetComponentsInChildren(typeof(T), includeInactive));
 		}
 
-		public Component[] GetComponentsInChildren(Type type) { return GetComponentsInChildren(type, false); }
-
 		public Component[] GetComponentsInChildren(Type type, bool includeInactive)
 		{
 			var found = new List<Component>();
@@ -198,7 +179,6 @@ namespace UnityEngine
 
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public Camera camera { get { return GetComponent<Camera>(); } }
-		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 
@@ -236,54 +216,13 @@ namespace UnityEngine
 
 		public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
 
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			var found = new List<GameObject>();
-			foreach (GameObject go in Runtime.SceneObjects())
-				if (go.objectTag == tag && go.activeInHierarchy) found.Add(go);
-			return found.ToArray();
-		}
-
 		// ---- messages (reach private methods; value is passed when the method takes one) ----
 
-		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
 		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
 
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			bool received = Runtime.SendMessageTo(this, methodName, value);
-			if (!received && options == SendMessageOptions.RequireReceiver)
-				Debug.LogError("SendMessage " + methodName + " has no receiver!");
-		}
-
-		public void BroadcastMessage(string methodName) { BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void BroadcastMessage(string methodName, object parameter) { BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver); }
-		public void BroadcastMessage(string methodName, SendMessageOptions options) { BroadcastMessage(methodName, null, options); }
-
-		public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-		{
-			bool received = Broadcast(methodName, parameter);
-			if (!received && options == SendMessageOptions.RequireReceiver)
-				Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-		}
-
-		bool Broadcast(string methodName, object parameter)
-		{
-			bool received = Runtime.SendMessageTo(this, methodName, parameter);
-			foreach (Transform child in objectTransform.children.ToArray())
-				received |= child.gameObject.Broadcast(methodName, parameter);
-			return received;
-		}
-
-		public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-
-		public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-		{
-			bool received = false;
-			for (Transform t = objectTransform; t != null; t = t.parentTransform)
-				received |= Runtime.SendMessageTo(t.gameObject, methodName, value);
 			if (!received && options == SendMessageOptions.RequireReceiver)
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}

@@ -14,15 +14,11 @@ namespace UnityEngine
 		public float y { get { return m_y; } set { m_y = value; } }
 		public float width { get { return m_w; } set { m_w = value; } }
 		public float height { get { return m_h; } set { m_h = value; } }
-		public float xMin { get { return m_x; } set { float xmax = xMax; m_x = value; m_w = xmax - m_x; } }
-		public float yMin { get { return m_y; } set { float ymax = yMax; m_y = value; m_h = ymax - m_y; } }
-		public float xMax { get { return m_x + m_w; } set { m_w = value - m_x; } }
-		public float yMax { get { return m_y + m_h; } set { m_h = value - m_y; } }
+		public float xMin { get { return m_x; } }
+		public float yMin { get { return m_y; } }
+		public float xMax { get { return m_x + m_w; } }
+		public float yMax { get { return m_y + m_h; } }
 		public Vector2 center { get { return new Vector2(m_x + m_w / 2f, m_y + m_h / 2f); } }
-		public Vector2 position { get { return new Vector2(m_x, m_y); } set { m_x = value.x; m_y = value.y; } }
-		public Vector2 size { get { return new Vector2(m_w, m_h); } set { m_w = value.x; m_h = value.y; } }
-
-		public static Rect MinMaxRect(float left, float top, float right, float bottom) { return new Rect(left, top, right - left, bottom - top); }
 
 		public bool Contains(Vector2 point) { return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax; }
 		public bool Contains(Vector3 point) { return Contains(new Vector2(point.x, point.y)); }
@@ -45,32 +41,10 @@ namespace UnityEngine
 
 		public Bounds(Vector3 center, Vector3 size) { m_center = center; m_extents = size * 0.5f; }
 
-		public Vector3 center { get { return m_center; } set { m_center = value; } }
-		public Vector3 size { get { return m_extents * 2f; } set { m_extents = value * 0.5f; } }
-		public Vector3 extents { get { return m_extents; } set { m_extents = value; } }
+		public Vector3 center { get { return m_center; } }
+		public Vector3 size { get { return m_extents * 2f; } }
 		public Vector3 min { get { return m_center - m_extents; } }
 		public Vector3 max { get { return m_center + m_extents; } }
-
-		public bool Contains(Vector3 p)
-		{
-			Vector3 a = min, b = max;
-			return p.x >= a.x && p.x <= b.x && p.y >= a.y && p.y <= b.y && p.z >= a.z && p.z <= b.z;
-		}
-
-		public bool Intersects(Bounds o)
-		{
-			Vector3 a = min, b = max, c = o.min, d = o.max;
-			return a.x <= d.x && b.x >= c.x && a.y <= d.y && b.y >= c.y && a.z <= d.z && b.z >= c.z;
-		}
-
-		public void Encapsulate(Vector3 p)
-		{
-			Vector3 a = Vector3.Min(min, p), b = Vector3.Max(max, p);
-			m_center = (a + b) * 0.5f;
-			m_extents = (b - a) * 0.5f;
-		}
-
-		public void Encapsulate(Bounds o) { Encapsulate(o.min); Encapsulate(o.max); }
 
 		// Distance along the ray to the box (0 when the origin is inside), or false.
 		public bool IntersectRay(Ray ray, out float distance)
@@ -95,10 +69,6 @@ namespace UnityEngine
 			distance = (float)Math.Max(0.0, tmin);
 			return true;
 		}
-
-		public bool IntersectRay(Ray ray) { float d; return IntersectRay(ray, out d); }
-
-		public override string ToString() { return "Center: " + m_center + ", Extents: " + m_extents; }
 	}
 
 	public struct Ray
@@ -108,8 +78,8 @@ namespace UnityEngine
 
 		public Ray(Vector3 origin, Vector3 direction) { m_origin = origin; m_direction = direction.normalized; }
 
-		public Vector3 origin { get { return m_origin; } set { m_origin = value; } }
-		public Vector3 direction { get { return m_direction; } set { m_direction = value.normalized; } }
+		public Vector3 origin { get { return m_origin; } }
+		public Vector3 direction { get { return m_direction; } }
 
 		public Vector3 GetPoint(float distance) { return m_origin + m_direction * distance; }
 

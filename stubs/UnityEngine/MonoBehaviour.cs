@@ -1,5 +1,4 @@
 // Stand-in for Unity 4's UnityEngine.MonoBehaviour, coroutines and yield instructions (Unity is not here).
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -33,29 +32,13 @@ namespace UnityEngine
 			return Runtime.StartCoroutine(this, routine, methodName);
 		}
 
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
-
 		public void StopCoroutine(string methodName) { Runtime.StopCoroutines(this, c => c.methodName == methodName); }
-
-		public void StopCoroutine(IEnumerator routine) { Runtime.StopCoroutines(this, c => c.routine == routine); }
-
-		public void StopCoroutine(Coroutine routine) { Runtime.StopCoroutines(this, c => c == routine); }
-
-		public void StopAllCoroutines() { Runtime.StopCoroutines(this, c => true); }
 
 		// ---- invokes (by method name, private methods too) ----
 
-		public void Invoke(string methodName, float time) { Runtime.AddInvoke(this, methodName, time, -1f); }
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate) { Runtime.AddInvoke(this, methodName, time, repeatRate); }
-
-		public void CancelInvoke() { Runtime.CancelInvokes(this, null); }
+		public void Invoke(string methodName, float time) { Runtime.AddInvoke(this, methodName, time); }
 
 		public void CancelInvoke(string methodName) { Runtime.CancelInvokes(this, methodName); }
-
-		public bool IsInvoking() { return Runtime.IsInvoking(this, null); }
-
-		public bool IsInvoking(string methodName) { return Runtime.IsInvoking(this, methodName); }
 	}
 
 	public class YieldInstruction { }
@@ -66,15 +49,10 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
 
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
-
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
-
 	// A running coroutine: a stack of enumerators (a yielded IEnumerator runs nested) and what it waits for.
 	public sealed class Coroutine : YieldInstruction
 	{
 		internal MonoBehaviour owner;
-		internal IEnumerator routine;
 		internal string methodName;
 		internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
 		internal object wait;
@@ -95,7 +73,6 @@ namespace UnityEngine
 
 		public bool isDone { get { return done; } }
 		public float progress { get { return progressValue; } }
-		public int priority { get; set; }
 		public bool allowSceneActivation { get; set; } = true;
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity 4's UnityEngine.Object and ScriptableObject (Unity is not here).
+// Stand-in for Unity 4's UnityEngine.Object (Unity is not here).
 using System;
 using System.Collections.Generic;
 
@@ -12,8 +12,6 @@ namespace UnityEngine
 		internal bool destroyed;
 		// Destroy(obj) was called this frame; the object goes at the end of the frame.
 		internal bool dying;
-
-		public Object() { }
 
 		public string name
 		{
@@ -64,13 +62,7 @@ namespace UnityEngine
 		public static Object Instantiate(Object original)
 		{
 			if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
-			return Cloner.Clone(original, null, null);
-		}
-
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-		{
-			if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
-			return Cloner.Clone(original, position, rotation);
+			return Cloner.Clone(original);
 		}
 
 		public static T Instantiate<T>(T original) where T : Object
@@ -87,17 +79,11 @@ namespace UnityEngine
 			Runtime.ScheduleDestroy(obj, Time.time + Math.Max(0f, t));
 		}
 
-		public static void DestroyImmediate(Object obj) { DestroyImmediate(obj, false); }
-
 		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
 		{
 			if (IsNull(obj)) return;
 			Runtime.DestroyNow(obj, true);
 		}
-
-		public static void DestroyObject(Object obj) { Destroy(obj); }
-
-		public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
 
 		public static void DontDestroyOnLoad(Object target)
 		{
@@ -112,8 +98,6 @@ namespace UnityEngine
 			foreach (Object o in FindObjectsOfType(type)) return o;
 			return null;
 		}
-
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 
 		public static Object[] FindObjectsOfType(Type type)
 		{
@@ -135,17 +119,5 @@ namespace UnityEngine
 			for (int i = 0; i < all.Length; i++) result[i] = (T)all[i];
 			return result;
 		}
-	}
-
-	public class ScriptableObject : Object
-	{
-		public ScriptableObject() { }
-
-		public static ScriptableObject CreateInstance(Type type)
-		{
-			return (ScriptableObject)Activator.CreateInstance(type, true);
-		}
-
-		public static T CreateInstance<T>() where T : ScriptableObject { return (T)CreateInstance(typeof(T)); }
 	}
 }

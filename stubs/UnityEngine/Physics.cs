@@ -9,17 +9,11 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		internal Collider m_Collider;
-		internal Vector3 m_Point;
-		internal Vector3 m_Normal;
 		internal float m_Distance;
 		internal Vector2 m_UV;
 
 		public Collider collider { get { return m_Collider; } }
-		public Transform transform { get { return m_Collider != null ? m_Collider.transform : null; } }
-		public Rigidbody rigidbody { get { return m_Collider != null ? m_Collider.attachedRigidbody : null; } }
-		public Vector3 point { get { return m_Point; } set { m_Point = value; } }
-		public Vector3 normal { get { return m_Normal; } set { m_Normal = value; } }
-		public float distance { get { return m_Distance; } set { m_Distance = value; } }
+		public float distance { get { return m_Distance; } }
 		// The hit point's 0..1 position across the hit face (x left to right, y bottom to top).
 		public Vector2 textureCoord { get { return m_UV; } }
 	}
@@ -47,12 +41,6 @@ namespace UnityEngine
 			}
 		}
 
-		public bool Raycast(Ray ray, out RaycastHit hitInfo, float distance)
-		{
-			hitInfo = new RaycastHit();
-			return Physics.HitCollider(this, ray, distance, ref hitInfo);
-		}
-
 		internal bool Usable
 		{
 			get { return !destroyed && isOn && owner != null && owner.activeInHierarchy; }
@@ -76,57 +64,23 @@ namespace UnityEngine
 		}
 	}
 
-	public enum ForceMode
-	{
-		Force = 0,
-		Acceleration = 5,
-		Impulse = 1,
-		VelocityChange = 2
-	}
-
-	// A body moved by the fixed step: gravity (when useGravity) and forces, unless kinematic.
+	// A body of mass 1 moved by the fixed step: gravity (when useGravity) and forces, unless kinematic.
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity { get; set; }
 		public bool useGravity { get; set; } = true;
 		public bool isKinematic { get; set; }
-		public float mass { get; set; } = 1f;
-		public float drag { get; set; }
 
-		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
-
-		public void AddForce(Vector3 force, ForceMode mode)
-		{
-			if (isKinematic) return;
-			float m = mass > 0f ? mass : 1f;
-			switch (mode)
-			{
-				case ForceMode.Force: velocity += force / m * Time.fixedDeltaTime; break;
-				case ForceMode.Acceleration: velocity += force * Time.fixedDeltaTime; break;
-				case ForceMode.Impulse: velocity += force / m; break;
-				case ForceMode.VelocityChange: velocity += force; break;
-			}
-		}
-
+		// A force over one fixed step, falling off to 0 at the radius.
 		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius)
 		{
-			AddExplosionForce(explosionForce, explosionPosition, explosionRadius, 0f, ForceMode.Force);
-		}
-
-		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier)
-		{
-			AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, ForceMode.Force);
-		}
-
-		public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier, ForceMode mode)
-		{
-			Vector3 from = explosionPosition - Vector3.up * upwardsModifier;
-			Vector3 d = transform.position - from;
+			if (isKinematic) return;
+			Vector3 d = transform.position - explosionPosition;
 			float dist = d.magnitude;
 			if (explosionRadius > 0f && dist > explosionRadius) return;
 			float falloff = explosionRadius > 0f ? 1f - dist / explosionRadius : 1f;
 			Vector3 dir = dist > 0f ? d / dist : Vector3.up;
-			AddForce(dir * explosionForce * falloff, mode);
+			velocity += dir * explosionForce * falloff * Time.fixedDeltaTime;
 		}
 
 		internal void Integrate(float dt)
@@ -134,7 +88,6 @@ namespace UnityEngine
 			if (isKinematic) return;
 			Vector3 v = velocity;
 			if (useGravity) v += Physics.gravity * dt;
-			if (drag > 0f) v *= Math.Max(0f, 1f - drag * dt);
 			velocity = v;
 			transform.position = transform.position + v * dt;
 		}
@@ -159,28 +112,11 @@ namespace UnityEngine
 		public int value { get { return m_Mask; } set { m_Mask = value; } }
 
 		public static implicit operator int(LayerMask mask) { return mask.m_Mask; }
-		public static implicit operator LayerMask(int intVal) { LayerMask m; m.m_Mask = intVal; return m; }
 
 		public static int NameToLayer(string layerName)
 		{
 			for (int i = 0; i < names.Length; i++) if (names[i] != null && names[i] == layerName) return i;
 			return -1;
-		}
-
-		public static string LayerToName(int layer)
-		{
-			return layer >= 0 && layer < names.Length ? names[layer] ?? "" : "";
-		}
-
-		public static int GetMask(params string[] layerNames)
-		{
-			int mask = 0;
-			foreach (string n in layerNames)
-			{
-				int l = NameToLayer(n);
-				if (l >= 0) mask |= 1 << l;
-			}
-			return mask;
 		}
 	}
 
@@ -188,24 +124,14 @@ namespace UnityEngine
 	{
 		public const int IgnoreRaycastLayer = 1 << 2;
 		public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
-		public const int AllLayers = -1;
 
-		public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
+		public static Vector3 gravity { get; } = new Vector3(0f, -9.81f, 0f);
 
 		// ---- raycasts: nearest hit first; active objects with enabled colliders on the mask's
 		// layers; a ray starting inside a box hits it at distance 0 ----
 
-		public static bool Raycast(Vector3 origin, Vector3 direction) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, float.PositiveInfinity, DefaultRaycastLayers); }
-		public static bool Raycast(Vector3 origin, Vector3 direction, float distance) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, distance, DefaultRaycastLayers); }
-		public static bool Raycast(Vector3 origin, Vector3 direction, float distance, int layerMask) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, distance, layerMask); }
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo) { return Raycast(new Ray(origin, direction), out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance) { return Raycast(new Ray(origin, direction), out hitInfo, distance, DefaultRaycastLayers); }
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance, int layerMask) { return Raycast(new Ray(origin, direction), out hitInfo, distance, layerMask); }
-		public static bool Raycast(Ray ray) { RaycastHit h; return Raycast(ray, out h, float.PositiveInfinity, DefaultRaycastLayers); }
-		public static bool Raycast(Ray ray, float distance) { RaycastHit h; return Raycast(ray, out h, distance, DefaultRaycastLayers); }
 		public static bool Raycast(Ray ray, float distance, int layerMask) { RaycastHit h; return Raycast(ray, out h, distance, layerMask); }
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance) { return Raycast(ray, out hitInfo, distance, DefaultRaycastLayers); }
 
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask)
 		{
@@ -213,10 +139,6 @@ namespace UnityEngine
 			hitInfo = all.Length > 0 ? all[0] : new RaycastHit();
 			return all.Length > 0;
 		}
-
-		public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray, float.PositiveInfinity, DefaultRaycastLayers); }
-		public static RaycastHit[] RaycastAll(Ray ray, float distance) { return RaycastAll(ray, distance, DefaultRaycastLayers); }
-		public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float distance, int layerMask) { return RaycastAll(new Ray(origin, direction), distance, layerMask); }
 
 		public static RaycastHit[] RaycastAll(Ray ray, float distance, int layerMask)
 		{
@@ -243,11 +165,7 @@ namespace UnityEngine
 			int axis = Math.Abs(dir.z) >= Math.Abs(dir.x) && Math.Abs(dir.z) >= Math.Abs(dir.y) ? 2 : Math.Abs(dir.x) >= Math.Abs(dir.y) ? 0 : 1;
 			int u = axis == 0 ? 2 : 0, v = axis == 1 ? 2 : 1;
 			hit.m_Collider = c;
-			hit.m_Point = p;
 			hit.m_Distance = d;
-			Vector3 n = Vector3.zero;
-			n[axis] = dir[axis] > 0 ? -1f : 1f;
-			hit.m_Normal = n;
 			hit.m_UV = new Vector2(Frac(p[u], lo[u], size[u]), Frac(p[v], lo[v], size[v]));
 			return true;
 		}

@@ -2,7 +2,6 @@
 // playerprefs.txt under persistentDataPath (Engine.DataPath): read on first use, rewritten on each
 // change, so options and saves outlast a run. One entry a line: type (i/f/s), key, value,
 // tab-separated, with \\ \t \n escaped.
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -92,7 +91,6 @@ namespace UnityEngine
 		public static void SetFloat(string key, float value) { Set(key, value); }
 		public static void SetString(string key, string value) { Set(key, value ?? ""); }
 
-		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue)
 		{
 			object v;
@@ -111,19 +109,6 @@ namespace UnityEngine
 		{
 			object v;
 			return Prefs.TryGetValue(key, out v) && v is string s ? s : defaultValue;
-		}
-
-		public static bool HasKey(string key) { return Prefs.ContainsKey(key); }
-
-		public static void DeleteKey(string key)
-		{
-			if (Prefs.Remove(key)) Save();
-		}
-
-		public static void DeleteAll()
-		{
-			Prefs.Clear();
-			Save();
 		}
 	}
 }

@@ -56,7 +56,6 @@ namespace UnityEngine
 				}
 				return new Vector3(Wrap(ex), Wrap(ey), Wrap(ez));
 			}
-			set { this = Euler(value); }
 		}
 
 		static float Wrap(double radians)
@@ -67,43 +66,6 @@ namespace UnityEngine
 			return (float)deg;
 		}
 
-		public static Quaternion LookRotation(Vector3 forward) { return LookRotation(forward, Vector3.up); }
-
-		public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
-		{
-			Vector3 f = forward.normalized;
-			if (f.sqrMagnitude == 0f) return identity;
-			Vector3 r = Vector3.Cross(upwards, f).normalized;
-			if (r.sqrMagnitude == 0f) r = Vector3.Cross(Vector3.forward, f).normalized;
-			if (r.sqrMagnitude == 0f) r = Vector3.right;
-			Vector3 u = Vector3.Cross(f, r);
-			// rotation matrix columns r, u, f
-			float m00 = r.x, m01 = u.x, m02 = f.x, m10 = r.y, m11 = u.y, m12 = f.y, m20 = r.z, m21 = u.z, m22 = f.z;
-			float trace = m00 + m11 + m22;
-			Quaternion q;
-			if (trace > 0f)
-			{
-				float s = (float)Math.Sqrt(trace + 1f) * 2f;
-				q = new Quaternion((m21 - m12) / s, (m02 - m20) / s, (m10 - m01) / s, 0.25f * s);
-			}
-			else if (m00 > m11 && m00 > m22)
-			{
-				float s = (float)Math.Sqrt(1f + m00 - m11 - m22) * 2f;
-				q = new Quaternion(0.25f * s, (m01 + m10) / s, (m02 + m20) / s, (m21 - m12) / s);
-			}
-			else if (m11 > m22)
-			{
-				float s = (float)Math.Sqrt(1f + m11 - m00 - m22) * 2f;
-				q = new Quaternion((m01 + m10) / s, 0.25f * s, (m12 + m21) / s, (m02 - m20) / s);
-			}
-			else
-			{
-				float s = (float)Math.Sqrt(1f + m22 - m00 - m11) * 2f;
-				q = new Quaternion((m02 + m20) / s, (m12 + m21) / s, 0.25f * s, (m10 - m01) / s);
-			}
-			return q.Normalized();
-		}
-
 		public static Quaternion Inverse(Quaternion q)
 		{
 			float n = q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w;
@@ -112,32 +74,6 @@ namespace UnityEngine
 		}
 
 		public static float Dot(Quaternion a, Quaternion b) { return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w; }
-
-		public static float Angle(Quaternion a, Quaternion b)
-		{
-			float d = Math.Min(Math.Abs(Dot(a.Normalized(), b.Normalized())), 1f);
-			return (float)(Math.Acos(d) * 2.0 * Mathf.Rad2Deg);
-		}
-
-		public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
-		{
-			t = Mathf.Clamp01(t);
-			a = a.Normalized(); b = b.Normalized();
-			float d = Dot(a, b);
-			if (d < 0f) { b = new Quaternion(-b.x, -b.y, -b.z, -b.w); d = -d; }
-			if (d > 0.9995f) return Lerp(a, b, t);
-			double theta = Math.Acos(d);
-			float sa = (float)(Math.Sin((1 - t) * theta) / Math.Sin(theta));
-			float sb = (float)(Math.Sin(t * theta) / Math.Sin(theta));
-			return new Quaternion(a.x * sa + b.x * sb, a.y * sa + b.y * sb, a.z * sa + b.z * sb, a.w * sa + b.w * sb);
-		}
-
-		public static Quaternion Lerp(Quaternion a, Quaternion b, float t)
-		{
-			t = Mathf.Clamp01(t);
-			if (Dot(a, b) < 0f) b = new Quaternion(-b.x, -b.y, -b.z, -b.w);
-			return new Quaternion(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t, a.w + (b.w - a.w) * t).Normalized();
-		}
 
 		internal Quaternion Normalized()
 		{

@@ -11,7 +11,7 @@
 //    "children":[ {...same form...} ]}
 // "type" is a class name (simple or full) found in any loaded assembly (game and stand-ins). Other
 // keys set a field (public or private) or a settable property of that name: numbers, strings,
-// bools, enums by name (or number), arrays of numbers for Vector2/Vector3/Vector4/Quaternion/Color
+// bools, enums by name (or number), arrays of numbers for Vector2/Vector3/Quaternion/Color
 // ([r,g,b] or [r,g,b,a])/Rect ([x,y,w,h]), arrays for arrays and List<T>, objects for the game's
 // [Serializable] classes and structs, null. A string for a GameObject- or Component-typed member is
 // the path of an object in the same prefab ("" = the root, "Child/Sub" below the root; for a
@@ -306,7 +306,7 @@ namespace UnityEngine
 
 		static bool IsNumberVector(Type t)
 		{
-			return t == typeof(Vector2) || t == typeof(Vector3) || t == typeof(Vector4) || t == typeof(Color) || t == typeof(Rect) || t == typeof(Quaternion);
+			return t == typeof(Vector2) || t == typeof(Vector3) || t == typeof(Color) || t == typeof(Rect) || t == typeof(Quaternion);
 		}
 
 		static object ConvertNumbers(JsonElement v, Type type)
@@ -316,7 +316,6 @@ namespace UnityEngine
 			float F(int i, float d) { return i < n.Count ? n[i] : d; }
 			if (type == typeof(Vector2)) return new Vector2(F(0, 0), F(1, 0));
 			if (type == typeof(Vector3)) return new Vector3(F(0, 0), F(1, 0), F(2, 0));
-			if (type == typeof(Vector4)) return new Vector4(F(0, 0), F(1, 0), F(2, 0), F(3, 0));
 			if (type == typeof(Color)) return new Color(F(0, 0), F(1, 0), F(2, 0), F(3, 1));
 			if (type == typeof(Rect)) return new Rect(F(0, 0), F(1, 0), F(2, 0), F(3, 0));
 			if (type == typeof(Quaternion)) return n.Count == 4 ? new Quaternion(n[0], n[1], n[2], n[3]) : Quaternion.Euler(F(0, 0), F(1, 0), F(2, 0));

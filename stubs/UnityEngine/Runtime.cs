@@ -26,7 +26,6 @@ namespace UnityEngine
 			public MonoBehaviour owner;
 			public string method;
 			public float due;
-			public float repeat;
 		}
 
 		// ---- registry ----
@@ -363,7 +362,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
 				return null;
 			}
-			var co = new Coroutine { owner = owner, routine = routine, methodName = methodName };
+			var co = new Coroutine { owner = owner, methodName = methodName };
 			co.stack.Push(routine);
 			coroutines.Add(co);
 			Step(co);
@@ -398,17 +397,16 @@ namespace UnityEngine
 			if (w is Coroutine inner) return inner.done;
 			if (Time.frameCount <= co.yieldFrame) return false;
 			if (w is WaitForSeconds) return Time.time + 1e-5f >= co.resumeAt;
-			return !(w is WaitForEndOfFrame);
+			return true;
 		}
 
-		static void RunCoroutines(bool endOfFrame)
+		static void RunCoroutines()
 		{
 			foreach (Coroutine co in coroutines.ToArray())
 			{
 				if (co.done) continue;
 				if (co.owner.destroyed || !co.owner.gameObject.activeInHierarchy) { co.done = true; coroutines.Remove(co); continue; }
-				bool ready = endOfFrame ? co.wait is WaitForEndOfFrame : Ready(co);
-				if (ready) Step(co);
+				if (Ready(co)) Step(co);
 			}
 		}
 
@@ -420,14 +418,14 @@ namespace UnityEngine
 
 		// ---- invokes ----
 
-		internal static void AddInvoke(MonoBehaviour owner, string method, float time, float repeat)
+		internal static void AddInvoke(MonoBehaviour owner, string method, float time)
 		{
 			if (FindMethod(owner.GetType(), method, 0) == null)
 			{
 				Debug.LogError("Trying to Invoke method: " + owner.GetType().Name + "." + method + " couldn't be called.");
 				return;
 			}
-			invokes.Add(new Invocation { owner = owner, method = method, due = Time.time + Math.Max(0f, time), repeat = repeat });
+			invokes.Add(new Invocation { owner = owner, method = method, due = Time.time + Math.Max(0f, time) });
 		}
 
 		internal static void CancelInvokes(MonoBehaviour owner, string method)
@@ -435,21 +433,13 @@ namespace UnityEngine
 			invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
 		}
 
-		internal static bool IsInvoking(MonoBehaviour owner, string method)
-		{
-			return invokes.Exists(i => i.owner == owner && (method == null || i.method == method));
-		}
-
 		static void RunInvokes()
 		{
 			foreach (Invocation inv in invokes.ToArray())
 			{
 				if (!invokes.Contains(inv) || inv.due > Time.time + 1e-5f) continue;
-				if (inv.owner.destroyed) { invokes.Remove(inv); continue; }
-				if (inv.repeat > 0f) inv.due += inv.repeat;
-				else if (inv.repeat == 0f) inv.due = Time.time + Time.deltaTime;
-				else invokes.Remove(inv);
-				Call(inv.owner, inv.method);
+				invokes.Remove(inv);
+				if (!inv.owner.destroyed) Call(inv.owner, inv.method);
 			}
 		}
 
@@ -513,10 +503,9 @@ namespace UnityEngine
 			RunStarts();
 			Broadcast("Update");
 			RunInvokes();
-			RunCoroutines(false);
+			RunCoroutines();
 			Broadcast("LateUpdate");
 			Broadcast("OnGUI");
-			RunCoroutines(true);
 			RunDestroys();
 			RunLevelLoad();
 			Input.EndFrame();

@@ -6,24 +6,14 @@ namespace UnityEngine
 {
 	public enum TextAnchor
 	{
-		UpperLeft = 0, UpperCenter = 1, UpperRight = 2,
-		MiddleLeft = 3, MiddleCenter = 4, MiddleRight = 5,
-		LowerLeft = 6, LowerCenter = 7, LowerRight = 8
+		UpperLeft = 0,
+		MiddleLeft = 3, MiddleCenter = 4
 	}
 
 	public enum TextAlignment
 	{
 		Left = 0,
-		Center = 1,
-		Right = 2
-	}
-
-	public enum FontStyle
-	{
-		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldAndItalic = 3
+		Center = 1
 	}
 
 	public sealed class TextMesh : Component
@@ -47,7 +37,6 @@ namespace UnityEngine
 
 		string content = "";
 		string shown;   // the words last shown (line breaks as spaces): re-wrapping is no new text
-		Font textFont;
 
 		public string text
 		{
@@ -65,22 +54,12 @@ namespace UnityEngine
 			}
 		}
 
-		public Font font
-		{
-			get { return textFont ?? BuiltinFont; }
-			set { textFont = value; }
-		}
+		public Font font { get { return BuiltinFont; } }
 
 		public int fontSize { get; set; }
-		public FontStyle fontStyle { get; set; }
 		public float characterSize { get; set; } = 1f;
-		public float lineSpacing { get; set; } = 1f;
-		public float offsetZ { get; set; }
-		public float tabSize { get; set; } = 4f;
-		public bool richText { get; set; } = true;
 		public TextAnchor anchor { get; set; }
 		public TextAlignment alignment { get; set; }
-		public Color color { get; set; } = Color.white;
 
 		// Local size of the text block: lines of half-square glyphs.
 		internal Vector2 LocalSize
@@ -91,7 +70,7 @@ namespace UnityEngine
 				int longest = 0;
 				foreach (string l in lines) longest = Math.Max(longest, l.Length);
 				float lineHeight = characterSize * (fontSize > 0 ? fontSize : 13) * 0.1f;
-				return new Vector2(longest * lineHeight * 0.5f, lines.Length * lineHeight * lineSpacing);
+				return new Vector2(longest * lineHeight * 0.5f, lines.Length * lineHeight);
 			}
 		}
 	}
@@ -103,13 +82,6 @@ namespace UnityEngine
 		Material instance;
 
 		public bool enabled { get { return isOn; } set { isOn = value; } }
-		public bool isVisible { get { return isOn && gameObject != null && gameObject.activeInHierarchy; } }
-
-		public Material sharedMaterial
-		{
-			get { return shared; }
-			set { shared = value; instance = null; }
-		}
 
 		// The renderer's own copy of its material, made on first use.
 		public Material material
@@ -124,13 +96,7 @@ namespace UnityEngine
 				}
 				return instance;
 			}
-			set { shared = value; instance = value; }
 		}
-
-		public Material[] materials { get { return new[] { material }; } set { material = value != null && value.Length > 0 ? value[0] : null; } }
-		public Material[] sharedMaterials { get { return new[] { sharedMaterial }; } set { sharedMaterial = value != null && value.Length > 0 ? value[0] : null; } }
-
-		public int sortingOrder { get; set; }
 
 		// World box: the object's collider, else its text, else a point at its position.
 		public Bounds bounds

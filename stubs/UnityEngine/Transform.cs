@@ -4,8 +4,6 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum Space { World = 0, Self = 1 }
-
 	// World values are composed through the parents: parent position, rotation and scale.
 	public class Transform : Component, IEnumerable
 	{
@@ -22,8 +20,6 @@ namespace UnityEngine
 			get { return parentTransform; }
 			set { SetParent(value, true); }
 		}
-
-		public void SetParent(Transform newParent) { SetParent(newParent, true); }
 
 		public void SetParent(Transform newParent, bool worldPositionStays)
 		{
@@ -96,11 +92,6 @@ namespace UnityEngine
 			return false;
 		}
 
-		public void DetachChildren()
-		{
-			foreach (Transform c in children.ToArray()) c.parent = null;
-		}
-
 		public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
 		// ---- local values ----
@@ -158,17 +149,11 @@ namespace UnityEngine
 			get { return parentTransform == null ? localScl : Vector3.Scale(parentTransform.lossyScale, localScl); }
 		}
 
-		public Vector3 right { get { return rotation * Vector3.right; } }
-		public Vector3 up { get { return rotation * Vector3.up; } }
-		public Vector3 forward { get { return rotation * Vector3.forward; } }
-
 		public Vector3 TransformPoint(Vector3 p)
 		{
 			Vector3 inParent = localPos + localRot * Vector3.Scale(localScl, p);
 			return parentTransform == null ? inParent : parentTransform.TransformPoint(inParent);
 		}
-
-		public Vector3 TransformPoint(float x, float y, float z) { return TransformPoint(new Vector3(x, y, z)); }
 
 		public Vector3 InverseTransformPoint(Vector3 p)
 		{
@@ -178,51 +163,16 @@ namespace UnityEngine
 		}
 
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
 
 		static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
 
-		// ---- movement ----
+		// ---- movement (relative to the object's own axes) ----
 
-		public void Translate(Vector3 translation) { Translate(translation, Space.Self); }
+		public void Translate(Vector3 translation) { position = position + TransformDirection(translation); }
 
-		public void Translate(Vector3 translation, Space relativeTo)
-		{
-			if (relativeTo == Space.World) position = position + translation;
-			else position = position + TransformDirection(translation);
-		}
+		public void Rotate(Vector3 eulerAngles) { localRotation = localRot * Quaternion.Euler(eulerAngles); }
 
-		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z), Space.Self); }
-
-		public void Translate(float x, float y, float z, Space relativeTo) { Translate(new Vector3(x, y, z), relativeTo); }
-
-		public void Rotate(Vector3 eulerAngles) { Rotate(eulerAngles, Space.Self); }
-
-		public void Rotate(Vector3 eulerAngles, Space relativeTo)
-		{
-			Quaternion q = Quaternion.Euler(eulerAngles);
-			if (relativeTo == Space.Self) localRotation = localRot * q;
-			else rotation = q * rotation;
-		}
-
-		public void Rotate(float xAngle, float yAngle, float zAngle) { Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self); }
-
-		public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
-
-		public void Rotate(Vector3 axis, float angle, Space relativeTo)
-		{
-			Quaternion q = Quaternion.AngleAxis(angle, axis);
-			if (relativeTo == Space.Self) localRotation = localRot * q;
-			else rotation = q * rotation;
-		}
-
-		public void LookAt(Transform target) { if (target != null) LookAt(target.position); }
-
-		public void LookAt(Vector3 worldPosition)
-		{
-			Vector3 d = worldPosition - position;
-			if (d.sqrMagnitude > 0f) rotation = Quaternion.LookRotation(d);
-		}
+		public void Rotate(Vector3 axis, float angle) { localRotation = localRot * Quaternion.AngleAxis(angle, axis); }
 
 		internal void CopyLocalFrom(Transform other)
 		{

@@ -1,11 +1,11 @@
 // Stand-in for the iTween tweening library (the iTween package is not here). Each tween is an
 // iTween component on the tweened GameObject: after "delay" it takes the current value, moves it
-// to the target over "time" seconds (Time.deltaTime each Update, eased by "easetype"), then sets
-// the target value exactly, removes itself and calls "oncomplete". "onstart"/"onupdate"/
-// "oncomplete" are method names sent (SendMessage) to "onstarttarget"/"onupdatetarget"/
-// "oncompletetarget" (default: the tweened object) with "...params" (onupdate without params
-// gets the current value, which a handler without a parameter ignores). Keys are read without
-// regard to case. Colours go to an OTSprite (tint and alpha) or else to the renderer's material.
+// to the target ("x"/"y"/"z" put into it) over "time" seconds (Time.deltaTime each Update, eased
+// by "easetype"), then sets the target value exactly, removes itself and calls "oncomplete".
+// "onupdate"/"oncomplete" are method names sent (SendMessage) to "onupdatetarget"/
+// "oncompletetarget" (default: the tweened object); onupdate gets the current value, which a
+// handler without a parameter ignores. Keys are read without regard to case. Colours go to an
+// OTSprite (tint and alpha) or else to the renderer's material.
 using System;
 using System.Collections;
 using UnityEngine;
@@ -33,7 +33,6 @@ public class iTween : MonoBehaviour
 	float time = DefaultTime;
 	float delayLeft;
 	EaseType easeType = EaseType.linear;
-	bool isLocal;
 	bool running;
 	bool finished;
 	float elapsed;
@@ -70,14 +69,13 @@ public class iTween : MonoBehaviour
 		ColorTo(target, Hash("color", color, "time", time));
 	}
 
-	// Children are coloured too unless "includechildren" is false.
+	// Children are coloured too.
 	public static void ColorTo(GameObject target, Hashtable args)
 	{
 		if (target == null || args == null) return;
 		Hashtable a = Clean(args);
 		Launch(target, "color", a);
-		if (!a.ContainsKey("includechildren") || (bool)a["includechildren"])
-			foreach (Transform child in target.transform) ColorTo(child.gameObject, a);
+		foreach (Transform child in target.transform) ColorTo(child.gameObject, a);
 	}
 
 	public static void FadeTo(GameObject target, float alpha, float time)
@@ -85,7 +83,7 @@ public class iTween : MonoBehaviour
 		FadeTo(target, Hash("alpha", alpha, "time", time));
 	}
 
-	// "alpha" (or "amount"): the alpha to reach; children too unless "includechildren" is false.
+	// "alpha" (or "amount"): the alpha to reach; children too.
 	public static void FadeTo(GameObject target, Hashtable args)
 	{
 		if (target == null || args == null) return;
@@ -169,8 +167,7 @@ public class iTween : MonoBehaviour
 		this.args = args;
 		if (args.ContainsKey("time")) time = Convert.ToSingle(args["time"]);
 		if (args.ContainsKey("delay")) delayLeft = Convert.ToSingle(args["delay"]);
-		if (args.ContainsKey("easetype")) easeType = ToEase(args["easetype"]);
-		if (args.ContainsKey("islocal")) isLocal = (bool)args["islocal"];
+		if (args.ContainsKey("easetype")) easeType = (EaseType)args["easetype"];
 	}
 
 	// ---- running ----
@@ -217,63 +214,40 @@ public class iTween : MonoBehaviour
 		switch (kind)
 		{
 			case "move":
-				fromV = isLocal ? tr.localPosition : tr.position;
-				toV = Target(fromV, "position");
+				fromV = tr.position;
+				toV = Target(fromV);
 				break;
 			case "scale":
 				fromV = tr.localScale;
-				toV = Target(fromV, "scale");
+				toV = Target(fromV);
 				break;
 			case "rotate":
-				fromV = isLocal ? tr.localEulerAngles : tr.eulerAngles;
-				toV = Target(fromV, "rotation");
+				fromV = tr.eulerAngles;
+				toV = Target(fromV);
 				break;
 			case "moveby":
-				toV = Target(Vector3.zero, "amount");
+				toV = Target(Vector3.zero);
 				break;
 			case "rotateby":
-				toV = Target(Vector3.zero, "amount") * 360f;
+				toV = Target(Vector3.zero) * 360f;
 				break;
 			case "shakeposition":
 			case "shakerotation":
-				toV = Target(Vector3.zero, "amount");
+				toV = (Vector3)args["amount"];
 				break;
 			case "color":
 				fromC = GetColor(gameObject);
 				toC = args.ContainsKey("color") ? (Color)args["color"] : fromC;
-				if (args.ContainsKey("r")) toC.r = Convert.ToSingle(args["r"]);
-				if (args.ContainsKey("g")) toC.g = Convert.ToSingle(args["g"]);
-				if (args.ContainsKey("b")) toC.b = Convert.ToSingle(args["b"]);
 				if (args.ContainsKey("a")) toC.a = Convert.ToSingle(args["a"]);
 				break;
 		}
 		appliedV = Vector3.zero;
-		if (args.ContainsKey("speed") && (kind == "move" || kind == "scale" || kind == "rotate"))
-		{
-			float speed = Convert.ToSingle(args["speed"]);
-			if (speed > 0f) time = Vector3.Distance(fromV, toV) / speed;
-		}
-		CallBack("onstart");
 	}
 
-	// The value to reach: a Vector3 (or a Transform's matching value) under key, else the start
-	// value with "x"/"y"/"z" put in.
-	Vector3 Target(Vector3 start, string key)
+	// The value to reach: the start value with "x"/"y"/"z" put in.
+	Vector3 Target(Vector3 start)
 	{
 		Vector3 v = start;
-		if (args.ContainsKey(key))
-		{
-			object o = args[key];
-			if (o is Transform)
-			{
-				Transform t = (Transform)o;
-				if (key == "position") return isLocal ? t.localPosition : t.position;
-				if (key == "scale") return t.localScale;
-				if (key == "rotation") return isLocal ? t.localEulerAngles : t.eulerAngles;
-			}
-			if (o is Vector3) return (Vector3)o;
-			if (o is Vector2) { Vector2 v2 = (Vector2)o; return new Vector3(v2.x, v2.y, start.z); }
-		}
 		if (args.ContainsKey("x")) v.x = Convert.ToSingle(args["x"]);
 		if (args.ContainsKey("y")) v.y = Convert.ToSingle(args["y"]);
 		if (args.ContainsKey("z")) v.z = Convert.ToSingle(args["z"]);
@@ -287,8 +261,7 @@ public class iTween : MonoBehaviour
 		{
 			case "move":
 			{
-				Vector3 p = last ? toV : fromV + (toV - fromV) * e;
-				if (isLocal) tr.localPosition = p; else tr.position = p;
+				tr.position = last ? toV : fromV + (toV - fromV) * e;
 				break;
 			}
 			case "scale":
@@ -300,20 +273,20 @@ public class iTween : MonoBehaviour
 					fromV.x + Mathf.DeltaAngle(fromV.x, toV.x) * e,
 					fromV.y + Mathf.DeltaAngle(fromV.y, toV.y) * e,
 					fromV.z + Mathf.DeltaAngle(fromV.z, toV.z) * e);
-				if (isLocal) tr.localEulerAngles = r; else tr.eulerAngles = r;
+				tr.eulerAngles = r;
 				break;
 			}
 			case "moveby":
 			{
 				Vector3 now = toV * (last ? 1f : e);
-				tr.Translate(now - appliedV, Space.Self);
+				tr.Translate(now - appliedV);
 				appliedV = now;
 				break;
 			}
 			case "rotateby":
 			{
 				Vector3 now = toV * (last ? 1f : e);
-				tr.Rotate(now - appliedV, Space.Self);
+				tr.Rotate(now - appliedV);
 				appliedV = now;
 				break;
 			}
@@ -373,15 +346,8 @@ public class iTween : MonoBehaviour
 		GameObject target = args[callback + "target"] as GameObject;
 		if (target == null) target = gameObject;
 		if (target == null) return;
-		object value;
-		if (args.ContainsKey(callback + "params")) value = args[callback + "params"];
-		else if (callback == "onupdate") value = CurrentValue();
-		else
-		{
-			target.SendMessage(method, SendMessageOptions.DontRequireReceiver);
-			return;
-		}
-		target.SendMessage(method, value, SendMessageOptions.DontRequireReceiver);
+		if (callback == "onupdate") target.SendMessage(method, CurrentValue(), SendMessageOptions.DontRequireReceiver);
+		else target.SendMessage(method, SendMessageOptions.DontRequireReceiver);
 	}
 
 	object CurrentValue()
@@ -389,9 +355,9 @@ public class iTween : MonoBehaviour
 		Transform tr = transform;
 		switch (kind)
 		{
-			case "move": case "moveby": case "shakeposition": return isLocal ? tr.localPosition : tr.position;
+			case "move": case "moveby": case "shakeposition": return tr.position;
 			case "scale": return tr.localScale;
-			case "rotate": case "rotateby": case "shakerotation": return isLocal ? tr.localEulerAngles : tr.eulerAngles;
+			case "rotate": case "rotateby": case "shakerotation": return tr.eulerAngles;
 			case "color": return GetColor(gameObject);
 		}
 		return null;
@@ -426,17 +392,6 @@ public class iTween : MonoBehaviour
 	}
 
 	// ---- easing ----
-
-	static EaseType ToEase(object o)
-	{
-		if (o is EaseType) return (EaseType)o;
-		if (o is string)
-		{
-			try { return (EaseType)Enum.Parse(typeof(EaseType), (string)o, true); }
-			catch (ArgumentException) { }
-		}
-		return EaseType.linear;
-	}
 
 	float Ease(float t)
 	{

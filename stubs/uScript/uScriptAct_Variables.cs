@@ -2,7 +2,6 @@
 // uScriptAct_SetBool, uScriptAct_SetInt, uScriptAct_AddInt, uScriptAct_SetRandomBool,
 // uScriptAct_SetRandomFloat, uScriptAct_SetRandomInt. Each writes its result to the out
 // parameter the graph passes and then reports Out.
-using UnityEngine;
 
 public class uScriptAct_SetBool : uScriptLogic
 {

@@ -5,12 +5,7 @@ using UnityEngine;
 
 public class uScriptLogic : UnityEngine.Object
 {
-	// The GameObject that owns the graph this node belongs to.
-	private GameObject m_Parent;
-
-	// The graph component hands its own GameObject down to the graph, which hands it to each node.
-	public virtual void SetParent(GameObject parent)
-	{
-		m_Parent = parent;
-	}
+	// The graph component hands its own GameObject down to the graph, which hands it to each node;
+	// the stock nodes here have no use for it.
+	public virtual void SetParent(GameObject parent) { }
 }

@@ -1,9 +1,9 @@
 // Stand-in for the uScript runtime's uScript_MasterComponent (uScript is not here).
 // One sits on each scene's master object. Its Awake makes that object LatestMaster, where the graphs
-// add their event components (DC_SceneStart, uScript_Touch, uScript_Input ...). It also keeps the
-// editor-facing debug state the generated code talks to (breakpoints, watched node values); with no
-// uScript editor attached no breakpoint is ever set, so the graphs run straight through.
-using System.Collections.Generic;
+// add their event components (DC_SceneStart, uScript_Touch, uScript_Input ...). It also answers the
+// editor-facing debug calls the generated code makes (breakpoints, watched node values); with no
+// uScript editor attached no breakpoint is ever set and no value is watched, so the graphs run
+// straight through.
 using UnityEngine;
 
 public class uScript_MasterComponent : MonoBehaviour
@@ -40,12 +40,6 @@ public class uScript_MasterComponent : MonoBehaviour
 	// The guid of the node that is paused at a breakpoint, or empty.
 	public string CurrentBreakpoint = string.Empty;
 
-	// Nodes marked as breakpoints (set from the uScript editor, which is not here).
-	private readonly HashSet<string> m_Breakpoints = new HashSet<string>();
-
-	// Last value of each watched graph variable / node, by guid or "Graph.uscript:Name".
-	private readonly Dictionary<string, object> m_NodeValues = new Dictionary<string, object>();
-
 	private void Awake()
 	{
 		s_LatestMaster = gameObject;
@@ -61,15 +55,13 @@ public class uScript_MasterComponent : MonoBehaviour
 		}
 	}
 
+	// Breakpoints are set from the uScript editor, which is not here.
 	public bool HasBreakpoint(string guid)
 	{
-		return m_Breakpoints.Contains(guid);
+		return false;
 	}
 
-	public void UpdateNodeValue(string guid, object value)
-	{
-		m_NodeValues[guid] = value;
-	}
+	public void UpdateNodeValue(string guid, object value) { }
 
 	// When the last master is gone (or has not woken yet), the master of the current scene is looked up.
 	private static void Refresh()

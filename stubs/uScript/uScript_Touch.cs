@@ -1,8 +1,7 @@
 // Stand-in for uScript's stock uScript_Touch event node (uScript is not here).
 // Added by the graphs to the master object; each frame it reports every touch of UnityEngine.Input
-// as OnTouchBegan/Moved/Stationary/Ended/Canceled. With no touches it reports the left mouse button
-// the same way (press = began, held = moved or stationary, release = ended), counting quick
-// repeated presses at one spot as taps like a touch screen does.
+// as OnTouchBegan/Moved/Stationary/Ended/Canceled (the stand-in's Input makes the pointer a touch
+// while the left button is down).
 using System;
 using UnityEngine;
 
@@ -40,76 +39,21 @@ public class uScript_Touch : uScriptEvent
 	public event uScriptEventHandler OnTouchEnded;
 	public event uScriptEventHandler OnTouchCanceled;
 
-	// A press counts as the next tap of a series when it starts this soon after the last release,
-	// this close to it (pixels).
-	private const float MultiTapTime = 0.5f;
-	private const float MultiTapDistance = 25f;
-
-	// Mouse state kept between frames.
-	private bool m_MouseDown;
-	private Vector2 m_MouseLast;
-	private float m_MouseLastTime;
-	private int m_MouseTaps;
-	private float m_LastReleaseTime = -1000f;
-	private Vector2 m_LastReleasePosition;
-
 	private void Update()
 	{
 		int count = Input.touchCount;
-		if (count > 0)
+		for (int i = 0; i < count; i++)
 		{
-			for (int i = 0; i < count; i++)
+			Touch touch = Input.GetTouch(i);
+			TouchEventArgs args = new TouchEventArgs(touch.fingerId, touch.position, touch.deltaPosition, touch.deltaTime, touch.tapCount);
+			switch (touch.phase)
 			{
-				Touch touch = Input.GetTouch(i);
-				TouchEventArgs args = new TouchEventArgs(touch.fingerId, touch.position, touch.deltaPosition, touch.deltaTime, touch.tapCount);
-				switch (touch.phase)
-				{
-					case TouchPhase.Began: Raise(OnTouchBegan, args); break;
-					case TouchPhase.Moved: Raise(OnTouchMoved, args); break;
-					case TouchPhase.Stationary: Raise(OnTouchStationary, args); break;
-					case TouchPhase.Ended: Raise(OnTouchEnded, args); break;
-					case TouchPhase.Canceled: Raise(OnTouchCanceled, args); break;
-				}
+				case TouchPhase.Began: Raise(OnTouchBegan, args); break;
+				case TouchPhase.Moved: Raise(OnTouchMoved, args); break;
+				case TouchPhase.Stationary: Raise(OnTouchStationary, args); break;
+				case TouchPhase.Ended: Raise(OnTouchEnded, args); break;
+				case TouchPhase.Canceled: Raise(OnTouchCanceled, args); break;
 			}
-			return;
-		}
-		UpdateMouse();
-	}
-
-	private void UpdateMouse()
-	{
-		Vector3 mouse = Input.mousePosition;
-		Vector2 position = new Vector2(mouse.x, mouse.y);
-		float now = Time.time;
-
-		if (Input.GetMouseButtonDown(0))
-		{
-			bool again = now - m_LastReleaseTime <= MultiTapTime
-				&& Vector2.Distance(position, m_LastReleasePosition) <= MultiTapDistance;
-			m_MouseTaps = again ? m_MouseTaps + 1 : 1;
-			m_MouseDown = true;
-			m_MouseLast = position;
-			m_MouseLastTime = now;
-			Raise(OnTouchBegan, new TouchEventArgs(0, position, new Vector2(0f, 0f), 0f, m_MouseTaps));
-		}
-		else if (m_MouseDown && Input.GetMouseButton(0))
-		{
-			Vector2 delta = position - m_MouseLast;
-			TouchEventArgs args = new TouchEventArgs(0, position, delta, now - m_MouseLastTime, m_MouseTaps);
-			m_MouseLast = position;
-			m_MouseLastTime = now;
-			if (delta != new Vector2(0f, 0f))
-				Raise(OnTouchMoved, args);
-			else
-				Raise(OnTouchStationary, args);
-		}
-
-		if (m_MouseDown && (Input.GetMouseButtonUp(0) || !Input.GetMouseButton(0)))
-		{
-			m_MouseDown = false;
-			m_LastReleaseTime = now;
-			m_LastReleasePosition = position;
-			Raise(OnTouchEnded, new TouchEventArgs(0, position, position - m_MouseLast, now - m_MouseLastTime, m_MouseTaps));
 		}
 	}
 
