@@ -397,9 +397,8 @@ public partial class ProudPeacockOffice : uScriptLogic
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_66 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_66 = false;
     /// <summary>
-    /// Compare-switch node 69. Slot 1 starts true, and slots 2 to 10 all point at the same switch
-    /// value, each with its own expected state of true. The same pattern repeats for nodes 70, 74,
-    /// 75, 77 and 123.
+    /// Compare-switch node 69. Slot 1 starts true, and slots 2 to 10 are empty (NONE), each with an
+    /// expected state of true. The same pattern repeats for nodes 70, 74, 75, 77 and 123.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_69 = true;
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_69 = DipSwitchs.EnumDipSwitchs.NONE;
@@ -421,8 +420,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_69 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_69 = true;
     /// <summary>
-    /// Node 70 differs from node 69 in two ways: its slot 1 flag starts false, and its slots 2 to
-    /// 10 use a different switch value.
+    /// Node 70 differs from node 69 in one way: its slot 1 flag starts false.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_70 = false;
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_70 = DipSwitchs.EnumDipSwitchs.NONE;
@@ -460,8 +458,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private UnityEngine.GameObject logic_DC_ShowDialogById__actor_73 = default(UnityEngine.GameObject);
     private bool logic_DC_ShowDialogById_noAutodetect_73 = false;
     /// <summary>
-    /// Node 74 follows the same layout as node 69, with slot 1 true, but its slots 2 to 10 use a
-    /// different switch value.
+    /// Node 74 follows the same layout as node 69, with slot 1 true.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_74 = true;
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_74 = DipSwitchs.EnumDipSwitchs.NONE;
@@ -483,7 +480,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_74 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_74 = true;
     /// <summary>
-    /// Node 75 starts slot 1 false, like node 70, and gives slots 2 to 10 their own switch value.
+    /// Node 75 starts slot 1 false, like node 70.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_75 = false;
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_75 = DipSwitchs.EnumDipSwitchs.NONE;
@@ -505,12 +502,12 @@ public partial class ProudPeacockOffice : uScriptLogic
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch10_75 = DipSwitchs.EnumDipSwitchs.NONE;
     private bool logic_DC_CompareSwitchs_iSwitch10_75 = true;
     /// <summary>
-    /// Nodes 76 and 78 use the same slot 3 and slot 4 values. Node 79 adds a slot 2 value as well.
+    /// Nodes 76 and 78 leave slots 3 and 4 empty. Node 79 leaves slot 2 empty as well.
     /// </summary>
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_76 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText4_76 = ((Dialogs_en.EnumDialogs)(0));
     /// <summary>
-    /// Node 77 starts slot 1 false, and its slots 2 to 10 share one switch value.
+    /// Node 77 starts slot 1 false, and its slots 2 to 10 are empty.
     /// </summary>
     private bool logic_DC_CompareSwitchs_iSwitch1_77 = false;
     private DipSwitchs.EnumDipSwitchs logic_DC_CompareSwitchs_switch2_77 = DipSwitchs.EnumDipSwitchs.NONE;
@@ -534,7 +531,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_78 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText4_78 = ((Dialogs_en.EnumDialogs)(0));
     /// <summary>
-    /// Only this choice node sets slot 2 here. Nodes 76 and 78 leave slot 2 out of this list.
+    /// Node 79 lists slot 2 here, empty. Nodes 76 and 78 leave slot 2 out of this list.
     /// </summary>
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText2_79 = Dialogs_en.EnumDialogs.NONE;
     private Dialogs_en.EnumDialogs logic_ShowChooseById_choiceText3_79 = Dialogs_en.EnumDialogs.NONE;

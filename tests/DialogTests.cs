@@ -30,6 +30,16 @@ public class DialogTests
 		Assert.DoesNotContain(lines, l => l.StartsWith("scene "));
 		lines = s.Run("click Trigger_letto1", "wait 2", "click GUI_CloseBot", "wait 1", "click GUI_Choose_1", "wait 3");
 		Assert.Contains("scene MapD", lines);
+
+		// the police office's door and deposition questions offer their two rows only, no empty slot
+		s = Play.New();
+		s.Start("PoliceStationOffice");
+		s.Run("click Trigger_porta", "wait 5", "click GUI_CloseBot", "wait 1");
+		Assert.Equal(new[] { "GUI_Choice_Text_1: GB_SI", "GUI_Choice_Text_2: GB_NO" }, s.Texts().Where(t => t.StartsWith("GUI_Choice_Text_")));
+		s = Play.New();
+		s.Start("MuseumHallFurto");
+		for (int i = 0; i < 20 && !s.Texts().Any(t => t.StartsWith("GUI_Choice_Text_")); i++) s.Run("wait 3", "click GUI_CloseBot");
+		Assert.Equal(new[] { "GUI_Choice_Text_1: UC_CH_DIALOGODEPOSIZIONE6a", "GUI_Choice_Text_2: UC_CH_DIALOGODEPOSIZIONE6b" }, s.Texts().Where(t => t.StartsWith("GUI_Choice_Text_")));
 	}
 
 	[Fact]

@@ -17,7 +17,8 @@ namespace UnityEngine
 			set { audioClip = value; }
 		}
 
-		public float volume { get; set; } = 1f;
+		float vol = 1f;
+		public float volume { get { return vol; } set { vol = Mathf.Clamp01(value); } }
 		public float pitch { get; set; } = 1f;
 		public float panLevel { get; set; } = 1f;
 		public bool loop { get; set; }
