@@ -81,15 +81,9 @@ public class uScriptAct_SetRandomFloat : uScriptLogic
 		get { return m_Out; }
 	}
 
-	// A random value between Min and Max (in either order).
+	// A random value between Min and Max.
 	public void In(float Min, float Max, out float TargetFloat)
 	{
-		if (Max < Min)
-		{
-			float t = Min;
-			Min = Max;
-			Max = t;
-		}
 		TargetFloat = UnityEngine.Random.Range(Min, Max);
 		m_Out = true;
 	}
@@ -104,15 +98,9 @@ public class uScriptAct_SetRandomInt : uScriptLogic
 		get { return m_Out; }
 	}
 
-	// A random whole number from Min to Max, both included (in either order).
+	// A random whole number from Min to Max, both included.
 	public void In(int Min, int Max, out int TargetInt)
 	{
-		if (Max < Min)
-		{
-			int t = Min;
-			Min = Max;
-			Max = t;
-		}
 		TargetInt = UnityEngine.Random.Range(Min, Max + 1);
 		m_Out = true;
 	}
