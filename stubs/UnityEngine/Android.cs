@@ -5,9 +5,7 @@ namespace UnityEngine
 {
 	public class AndroidJavaObject
 	{
-		readonly string className;
-
-		public AndroidJavaObject(string className, params object[] args) { this.className = className; }
+		public AndroidJavaObject(string className, params object[] args) { }
 
 		public void Call(string methodName, params object[] args) { }
 
@@ -21,8 +19,6 @@ namespace UnityEngine
 				return (T)(object)new AndroidJavaObject(typeof(T).Name);
 			return default(T);
 		}
-
-		public override string ToString() { return className; }
 	}
 
 	public class AndroidJavaClass : AndroidJavaObject

@@ -9,14 +9,7 @@ namespace UnityEngine
 		public int height { get; set; } = 1;
 	}
 
-	public class Texture2D : Texture
-	{
-		public Texture2D(int width, int height)
-		{
-			this.width = width;
-			this.height = height;
-		}
-	}
+	public class Texture2D : Texture { }
 
 	public sealed class AudioClip : Object
 	{
@@ -48,30 +41,17 @@ namespace UnityEngine
 
 	public class Material : Object
 	{
-		readonly System.Collections.Generic.Dictionary<string, Color> colors = new System.Collections.Generic.Dictionary<string, Color>();
-
 		public Material(Material source)
 		{
 			name = source.name;
-			shader = source.shader;
-			foreach (var kv in source.colors) colors[kv.Key] = kv.Value;
+			color = source.color;
 		}
 
-		public Material(Shader shader) { this.shader = shader; }
+		public Material(Shader shader) { }
 
 		internal Material() { }
 
-		public Shader shader { get; set; }
-
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-
-		public void SetColor(string propertyName, Color color) { colors[propertyName] = color; }
-
-		public Color GetColor(string propertyName)
-		{
-			Color c;
-			return colors.TryGetValue(propertyName, out c) ? c : Color.white;
-		}
+		public Color color { get; set; } = Color.white;
 	}
 
 	public sealed class Font : Object

@@ -17,7 +17,6 @@ namespace UnityEngine
 		public float orthographicSize { get; set; } = 5f;
 		public int cullingMask { get; set; } = -1;
 		public float depth { get; set; }
-		public Rect rect { get; } = new Rect(0f, 0f, 1f, 1f);
 		public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 		public float nearClipPlane { get; set; } = 0.3f;
 		public float farClipPlane { get; set; } = 1000f;
@@ -58,14 +57,7 @@ namespace UnityEngine
 		float TargetWidth { get { return targetTexture != null ? targetTexture.width : Screen.width; } }
 		float TargetHeight { get { return targetTexture != null ? targetTexture.height : Screen.height; } }
 
-		public Rect pixelRect
-		{
-			get
-			{
-				Rect r = rect;
-				return new Rect(r.x * TargetWidth, r.y * TargetHeight, r.width * TargetWidth, r.height * TargetHeight);
-			}
-		}
+		public Rect pixelRect { get { return new Rect(0f, 0f, TargetWidth, TargetHeight); } }
 
 		public float aspect
 		{

@@ -94,9 +94,6 @@ namespace UnityEngine
 
 		public Component AddComponent(Type componentType)
 		{
-			if (componentType == null || !typeof(Component).IsAssignableFrom(componentType))
-				throw new ArgumentException("AddComponent: " + componentType + " is not a component type");
-			if (componentType == typeof(Transform)) return objectTransform;
 			Component c = Runtime.CreateComponent(componentType);
 			AttachComponent(c);
 			if (activeInHierarchy) Runtime.Activate(c);
@@ -145,27 +142,20 @@ namespace UnityEngine
 			return null;
 		}
 
-		public T[] GetComponentsInChildren<T>() where T : Component { return GetComponentsInChildren<T>(false); }
-
-		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component
-		{
-			return Cast<T>(GetComponentsInChildren(typeof(T), includeInactive));
-		}
-
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive)
+		public T[] GetComponentsInChildren<T>() where T : Component
 		{
 			var found = new List<Component>();
-			CollectInChildren(type, includeInactive, found);
-			return found.ToArray();
+			CollectInChildren(typeof(T), found);
+			return Cast<T>(found.ToArray());
 		}
 
-		void CollectInChildren(Type type, bool includeInactive, List<Component> found)
+		void CollectInChildren(Type type, List<Component> found)
 		{
-			if (!includeInactive && !activeInHierarchy) return;
+			if (!activeInHierarchy) return;
 			foreach (Component c in components)
 				if (!c.destroyed && type.IsInstanceOfType(c)) found.Add(c);
 			foreach (Transform child in objectTransform.children)
-				child.gameObject.CollectInChildren(type, includeInactive, found);
+				child.gameObject.CollectInChildren(type, found);
 		}
 
 		static T[] Cast<T>(Component[] all)

@@ -1,6 +1,5 @@
 // Stand-in for Unity 4's UnityEngine.Rect, Bounds and Ray (Unity is not here).
 using System;
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -22,16 +21,6 @@ namespace UnityEngine
 
 		public bool Contains(Vector2 point) { return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax; }
 		public bool Contains(Vector3 point) { return Contains(new Vector2(point.x, point.y)); }
-
-		public static bool operator ==(Rect a, Rect b) { return a.m_x == b.m_x && a.m_y == b.m_y && a.m_w == b.m_w && a.m_h == b.m_h; }
-		public static bool operator !=(Rect a, Rect b) { return !(a == b); }
-		public override bool Equals(object other) { return other is Rect r && this == r; }
-		public override int GetHashCode() { return m_x.GetHashCode() ^ (m_w.GetHashCode() << 2) ^ (m_y.GetHashCode() >> 2) ^ (m_h.GetHashCode() >> 1); }
-
-		public override string ToString()
-		{
-			return string.Format(CultureInfo.InvariantCulture, "(x:{0:F2}, y:{1:F2}, width:{2:F2}, height:{3:F2})", m_x, m_y, m_w, m_h);
-		}
 	}
 
 	public struct Bounds
@@ -82,7 +71,5 @@ namespace UnityEngine
 		public Vector3 direction { get { return m_direction; } }
 
 		public Vector3 GetPoint(float distance) { return m_origin + m_direction * distance; }
-
-		public override string ToString() { return "Origin: " + m_origin + ", Dir: " + m_direction; }
 	}
 }

@@ -65,11 +65,6 @@ namespace UnityEngine
 			return Cloner.Clone(original);
 		}
 
-		public static T Instantiate<T>(T original) where T : Object
-		{
-			return (T)Instantiate((Object)original);
-		}
-
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
 		public static void Destroy(Object obj, float t)
@@ -82,7 +77,7 @@ namespace UnityEngine
 		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
 		{
 			if (IsNull(obj)) return;
-			Runtime.DestroyNow(obj, true);
+			Runtime.DestroyNow(obj);
 		}
 
 		public static void DontDestroyOnLoad(Object target)

@@ -155,7 +155,6 @@ namespace UnityEngine
 
 		internal static bool HitCollider(Collider c, Ray ray, float maxDistance, ref RaycastHit hit)
 		{
-			if (!c.Usable) return false;
 			Bounds b = c.bounds;
 			float d;
 			if (!b.IntersectRay(ray, out d) || d > maxDistance) return false;
@@ -286,8 +285,8 @@ namespace UnityEngine
 		internal static void RunMouseEvents()
 		{
 			Collider over = UnderPointer();
-			if (hovered != null && (hovered.destroyed || !hovered.Usable)) hovered = null;
-			if (pressed != null && (pressed.destroyed || !pressed.Usable)) pressed = null;
+			if (hovered != null && !hovered.Usable) hovered = null;
+			if (pressed != null && !pressed.Usable) pressed = null;
 			if (over != hovered)
 			{
 				if (hovered != null) SendToObject(hovered.gameObject, "OnMouseExit", null);

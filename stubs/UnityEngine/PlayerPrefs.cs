@@ -12,24 +12,18 @@ namespace UnityEngine
 	public sealed class PlayerPrefs
 	{
 		static Dictionary<string, object> prefs;
-		static string loadedFrom;
 
 		static string FilePath { get { return Path.Combine(Engine.DataPath, "playerprefs.txt"); } }
 
-		internal static void Unload()
-		{
-			prefs = null;
-			loadedFrom = null;
-		}
+		internal static void Unload() { prefs = null; }
 
 		static Dictionary<string, object> Prefs
 		{
 			get
 			{
-				string path = FilePath;
-				if (prefs != null && loadedFrom == path) return prefs;
+				if (prefs != null) return prefs;
 				prefs = new Dictionary<string, object>();
-				loadedFrom = path;
+				string path = FilePath;
 				if (File.Exists(path))
 				{
 					foreach (string line in File.ReadAllLines(path, Encoding.UTF8))

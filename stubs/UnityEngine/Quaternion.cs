@@ -1,6 +1,5 @@
 // Stand-in for Unity 4's UnityEngine.Quaternion (Unity is not here).
 using System;
-using System.Globalization;
 
 namespace UnityEngine
 {
@@ -73,8 +72,6 @@ namespace UnityEngine
 			return new Quaternion(-q.x / n, -q.y / n, -q.z / n, q.w / n);
 		}
 
-		public static float Dot(Quaternion a, Quaternion b) { return a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w; }
-
 		internal Quaternion Normalized()
 		{
 			float n = (float)Math.Sqrt(x * x + y * y + z * z + w * w);
@@ -97,17 +94,6 @@ namespace UnityEngine
 			Vector3 u = new Vector3(q.x, q.y, q.z);
 			Vector3 t = Vector3.Cross(u, v) * 2f;
 			return v + t * q.w + Vector3.Cross(u, t);
-		}
-
-		public static bool operator ==(Quaternion a, Quaternion b) { return Dot(a, b) > 0.999999f; }
-		public static bool operator !=(Quaternion a, Quaternion b) { return !(a == b); }
-
-		public override bool Equals(object other) { return other is Quaternion q && x.Equals(q.x) && y.Equals(q.y) && z.Equals(q.z) && w.Equals(q.w); }
-		public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2) ^ (w.GetHashCode() >> 1); }
-
-		public override string ToString()
-		{
-			return string.Format(CultureInfo.InvariantCulture, "({0:F1}, {1:F1}, {2:F1}, {3:F1})", x, y, z, w);
 		}
 	}
 }

@@ -77,8 +77,7 @@ namespace UnityEngine
 		{
 			Object o;
 			if (type == typeof(AudioClip)) o = new AudioClip(path, AudioClip.PlaceholderLength, AudioClip.PlaceholderFrequency);
-			else if (type == typeof(Texture) || type == typeof(Texture2D)) o = new Texture2D(1, 1);
-			else if (type == typeof(Font)) { var f = new Font(); f.material = new Material(); f.material.name = path; o = f; }
+			else if (type == typeof(Texture) || type == typeof(Texture2D)) o = new Texture2D();
 			else if (typeof(Object).IsAssignableFrom(type) && !type.IsAbstract)
 			{
 				try { o = (Object)Activator.CreateInstance(type, true); }
@@ -89,20 +88,17 @@ namespace UnityEngine
 			return o;
 		}
 
-		// Every live object of the type: scene objects active or not, loaded prefabs and assets.
+		// Every live GameObject or component of the type: scene objects active or not, loaded prefabs.
 		public static Object[] FindObjectsOfTypeAll(Type type)
 		{
 			var found = new List<Object>();
-			var seen = new HashSet<Object>();
 			foreach (GameObject go in Runtime.SceneObjects())
 			{
 				if (go.destroyed) continue;
-				if (type.IsInstanceOfType(go) && seen.Add(go)) found.Add(go);
+				if (type.IsInstanceOfType(go)) found.Add(go);
 				foreach (Component c in go.components)
-					if (!c.destroyed && type.IsInstanceOfType(c) && seen.Add(c)) found.Add(c);
+					if (!c.destroyed && type.IsInstanceOfType(c)) found.Add(c);
 			}
-			foreach (Object o in cache.Values)
-				if (!Object.IsNull(o) && type.IsInstanceOfType(o) && seen.Add(o)) found.Add(o);
 			return found.ToArray();
 		}
 
@@ -292,7 +288,7 @@ namespace UnityEngine
 			if (typeof(Object).IsAssignableFrom(type))
 			{
 				bool inScene = type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type) || type == typeof(Object);
-				if (s.StartsWith("res:")) return Load(s.Substring(4), type == typeof(Object) ? null : type);
+				if (s.StartsWith("res:")) return Load(s.Substring(4), type);
 				if (!inScene) return Load(s, type);
 				Transform t = s.Length == 0 ? ctx.root.transform : ctx.root.transform.Find(s);
 				if (t == null) throw new FormatException("no object '" + s + "'");

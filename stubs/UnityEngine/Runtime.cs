@@ -244,7 +244,6 @@ namespace UnityEngine
 			foreach (MonoBehaviour mb in behaviours.ToArray())
 			{
 				if (!mb.live || !mb.started || mb.destroyed) continue;
-				if (FindMethod(mb.GetType(), message, 0) == null) continue;
 				Call(mb, message);
 			}
 		}
@@ -275,7 +274,7 @@ namespace UnityEngine
 			pendingDestroys.Add(new KeyValuePair<Object, float>(obj, when));
 		}
 
-		internal static void DestroyNow(Object obj, bool immediate)
+		internal static void DestroyNow(Object obj)
 		{
 			if (Object.IsNull(obj)) return;
 			if (obj is GameObject go) DestroyGameObject(go);
@@ -348,7 +347,7 @@ namespace UnityEngine
 					}
 				}
 				if (due.Count == 0) return;
-				foreach (Object o in due) DestroyNow(o, false);
+				foreach (Object o in due) DestroyNow(o);
 			}
 		}
 
@@ -494,10 +493,8 @@ namespace UnityEngine
 			Time.Advance(step);
 			Input.BeginFrame();
 			RunStarts();
-			Time.inFixedStep = true;
 			Broadcast("FixedUpdate");
 			Physics.Simulate(Time.fixedDeltaTime);
-			Time.inFixedStep = false;
 			Physics.RunTriggers();
 			Physics.RunMouseEvents();
 			RunStarts();

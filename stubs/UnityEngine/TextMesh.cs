@@ -78,7 +78,6 @@ namespace UnityEngine
 	public class Renderer : Component
 	{
 		bool isOn = true;
-		Material shared;
 		Material instance;
 
 		public bool enabled { get { return isOn; } set { isOn = value; } }
@@ -90,9 +89,8 @@ namespace UnityEngine
 			{
 				if (instance == null)
 				{
-					instance = shared != null ? new Material(shared) : new Material();
-					instance.name = (shared != null ? shared.name : "Default-Diffuse") + " (Instance)";
-					shared = instance;
+					instance = new Material();
+					instance.name = "Default-Diffuse (Instance)";
 				}
 				return instance;
 			}
@@ -119,7 +117,7 @@ namespace UnityEngine
 		internal override void OnEngineCloned(Component original)
 		{
 			// a copied renderer gets its own material instance, as a copied prefab would
-			if (instance != null) { instance = new Material(instance); shared = instance; }
+			if (instance != null) instance = new Material(instance);
 		}
 	}
 

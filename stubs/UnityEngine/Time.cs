@@ -8,10 +8,9 @@ namespace UnityEngine
 		internal static float fixedStep = 1f / 30f;
 		internal static float levelLoadTime;
 		internal static int frames;
-		internal static bool inFixedStep;
 
 		public static float time { get { return now; } }
-		public static float deltaTime { get { return inFixedStep ? fixedStep : delta; } }
+		public static float deltaTime { get { return delta; } }
 		public static float fixedDeltaTime { get { return fixedStep; } }
 		public static float timeSinceLevelLoad { get { return now - levelLoadTime; } }
 		public static int frameCount { get { return frames; } }
@@ -28,7 +27,6 @@ namespace UnityEngine
 		{
 			now = delta = levelLoadTime = 0f;
 			frames = 0;
-			inFixedStep = false;
 		}
 	}
 }

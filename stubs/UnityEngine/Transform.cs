@@ -18,10 +18,11 @@ namespace UnityEngine
 		public Transform parent
 		{
 			get { return parentTransform; }
-			set { SetParent(value, true); }
+			set { SetParent(value); }
 		}
 
-		public void SetParent(Transform newParent, bool worldPositionStays)
+		// World position, rotation and scale stay.
+		void SetParent(Transform newParent)
 		{
 			if (Object.IsNull(newParent)) newParent = null;
 			if (newParent == parentTransform) return;
@@ -34,13 +35,10 @@ namespace UnityEngine
 			if (parentTransform != null) parentTransform.children.Remove(this);
 			parentTransform = newParent;
 			if (newParent != null) newParent.children.Add(this);
-			if (worldPositionStays)
-			{
-				rotation = wr;
-				position = wp;
-				Vector3 ps = newParent != null ? newParent.lossyScale : Vector3.one;
-				localScl = new Vector3(Div(ws.x, ps.x), Div(ws.y, ps.y), Div(ws.z, ps.z));
-			}
+			rotation = wr;
+			position = wp;
+			Vector3 ps = newParent != null ? newParent.lossyScale : Vector3.one;
+			localScl = new Vector3(Div(ws.x, ps.x), Div(ws.y, ps.y), Div(ws.z, ps.z));
 			bool nowActive = gameObject.activeInHierarchy;
 			if (wasActive != nowActive) Runtime.HierarchyActiveChanged(gameObject, nowActive);
 		}
@@ -102,12 +100,6 @@ namespace UnityEngine
 			set { localPos = value; }
 		}
 
-		public Quaternion localRotation
-		{
-			get { return localRot; }
-			set { localRot = value.Normalized(); }
-		}
-
 		public Vector3 localScale
 		{
 			get { return localScl; }
@@ -162,17 +154,15 @@ namespace UnityEngine
 			return new Vector3(Div(v.x, localScl.x), Div(v.y, localScl.y), Div(v.z, localScl.z));
 		}
 
-		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-
 		static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
 
 		// ---- movement (relative to the object's own axes) ----
 
-		public void Translate(Vector3 translation) { position = position + TransformDirection(translation); }
+		public void Translate(Vector3 translation) { position = position + rotation * translation; }
 
-		public void Rotate(Vector3 eulerAngles) { localRotation = localRot * Quaternion.Euler(eulerAngles); }
+		public void Rotate(Vector3 eulerAngles) { localRot = (localRot * Quaternion.Euler(eulerAngles)).Normalized(); }
 
-		public void Rotate(Vector3 axis, float angle) { localRotation = localRot * Quaternion.AngleAxis(angle, axis); }
+		public void Rotate(Vector3 axis, float angle) { localRot = (localRot * Quaternion.AngleAxis(angle, axis)).Normalized(); }
 
 		internal void CopyLocalFrom(Transform other)
 		{
