@@ -131,18 +131,15 @@ public class OT : MonoBehaviour
 	}
 
 	// The scene object with that name, active or not; prefabs loaded by Resources (roots that are
-	// active themselves yet not in the scene) and copies made here are passed over.
+	// active themselves yet not in the scene) are passed over.
 	static GameObject FindPrototype(string name)
 	{
-		GameObject fallback = null;
 		foreach (UnityEngine.Object o in Resources.FindObjectsOfTypeAll(typeof(GameObject)))
 		{
 			GameObject g = o as GameObject;
-			if (g == null || g.name != name || IsAsset(g)) continue;
-			if (!created.Contains(g)) return g;
-			if (fallback == null) fallback = g;
+			if (g != null && g.name == name && !IsAsset(g)) return g;
 		}
-		return fallback;
+		return null;
 	}
 
 	static bool IsAsset(GameObject g)

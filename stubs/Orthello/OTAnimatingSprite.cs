@@ -1,7 +1,7 @@
 // Stand-in for Orthello 2D's OTAnimatingSprite (the Orthello package is not here): a sprite that
 // steps through the frames of an OTAnimation (one named frameset, or all of them) with
 // Time.deltaTime, once or looping, forward or backward. A once-play ends after its frames'
-// duration; onAnimationStart / onAnimationFrame / onAnimationFinish report the steps.
+// duration; onAnimationStart / onAnimationFrame report the steps.
 using UnityEngine;
 
 public class OTAnimatingSprite : OTSprite
@@ -10,9 +10,7 @@ public class OTAnimatingSprite : OTSprite
 
 	public ObjectDelegate onAnimationStart;
 	public ObjectDelegate onAnimationFrame;
-	public ObjectDelegate onAnimationFinish;
 
-	string _animationFrameset = "";
 	bool _playOnStart;
 	bool _startAtRandomFrame;
 	bool _destroyWhenFinished;
@@ -23,25 +21,17 @@ public class OTAnimatingSprite : OTSprite
 	OTAnimationFrameset playSet;   // null: every frameset in order
 	float playTime;
 	int shownStep = -1;
-	int generation;
 
 	public OTAnimation animation
 	{
 		get { return _animation; }
-		set
-		{
-			if (_animation == value) return;
-			_animation = value;
-			playing = false;
-			playSet = null;
-			_animationFrameset = "";
-		}
+		set { _animation = value; }
 	}
 
 	// Name of the frameset playing or last played ("" for the whole animation).
 	public string animationFrameset
 	{
-		get { return _animationFrameset; }
+		get { return playSet != null ? playSet.name : ""; }
 	}
 
 	public bool isPlaying
@@ -109,19 +99,15 @@ public class OTAnimatingSprite : OTSprite
 
 	void StartPlay(OTAnimationFrameset set, bool loop, bool backward)
 	{
-		generation++;
-		int gen = generation;
 		playSet = set;
 		playLoop = loop;
 		playBackward = backward;
 		playTime = 0f;
 		shownStep = -1;
 		playing = true;
-		_animationFrameset = set != null ? set.name : "";
 		if (_startAtRandomFrame)
 			playTime = Random.Range(0, Length()) * _animation.frameDuration;
 		if (onAnimationStart != null) onAnimationStart(this);
-		if (gen != generation || !playing) return;
 		Advance();
 	}
 
@@ -141,11 +127,10 @@ public class OTAnimatingSprite : OTSprite
 		}
 		float fd = _animation.frameDuration;
 		int step = fd > 0f ? Mathf.FloorToInt(playTime / fd) : n;
-		int gen = generation;
 		if (!playLoop && step >= n)
 		{
 			Show(n - 1, n);
-			if (gen == generation && playing) Finish();
+			Finish();
 			return;
 		}
 		Show(step % n, n);
@@ -162,7 +147,6 @@ public class OTAnimatingSprite : OTSprite
 	void Finish()
 	{
 		playing = false;
-		if (onAnimationFinish != null) onAnimationFinish(this);
 		if (_destroyWhenFinished && gameObject != null) Destroy(gameObject);
 	}
 

@@ -11,16 +11,16 @@ public class OTAnimationFrameset
 	public int startFrame;
 	public int endFrame;
 
-	// startFrame to endFrame inclusive (counting down when endFrame is lower).
+	// startFrame to endFrame inclusive.
 	public int frameCount
 	{
-		get { return Mathf.Abs(endFrame - startFrame) + 1; }
+		get { return endFrame - startFrame + 1; }
 	}
 
 	// The container frame of the step-th frame of this set.
 	internal int Frame(int step)
 	{
-		return endFrame >= startFrame ? startFrame + step : startFrame - step;
+		return startFrame + step;
 	}
 }
 

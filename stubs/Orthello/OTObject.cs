@@ -12,9 +12,6 @@ public class OTObject : MonoBehaviour
 
 	bool _visible = true;
 	Vector2 _pivotPoint = Vector2.zero;
-	bool _draggable;
-	bool dragging;
-	Vector3 dragOffset;
 
 	public Vector2 position
 	{
@@ -67,12 +64,7 @@ public class OTObject : MonoBehaviour
 		}
 	}
 
-	// A draggable object follows the pointer while Fire1 is held after pressing on it.
-	public bool draggable
-	{
-		get { return _draggable; }
-		set { _draggable = value; if (!value) dragging = false; }
-	}
+	public bool draggable { get; set; }
 
 	protected virtual void Update()
 	{
@@ -81,32 +73,7 @@ public class OTObject : MonoBehaviour
 
 	void HandleInput()
 	{
-		bool down = Input.GetButtonDown("Fire1");
-		bool up = Input.GetButtonUp("Fire1");
-		if (_draggable)
-		{
-			if (down && OT.PointerOn(gameObject))
-			{
-				dragging = true;
-				dragOffset = transform.position - PointerWorld();
-			}
-			if (dragging)
-			{
-				Vector3 p = PointerWorld() + dragOffset;
-				transform.position = new Vector3(p.x, p.y, transform.position.z);
-				if (up || !Input.GetButton("Fire1")) dragging = false;
-			}
-		}
-		if (onInput != null && (down || up) && OT.PointerOn(gameObject))
+		if (onInput != null && (Input.GetButtonDown("Fire1") || Input.GetButtonUp("Fire1")) && OT.PointerOn(gameObject))
 			onInput(this);
-	}
-
-	// The pointer in world space, through the first camera that draws this object's layer.
-	Vector3 PointerWorld()
-	{
-		int mask = 1 << gameObject.layer;
-		foreach (Camera cam in Camera.allCameras)
-			if ((cam.cullingMask & mask) != 0) return cam.ScreenToWorldPoint(Input.mousePosition);
-		return transform.position;
 	}
 }

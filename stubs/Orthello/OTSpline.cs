@@ -29,7 +29,7 @@ public class OTSpline : MonoBehaviour
 
 public class OTPutOnPath : MonoBehaviour
 {
-	// The path (the spline on the parent object when not set).
+	// The path.
 	public OTSpline spline;
 	// Fraction of the path travelled per second (negative runs back).
 	public float speed;
@@ -62,17 +62,7 @@ public class OTPutOnPath : MonoBehaviour
 
 	void Place()
 	{
-		OTSpline s = Spline();
-		if (s == null) return;
-		Vector2 p = s.GetPosition(_customPosition);
-		OTObject o = GetComponent<OTObject>();
-		if (o != null) o.position = p;
-		else transform.position = new Vector3(p.x, p.y, transform.position.z);
-	}
-
-	OTSpline Spline()
-	{
-		if (spline == null && transform.parent != null) spline = transform.parent.GetComponent<OTSpline>();
-		return spline;
+		Vector2 p = spline.GetPosition(_customPosition);
+		transform.position = new Vector3(p.x, p.y, transform.position.z);
 	}
 }

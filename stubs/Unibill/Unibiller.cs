@@ -15,42 +15,27 @@ public static class Unibiller
     public static event Action<PurchasableItem> onPurchaseFailed;
     public static event Action<PurchasableItem> onPurchaseComplete;
 
-    // Items asked for so far, by id.
-    private static readonly List<PurchasableItem> items = new List<PurchasableItem>();
-
     // Purchase counts by item id; nothing in the stand-in's store ever adds to it.
     private static readonly Dictionary<string, int> purchaseCounts = new Dictionary<string, int>();
 
     // No configuration is checked (there is none), so no error is ever listed.
-    private static readonly List<UnibillError> errors = new List<UnibillError>();
-
     public static UnibillError[] Errors
     {
-        get { return errors.ToArray(); }
+        get { return new UnibillError[0]; }
     }
 
     public static void Initialise()
     {
-        UnibillState state = errors.Count == 0 ? UnibillState.SUCCESS : UnibillState.CRITICAL_ERROR;
-        Debug.Log("Unibiller.Initialise: no store here, every item unpaid (" + state + ")");
+        Debug.Log("Unibiller.Initialise: no store here, every item unpaid (" + UnibillState.SUCCESS + ")");
         if (onBillerReady != null)
         {
-            onBillerReady(state);
+            onBillerReady(UnibillState.SUCCESS);
         }
     }
 
     public static PurchasableItem GetPurchasableItemById(string id)
     {
-        foreach (PurchasableItem item in items)
-        {
-            if (item.Id == id)
-            {
-                return item;
-            }
-        }
-        PurchasableItem created = new PurchasableItem(id);
-        items.Add(created);
-        return created;
+        return new PurchasableItem(id);
     }
 
     public static int GetPurchaseCount(string id)

@@ -200,7 +200,6 @@ public class iTween : MonoBehaviour
 		Apply(1f, true);
 		CallBack("onupdate");
 		finished = true;
-		running = false;
 		Destroy(this);
 		CallBack("oncomplete");
 	}
@@ -320,12 +319,10 @@ public class iTween : MonoBehaviour
 			if (SameArgs(other.args, args))
 			{
 				finished = true;
-				running = false;
 				Destroy(this);
 				return;
 			}
 			other.finished = true;
-			other.running = false;
 			Destroy(other);
 		}
 	}

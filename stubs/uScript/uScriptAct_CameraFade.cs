@@ -26,18 +26,11 @@ public class uScriptAct_CameraFade : uScriptLogic
 
 	public void In(Camera TargetCamera, uScriptAct_CameraFade.FadeDirection Direction, Material FadeMaterial, float FadeTime, float HoldTime, bool ColorOverride, Color FadeColor)
 	{
-		m_FadeTime = System.Math.Max(0f, FadeTime);
-		m_HoldTime = System.Math.Max(0f, HoldTime);
+		m_FadeTime = FadeTime;
+		m_HoldTime = HoldTime;
 		m_StartTime = Time.time;
 		m_FadeFinished = false;
 		m_Running = true;
-
-		// A fade that takes no time is over at once.
-		if (m_FadeTime <= 0f && m_HoldTime <= 0f)
-		{
-			m_Running = false;
-			m_FadeFinished = true;
-		}
 	}
 
 	[Driven]

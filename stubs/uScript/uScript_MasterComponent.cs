@@ -14,7 +14,6 @@ public class uScript_MasterComponent : MonoBehaviour
 		get { return "1.CMR"; }
 	}
 
-	private static GameObject s_LatestMaster;
 	private static uScript_MasterComponent s_LatestMasterComponent;
 
 	// The master object of the scene that was set up last.
@@ -23,7 +22,7 @@ public class uScript_MasterComponent : MonoBehaviour
 		get
 		{
 			Refresh();
-			return s_LatestMaster;
+			return s_LatestMasterComponent != null ? s_LatestMasterComponent.gameObject : null;
 		}
 	}
 
@@ -42,17 +41,13 @@ public class uScript_MasterComponent : MonoBehaviour
 
 	private void Awake()
 	{
-		s_LatestMaster = gameObject;
 		s_LatestMasterComponent = this;
 	}
 
 	private void OnDestroy()
 	{
 		if (s_LatestMasterComponent == this)
-		{
 			s_LatestMasterComponent = null;
-			s_LatestMaster = null;
-		}
 	}
 
 	// Breakpoints are set from the uScript editor, which is not here.
@@ -66,10 +61,8 @@ public class uScript_MasterComponent : MonoBehaviour
 	// When the last master is gone (or has not woken yet), the master of the current scene is looked up.
 	private static void Refresh()
 	{
-		if (s_LatestMasterComponent != null && s_LatestMaster != null)
+		if (s_LatestMasterComponent != null)
 			return;
-		uScript_MasterComponent found = (uScript_MasterComponent)Object.FindObjectOfType(typeof(uScript_MasterComponent));
-		s_LatestMasterComponent = found;
-		s_LatestMaster = found != null ? found.gameObject : null;
+		s_LatestMasterComponent = (uScript_MasterComponent)Object.FindObjectOfType(typeof(uScript_MasterComponent));
 	}
 }
