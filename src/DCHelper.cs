@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections;
-using System.Reflection;
 
 /// <summary>
 /// Shared helpers of the game: the persistent GlobalData, the screen ratios, the reading times,
@@ -126,35 +125,24 @@ public class DCHelper
 	}
 
 	/// <summary>
-	/// Image effects are on: the device supports them and the ImageEffects preference, as the
-	/// full options scene writes it (default on when supported), is 1.
+	/// Image effects are on: the ImageEffects preference, as the full options scene writes it
+	/// (default on when render textures are supported), is 1. Callers check
+	/// SystemInfo.supportsImageEffects themselves.
 	/// </summary>
 	public static bool supportImageEffects
 	{
 		get
 		{
-			if (!SystemInfo.supportsImageEffects)
-			{
-				return false;
-			}
 			return PlayerPrefs.GetInt("ImageEffects", SystemInfo.supportsRenderTextures ? 1 : 0) == 1;
 		}
 	}
 
 	/// <summary>
-	/// The text of a UI string in the current language; the English text when the table of the
-	/// language lacks it.
+	/// The text of a UI string in the current language.
 	/// </summary>
 	public static string GetLocalizedUIText(UITexts_en.EnumUITexts id)
 	{
-		string key = id.ToString();
-		UITextData data = (globalData.uiTextStream != null) ? globalData.uiTextStream.Find(o => o.id == key) : null;
-		if (data != null && data.text != null)
-		{
-			return data.text;
-		}
-		string english = id.GetStringValue();
-		return (english != null) ? english : key;
+		return globalData.uiTextStream.Find(o => o.id == id.ToString()).text;
 	}
 
 	/// <summary>
@@ -343,7 +331,7 @@ public class DCHelper
 	}
 
 	/// <summary>
-	/// Calls target's method (public or not) with arg after time seconds. The call lives on go:
+	/// Calls target's public method with arg after time seconds. The call lives on go:
 	/// it is dropped when go or target is destroyed first.
 	/// </summary>
 	public static void TimeoutCallFunction(GameObject go, float time, string method, object arg, MonoBehaviour target)
@@ -382,22 +370,7 @@ public class DCTimeoutCall : MonoBehaviour
 		}
 		if (target != null)
 		{
-			BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-			foreach (MethodInfo info in target.GetType().GetMethods(flags))
-			{
-				if (info.Name != method) continue;
-				ParameterInfo[] parameters = info.GetParameters();
-				if (parameters.Length == 1 && (arg == null || parameters[0].ParameterType.IsInstanceOfType(arg)))
-				{
-					info.Invoke(target, new object[] { arg });
-					break;
-				}
-				if (parameters.Length == 0)
-				{
-					info.Invoke(target, null);
-					break;
-				}
-			}
+			target.GetType().GetMethod(method).Invoke(target, new object[] { arg });
 		}
 		Destroy(this);
 	}

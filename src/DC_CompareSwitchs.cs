@@ -50,16 +50,10 @@ public class DC_CompareSwitchs : uScriptLogic
 		}
 	}
 
-	/// <summary>
-	/// A switch missing from the global list counts as off.
-	/// </summary>
 	private bool Check(DipSwitchs.EnumDipSwitchs _switch, bool given, bool on)
 	{
 		if (_switch == DipSwitchs.EnumDipSwitchs.NONE || !given) return true;
-		string id = _switch.ToString();
-		DipSwitch dipSwitch = DCHelper.globalData.dipSwitchs.Find(o => o.id == id);
-		bool value = (dipSwitch != null) ? dipSwitch.value : false;
-		return value == on;
+		return DCHelper.globalData.dipSwitchs.Find(o => o.id == _switch.ToString()).value == on;
 	}
 
 	#endregion

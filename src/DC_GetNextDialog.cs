@@ -25,15 +25,7 @@ public class DC_GetNextDialog : uScriptLogic
 		string nextSuffix = null;
 		if (line != null && line.dialogBlock != string.Empty)
 		{
-			try
-			{
-				nextSuffix = line.nextDialogBlockSuffix;
-			}
-			catch (FormatException)
-			{
-				// A line without a number in its block (e.g. ..._ACT_ARRIVOa) has no next line.
-				nextSuffix = null;
-			}
+			nextSuffix = line.nextDialogBlockSuffix;
 		}
 
 		DialogLine next = null;
@@ -43,7 +35,7 @@ public class DC_GetNextDialog : uScriptLogic
 			next = DCHelper.globalData.dialogStream.Find(o => o.id.StartsWith(prefix) && BlockPart(o.id) == nextSuffix);
 		}
 
-		if (next != null && Enum.IsDefined(typeof(Dialogs_en.EnumDialogs), next.id))
+		if (next != null)
 		{
 			dialog = (Dialogs_en.EnumDialogs)Enum.Parse(typeof(Dialogs_en.EnumDialogs), next.id);
 			if (DialogFound != null) DialogFound(this, new System.EventArgs());

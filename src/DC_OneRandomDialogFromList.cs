@@ -11,16 +11,10 @@ public class DC_OneRandomDialogFromList : uScriptLogic
 	#region Methodes
 
 	/// <summary>
-	/// Picks one dialog of the list at random (each entry equally likely); an empty list gives the
-	/// default dialog.
+	/// Picks one dialog of the list at random (each entry equally likely).
 	/// </summary>
 	public void In([FriendlyName("Dialog List")] Dialogs_en.EnumDialogs[] dialogList, [FriendlyName("Dialog")] out Dialogs_en.EnumDialogs dialog)
 	{
-		if (dialogList == null || dialogList.Length == 0)
-		{
-			dialog = default(Dialogs_en.EnumDialogs);
-			return;
-		}
 		// Max is exclusive, so every index 0 .. Length-1 can come out.
 		dialog = dialogList[UnityEngine.Random.Range(0, dialogList.Length)];
 	}

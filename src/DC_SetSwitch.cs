@@ -16,7 +16,7 @@ public class DC_SetSwitch : uScriptLogic
 	/// </summary>
 	public void True([FriendlyName("Switch")] DipSwitchs.EnumDipSwitchs _switch)
 	{
-		SetSwitch(_switch, true);
+		DCHelper.globalData.dipSwitchs.Find(o => o.id == _switch.ToString()).value = true;
 	}
 
 	/// <summary>
@@ -24,24 +24,7 @@ public class DC_SetSwitch : uScriptLogic
 	/// </summary>
 	public void False([FriendlyName("Switch")] DipSwitchs.EnumDipSwitchs _switch)
 	{
-		SetSwitch(_switch, false);
-	}
-
-	/// <summary>
-	/// A switch missing from the global list is added, so the value is kept (and saved).
-	/// </summary>
-	private void SetSwitch(DipSwitchs.EnumDipSwitchs _switch, bool value)
-	{
-		string id = _switch.ToString();
-		DipSwitch dipSwitch = DCHelper.globalData.dipSwitchs.Find(o => o.id == id);
-		if (dipSwitch != null)
-		{
-			dipSwitch.value = value;
-		}
-		else
-		{
-			DCHelper.globalData.dipSwitchs.Add(new DipSwitch(id, _switch.GetDescription(), value));
-		}
+		DCHelper.globalData.dipSwitchs.Find(o => o.id == _switch.ToString()).value = false;
 	}
 
 	#endregion

@@ -9,8 +9,6 @@ public class LinearTween : MonoBehaviour
 	private Vector3 to;
 	private float duration;
 	private float elapsed;
-	private string callback;
-	private object callbackTarget;
 	private bool finished;
 
 	/// <summary>
@@ -18,14 +16,12 @@ public class LinearTween : MonoBehaviour
 	/// </summary>
 	public bool isFinished { get { return finished; } }
 
-	public void Begin(Vector3 destination, float time, string _callback, object _callbackTarget)
+	public void Begin(Vector3 destination, float time)
 	{
 		from = transform.position;
 		to = new Vector3(destination.x, destination.y, from.z);
 		duration = time;
 		elapsed = 0f;
-		callback = _callback;
-		callbackTarget = _callbackTarget;
 		finished = false;
 		if (duration <= 0f)
 		{
@@ -50,6 +46,5 @@ public class LinearTween : MonoBehaviour
 		finished = true;
 		transform.position = to;
 		Destroy(this);
-		TweenManager.Callback(gameObject, callback, callbackTarget);
 	}
 }

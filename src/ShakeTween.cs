@@ -11,8 +11,6 @@ public class ShakeTween : MonoBehaviour
 	private Vector2 amount;
 	private float duration;
 	private float elapsed;
-	private string callback;
-	private object callbackTarget;
 	private bool finished = true;
 
 	/// <summary>
@@ -20,7 +18,7 @@ public class ShakeTween : MonoBehaviour
 	/// </summary>
 	public bool isFinished { get { return finished; } }
 
-	public void Begin(Vector2 _amount, float time, string _callback, object _callbackTarget)
+	public void Begin(Vector2 _amount, float time)
 	{
 		// A shake restarted while running keeps the original rest position.
 		if (finished)
@@ -30,8 +28,6 @@ public class ShakeTween : MonoBehaviour
 		amount = _amount;
 		duration = time;
 		elapsed = 0f;
-		callback = _callback;
-		callbackTarget = _callbackTarget;
 		finished = false;
 		if (duration <= 0f)
 		{
@@ -60,6 +56,5 @@ public class ShakeTween : MonoBehaviour
 		finished = true;
 		transform.position = rest;
 		Destroy(this);
-		TweenManager.Callback(gameObject, callback, callbackTarget);
 	}
 }

@@ -1,10 +1,9 @@
 using UnityEngine;
-using System.Reflection;
 
 /// <summary>
 /// Starts the game's own tweens on a GameObject. Each tween is a component that removes itself
-/// when done, so a caller can poll GetComponent of the tween for null; when a callback name is
-/// given, that method of callbackTarget is called at the end too.
+/// when done, so a caller can poll GetComponent of the tween for null (callback and
+/// callbackTarget are not used).
 /// </summary>
 public class TweenManager
 {
@@ -19,7 +18,7 @@ public class TweenManager
 		{
 			tween = go.AddComponent<LinearTween>();
 		}
-		tween.Begin(destination, time, callback, callbackTarget);
+		tween.Begin(destination, time);
 	}
 
 	/// <summary>
@@ -33,33 +32,6 @@ public class TweenManager
 		{
 			tween = go.AddComponent<ShakeTween>();
 		}
-		tween.Begin(amount, time, callback, callbackTarget);
-	}
-
-	/// <summary>
-	/// Calls the named method (public or not, no parameters or the GameObject) of the target.
-	/// </summary>
-	public static void Callback(GameObject go, string callback, object callbackTarget)
-	{
-		if (string.IsNullOrEmpty(callback) || callbackTarget == null)
-		{
-			return;
-		}
-		BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-		foreach (MethodInfo info in callbackTarget.GetType().GetMethods(flags))
-		{
-			if (info.Name != callback) continue;
-			ParameterInfo[] parameters = info.GetParameters();
-			if (parameters.Length == 0)
-			{
-				info.Invoke(callbackTarget, null);
-				return;
-			}
-			if (parameters.Length == 1 && parameters[0].ParameterType.IsAssignableFrom(typeof(GameObject)))
-			{
-				info.Invoke(callbackTarget, new object[] { go });
-				return;
-			}
-		}
+		tween.Begin(amount, time);
 	}
 }
