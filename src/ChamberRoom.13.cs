@@ -9,7 +9,7 @@ public partial class ChamberRoom : uScriptLogic
         // The count is compared before it is incremented, so with a limit of N, calls 1 through N
         // run the node and call N+1 only logs. The count grows even when the limit is already
         // passed.
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             // When a breakpoint is set on this node, CheckDebugBreak gets this same method as the
             // continuation and the call stops here. Resuming calls the method again and goes
@@ -36,7 +36,7 @@ public partial class ChamberRoom : uScriptLogic
     {
         // This check and the guard in every relay below use the same shared counter as the other
         // relays in this class.
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             // A breakpoint here pauses the node, and the continuation resumes it. This relay has
             // no downstream step either way.
@@ -55,7 +55,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_45()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("e7e1340f-12dc-4848-9812-b736e59d34a0", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_45))) return;
             // This is the second line in the chain that starts with the orientation change in node
@@ -74,7 +74,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_45()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("e7e1340f-12dc-4848-9812-b736e59d34a0", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_45))) return;
             // The call order must match the node's In signature: id, portrait and expression
@@ -95,7 +95,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_46()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("360fab3a-5109-4014-9748-058b0bd4f209", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_46))) return;
             logic_DC_PlayerOrientation_DC_PlayerOrientation_46.In(logic_DC_PlayerOrientation_orientation_46);
@@ -118,7 +118,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_47()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("faa99f05-8a6b-4d63-be71-4c21dc41482f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_47))) return;
              
@@ -134,7 +134,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_47()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("faa99f05-8a6b-4d63-be71-4c21dc41482f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_47))) return;
             this.Relay_In_228();
@@ -150,7 +150,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_47()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("faa99f05-8a6b-4d63-be71-4c21dc41482f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_47))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_47.In(logic_DC_ShowDialogById_id_47, logic_DC_ShowDialogById_useCustomPortrait_47, logic_DC_ShowDialogById_customPortrait_47, logic_DC_ShowDialogById_useCustomExpression_47, logic_DC_ShowDialogById_customExpression_47, logic_DC_ShowDialogById_customName_47, logic_DC_ShowDialogById_disableControl_47, logic_DC_ShowDialogById_audioClipName_47, logic_DC_ShowDialogById_noManual_47, logic_DC_ShowDialogById_autoClose_47, logic_DC_ShowDialogById__actor_47, logic_DC_ShowDialogById_talkAnimationName_47, logic_DC_ShowDialogById_idleAnimationName_47, logic_DC_ShowDialogById_noAutodetect_47);
@@ -167,7 +167,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_48()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("e9f820c2-7296-4dcf-acc0-03f3155a52e5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_48))) return;
              
@@ -183,7 +183,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_48()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("e9f820c2-7296-4dcf-acc0-03f3155a52e5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_48))) return;
             this.Relay_In_225();
@@ -199,7 +199,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_48()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("e9f820c2-7296-4dcf-acc0-03f3155a52e5", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_48))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_48.In(logic_DC_ShowDialogById_id_48, logic_DC_ShowDialogById_useCustomPortrait_48, logic_DC_ShowDialogById_customPortrait_48, logic_DC_ShowDialogById_useCustomExpression_48, logic_DC_ShowDialogById_customExpression_48, logic_DC_ShowDialogById_customName_48, logic_DC_ShowDialogById_disableControl_48, logic_DC_ShowDialogById_audioClipName_48, logic_DC_ShowDialogById_noManual_48, logic_DC_ShowDialogById_autoClose_48, logic_DC_ShowDialogById__actor_48, logic_DC_ShowDialogById_talkAnimationName_48, logic_DC_ShowDialogById_idleAnimationName_48, logic_DC_ShowDialogById_noAutodetect_48);
@@ -217,7 +217,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_49()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("f00cdb79-79a9-4dee-8c20-b0d7e471b0b2", "DC Change Player Orientation", new ContinueExecution(this.Relay_In_49))) return;
             logic_DC_PlayerOrientation_DC_PlayerOrientation_49.In(logic_DC_PlayerOrientation_orientation_49);
@@ -241,7 +241,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_50()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("a011b912-bf8e-425d-8d74-194073176dc8", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_50))) return;
             logic_DC_ActorVisibility_DC_ActorVisibility_50.In(logic_DC_ActorVisibility_actors_50, logic_DC_ActorVisibility_visible_50);
@@ -263,7 +263,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_51()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("f3f6f396-251e-4303-8654-2990a9b9319a", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_51))) return;
             logic_DC_ActorVisibility_DC_ActorVisibility_51.In(logic_DC_ActorVisibility_actors_51, logic_DC_ActorVisibility_visible_51);
@@ -285,7 +285,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnPointReached_52()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("567af110-f3dc-440e-81ae-122f36a2eae7", "DC Actor Goto Point", new ContinueExecution(this.Relay_OnPointReached_52))) return;
             this.Relay_In_55();
@@ -302,7 +302,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_52()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("567af110-f3dc-440e-81ae-122f36a2eae7", "DC Actor Goto Point", new ContinueExecution(this.Relay_In_52))) return;
             logic_DC_ActorGotoPoint_DC_ActorGotoPoint_52.In(logic_DC_ActorGotoPoint_actor_52, logic_DC_ActorGotoPoint_destination_52, logic_DC_ActorGotoPoint_time_52, logic_DC_ActorGotoPoint_walkAnim_52, logic_DC_ActorGotoPoint_autoCompose_52, logic_DC_ActorGotoPoint__disableControl_52);
@@ -320,7 +320,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAnimationFinished_53()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("08f2ea72-5852-4973-8644-e05f2ac87055", "DC Play Actor Animation", new ContinueExecution(this.Relay_OnAnimationFinished_53))) return;
              
@@ -336,7 +336,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_53()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("08f2ea72-5852-4973-8644-e05f2ac87055", "DC Play Actor Animation", new ContinueExecution(this.Relay_In_53))) return;
             logic_DC_PlayActorAnimation_DC_PlayActorAnimation_53.In(logic_DC_PlayActorAnimation_actor_53, logic_DC_PlayActorAnimation_animName_53, logic_DC_PlayActorAnimation__loop_53, logic_DC_PlayActorAnimation__reverse_53, logic_DC_PlayActorAnimation__disableControl_53);
@@ -359,7 +359,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_54()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("16c4e4cc-9d78-4683-a366-a64d264a2c75", "DC Time Delay", new ContinueExecution(this.Relay_In_54))) return;
             logic_DC_TimeDelay_DC_TimeDelay_54.In(logic_DC_TimeDelay_Duration_54, logic_DC_TimeDelay_disableControl_54);
@@ -386,7 +386,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_DrivenDelay_54()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             // DrivenDelay's return value is stored. Once it returns false, the stored flag stops
             // this relay from firing the next step again.
@@ -410,7 +410,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAnimationFinished_55()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("6a38b990-c634-48c5-b2fb-d2a6f63a21d2", "DC Play Actor Animation", new ContinueExecution(this.Relay_OnAnimationFinished_55))) return;
              
@@ -426,7 +426,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_55()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("6a38b990-c634-48c5-b2fb-d2a6f63a21d2", "DC Play Actor Animation", new ContinueExecution(this.Relay_In_55))) return;
             logic_DC_PlayActorAnimation_DC_PlayActorAnimation_55.In(logic_DC_PlayActorAnimation_actor_55, logic_DC_PlayActorAnimation_animName_55, logic_DC_PlayActorAnimation__loop_55, logic_DC_PlayActorAnimation__reverse_55, logic_DC_PlayActorAnimation__disableControl_55);
@@ -448,7 +448,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_56()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("d6d311dd-64a3-493e-bddf-d310efdc3215", "DC Time Delay", new ContinueExecution(this.Relay_In_56))) return;
             logic_DC_TimeDelay_DC_TimeDelay_56.In(logic_DC_TimeDelay_Duration_56, logic_DC_TimeDelay_disableControl_56);
@@ -473,7 +473,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_DrivenDelay_56()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             // Storing the result lets the driven state end once the delay node stops asking to be
             // driven.
@@ -496,7 +496,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_57()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("8002d441-49bc-4c75-84a5-569648fb005b", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_57))) return;
              
@@ -512,7 +512,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_57()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("8002d441-49bc-4c75-84a5-569648fb005b", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_57))) return;
             this.Relay_In_69();
@@ -528,7 +528,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_57()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("8002d441-49bc-4c75-84a5-569648fb005b", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_57))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_57.In(logic_DC_ShowDialogById_id_57, logic_DC_ShowDialogById_useCustomPortrait_57, logic_DC_ShowDialogById_customPortrait_57, logic_DC_ShowDialogById_useCustomExpression_57, logic_DC_ShowDialogById_customExpression_57, logic_DC_ShowDialogById_customName_57, logic_DC_ShowDialogById_disableControl_57, logic_DC_ShowDialogById_audioClipName_57, logic_DC_ShowDialogById_noManual_57, logic_DC_ShowDialogById_autoClose_57, logic_DC_ShowDialogById__actor_57, logic_DC_ShowDialogById_talkAnimationName_57, logic_DC_ShowDialogById_idleAnimationName_57, logic_DC_ShowDialogById_noAutodetect_57);
@@ -545,7 +545,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_58()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("a5e215b6-6b79-4c78-822e-693758e79c08", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_58))) return;
              
@@ -562,7 +562,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_58()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("a5e215b6-6b79-4c78-822e-693758e79c08", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_58))) return;
             // The walk step is reached only through this close event.
@@ -580,7 +580,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_58()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("a5e215b6-6b79-4c78-822e-693758e79c08", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_58))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_58.In(logic_DC_ShowDialogById_id_58, logic_DC_ShowDialogById_useCustomPortrait_58, logic_DC_ShowDialogById_customPortrait_58, logic_DC_ShowDialogById_useCustomExpression_58, logic_DC_ShowDialogById_customExpression_58, logic_DC_ShowDialogById_customName_58, logic_DC_ShowDialogById_disableControl_58, logic_DC_ShowDialogById_audioClipName_58, logic_DC_ShowDialogById_noManual_58, logic_DC_ShowDialogById_autoClose_58, logic_DC_ShowDialogById__actor_58, logic_DC_ShowDialogById_talkAnimationName_58, logic_DC_ShowDialogById_idleAnimationName_58, logic_DC_ShowDialogById_noAutodetect_58);
@@ -597,7 +597,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_59()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("680f7c00-2c7a-4409-a652-9019568d2cf0", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_59))) return;
              
@@ -613,7 +613,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_59()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("680f7c00-2c7a-4409-a652-9019568d2cf0", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_59))) return;
             this.Relay_In_60();
@@ -629,7 +629,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_59()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("680f7c00-2c7a-4409-a652-9019568d2cf0", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_59))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_59.In(logic_DC_ShowDialogById_id_59, logic_DC_ShowDialogById_useCustomPortrait_59, logic_DC_ShowDialogById_customPortrait_59, logic_DC_ShowDialogById_useCustomExpression_59, logic_DC_ShowDialogById_customExpression_59, logic_DC_ShowDialogById_customName_59, logic_DC_ShowDialogById_disableControl_59, logic_DC_ShowDialogById_audioClipName_59, logic_DC_ShowDialogById_noManual_59, logic_DC_ShowDialogById_autoClose_59, logic_DC_ShowDialogById__actor_59, logic_DC_ShowDialogById_talkAnimationName_59, logic_DC_ShowDialogById_idleAnimationName_59, logic_DC_ShowDialogById_noAutodetect_59);
@@ -646,7 +646,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnAudioComplete_60()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("5cd5d6b1-8e3d-4f16-9b67-5ced1b94da62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_60))) return;
              
@@ -662,7 +662,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_OnClosed_60()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("5cd5d6b1-8e3d-4f16-9b67-5ced1b94da62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_60))) return;
             this.Relay_True_74();
@@ -678,7 +678,7 @@ public partial class ChamberRoom : uScriptLogic
     /// </summary>
     void Relay_In_60()
     {
-        if ( this.relayCallCount++ < MaxRelayCallCount )
+        if ( this.relayCallCount++ < this.MaxRelayCallCount )
         {
             if (CheckDebugBreak("5cd5d6b1-8e3d-4f16-9b67-5ced1b94da62", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_60))) return;
             logic_DC_ShowDialogById_DC_ShowDialogById_60.In(logic_DC_ShowDialogById_id_60, logic_DC_ShowDialogById_useCustomPortrait_60, logic_DC_ShowDialogById_customPortrait_60, logic_DC_ShowDialogById_useCustomExpression_60, logic_DC_ShowDialogById_customExpression_60, logic_DC_ShowDialogById_customName_60, logic_DC_ShowDialogById_disableControl_60, logic_DC_ShowDialogById_audioClipName_60, logic_DC_ShowDialogById_noManual_60, logic_DC_ShowDialogById_autoClose_60, logic_DC_ShowDialogById__actor_60, logic_DC_ShowDialogById_talkAnimationName_60, logic_DC_ShowDialogById_idleAnimationName_60, logic_DC_ShowDialogById_noAutodetect_60);

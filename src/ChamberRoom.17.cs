@@ -10,7 +10,7 @@ public partial class ChamberRoom : uScriptLogic
         // 1000, calls made while the count is 0 to 999 run, and the call that finds 1000 only
         // logs. Every relay in this class draws on the same counter, including the ones that do
         // nothing after the check.
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, the step stops here and the delegate lets the
             // same relay run again later. The counter was already incremented, so a resumed step
@@ -38,7 +38,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_114()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // Relays for the same node share one identifier, so one break point stops In,
             // OnAudioComplete and OnClosed alike.
@@ -60,7 +60,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnClosed_114()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("30866821-14b1-4b08-8c4e-a9fed334eb17", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnClosed_114)))
             {
@@ -79,7 +79,7 @@ public partial class ChamberRoom : uScriptLogic
     }
 	void Relay_In_114()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("30866821-14b1-4b08-8c4e-a9fed334eb17", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_In_114)))
             {
@@ -102,7 +102,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnFinished_115()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("14aa21ad-b4f7-4ddc-b6d5-78097595cd90", "DC Add Item to Inventory", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_115)))
             {
@@ -119,7 +119,7 @@ public partial class ChamberRoom : uScriptLogic
     }
 	void Relay_In_115()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("14aa21ad-b4f7-4ddc-b6d5-78097595cd90", "DC Add Item to Inventory", new ChamberRoom.ContinueExecution(this.Relay_In_115)))
             {
@@ -141,7 +141,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_True_116()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3a2e3b86-3ecd-44a9-bc2b-e0b4a8406ffa", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_True_116)))
             {
@@ -166,7 +166,7 @@ public partial class ChamberRoom : uScriptLogic
 
 	void Relay_False_116()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3a2e3b86-3ecd-44a9-bc2b-e0b4a8406ffa", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_False_116)))
             {
@@ -194,7 +194,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_117()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1fcbd2b5-8df1-4216-a2ce-26476b77ab36", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnAudioComplete_117)))
             {
@@ -213,7 +213,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnClosed_117()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1fcbd2b5-8df1-4216-a2ce-26476b77ab36", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnClosed_117)))
             {
@@ -229,7 +229,7 @@ public partial class ChamberRoom : uScriptLogic
 
 	void Relay_In_117()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1fcbd2b5-8df1-4216-a2ce-26476b77ab36", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_In_117)))
             {
@@ -252,7 +252,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_118()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9bd1d13e-9b38-48ed-8fd4-cd3a219ff943", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_118)))
             {
@@ -287,7 +287,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_DrivenDelay_118()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // The node's DrivenDelay result overwrites the flag on each poll. Once it returns
             // false, later polls can no longer continue the chain.
@@ -316,7 +316,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_119()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("ab1fbe33-8cbd-43f8-96e1-700fca72348c", "DC Change Actor Visibility", new ChamberRoom.ContinueExecution(this.Relay_In_119)))
             {
@@ -345,7 +345,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAnimationFinished_120()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("38cb3c1c-5197-47fb-92cc-3fd55444a622", "DC Play Actor Animation", new ChamberRoom.ContinueExecution(this.Relay_OnAnimationFinished_120)))
             {
@@ -361,7 +361,7 @@ public partial class ChamberRoom : uScriptLogic
     }
 	void Relay_In_120()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("38cb3c1c-5197-47fb-92cc-3fd55444a622", "DC Play Actor Animation", new ChamberRoom.ContinueExecution(this.Relay_In_120)))
             {
@@ -390,7 +390,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnPointReached_121()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("37c00299-d3bd-4700-a0e9-7b6d3bfe0d5f", "DC Actor Goto Point", new ChamberRoom.ContinueExecution(this.Relay_OnPointReached_121)))
             {
@@ -408,7 +408,7 @@ public partial class ChamberRoom : uScriptLogic
 
 	void Relay_In_121()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("37c00299-d3bd-4700-a0e9-7b6d3bfe0d5f", "DC Actor Goto Point", new ChamberRoom.ContinueExecution(this.Relay_In_121)))
             {
@@ -431,7 +431,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_122()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("83b2a5ff-be96-4fd6-9aa3-0705390a6e90", "DC Change Camera Target", new ChamberRoom.ContinueExecution(this.Relay_In_122)))
             {
@@ -458,7 +458,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_123()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9ae6574a-9dda-4e86-9217-7bfdea640418", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnAudioComplete_123)))
             {
@@ -478,7 +478,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnClosed_123()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9ae6574a-9dda-4e86-9217-7bfdea640418", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnClosed_123)))
             {
@@ -499,7 +499,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_123()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("9ae6574a-9dda-4e86-9217-7bfdea640418", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_In_123)))
             {
@@ -520,7 +520,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_124()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("e099f16a-d758-4041-b515-75eb3d981c49", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_124)))
             {
@@ -550,7 +550,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_DrivenDelay_124()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             this.logic_DC_TimeDelay_DrivenDelay_124 = this.logic_DC_TimeDelay_DC_TimeDelay_124.DrivenDelay();
             bool test_0 = this.logic_DC_TimeDelay_DrivenDelay_124;
@@ -575,7 +575,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_125()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("bcf82b9e-e6df-4e5e-a8cb-1de80eaa862a", "DC Change Actor Visibility", new ChamberRoom.ContinueExecution(this.Relay_In_125)))
             {
@@ -602,7 +602,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnFinished_127()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("41b4359b-ca26-42f1-a853-5353fbdddedf", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_127)))
             {
@@ -623,7 +623,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_127()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("41b4359b-ca26-42f1-a853-5353fbdddedf", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_In_127)))
             {
@@ -645,7 +645,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_128()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("e4c71593-e1f8-4a8a-b995-cff5369637b3", "DC Change Player Orientation", new ChamberRoom.ContinueExecution(this.Relay_In_128)))
             {
@@ -672,7 +672,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_129()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7e03bbaa-6e40-4eb9-8cdf-4f11232f0292", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnAudioComplete_129)))
             {
@@ -691,7 +691,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnClosed_129()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7e03bbaa-6e40-4eb9-8cdf-4f11232f0292", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnClosed_129)))
             {
@@ -708,7 +708,7 @@ public partial class ChamberRoom : uScriptLogic
     }
 	void Relay_In_129()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7e03bbaa-6e40-4eb9-8cdf-4f11232f0292", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_In_129)))
             {
@@ -728,7 +728,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_130()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a3d27a35-36ec-4113-81d8-d4597e286b63", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnAudioComplete_130)))
             {
@@ -747,7 +747,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnClosed_130()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a3d27a35-36ec-4113-81d8-d4597e286b63", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnClosed_130)))
             {
@@ -764,7 +764,7 @@ public partial class ChamberRoom : uScriptLogic
     }
 	void Relay_In_130()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a3d27a35-36ec-4113-81d8-d4597e286b63", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_In_130)))
             {
@@ -784,7 +784,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_131()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2a0f1420-8c5b-4603-a538-6387bbff01c0", "DC Teleport Actor", new ChamberRoom.ContinueExecution(this.Relay_In_131)))
             {
@@ -813,7 +813,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_In_133()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("b1857f99-cb8e-4eb4-9634-61675f2a6bc3", "DC Teleport Actor", new ChamberRoom.ContinueExecution(this.Relay_In_133)))
             {
@@ -839,7 +839,7 @@ public partial class ChamberRoom : uScriptLogic
 	/// </summary>
 	void Relay_OnAudioComplete_134()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("82a0b65c-2afb-4725-9e17-f045e5c65c6b", "DC Show Dialog By Id", new ChamberRoom.ContinueExecution(this.Relay_OnAudioComplete_134)))
             {

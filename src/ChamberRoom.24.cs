@@ -7,7 +7,7 @@ public partial class ChamberRoom : uScriptLogic {
         // at a breakpoint. Once the count reaches MaxRelayCallCount, the node body is skipped and
         // only the error below is logged, so a chain of relays that calls itself is cut off rather
         // than recursing without bound.
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("30c679ef-3cce-47f6-be37-0cb453ab3cdc", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_True_230)))
                 return;
             // The stored switch value is cast to the dip switch enum. True and False are separate
@@ -19,7 +19,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_False_230() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("30c679ef-3cce-47f6-be37-0cb453ab3cdc", "DC Set Dip Switch", new ChamberRoom.ContinueExecution(this.Relay_False_230)))
                 return;
             this.logic_DC_SetSwitch_DC_SetSwitch_230.False((DipSwitchs.EnumDipSwitchs) this.logic_DC_SetSwitch__switch_230);
@@ -32,7 +32,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// When the sound finishes, the chain continues at Relay_In_49.
     /// </summary>
     private void Relay_OnFinished_231() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("9b71a816-c33a-41e8-9a37-6493d3a4dcec", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_231)))
                 return;
             this.Relay_In_49();
@@ -42,7 +42,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_231() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("9b71a816-c33a-41e8-9a37-6493d3a4dcec", "DC Play Sound", new ChamberRoom.ContinueExecution(this.Relay_In_231)))
                 return;
             // The audio source produced by the sound node is written into a field through out, so
@@ -54,7 +54,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_232() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("ae2a8ea2-1cca-4f18-b58e-678979815ccb", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_232)))
                 return;
             // In starts the timer. The drive flag is then set to true so that
@@ -75,7 +75,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// stored flag stays false until In sets it again.
     /// </summary>
     private void Relay_DrivenDelay_232() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             // There is no CheckDebugBreak here, so per-tick polling never stops at a breakpoint on
             // this node. Only the In entry can break.
             this.logic_DC_TimeDelay_DrivenDelay_232 = this.logic_DC_TimeDelay_DC_TimeDelay_232.DrivenDelay();
@@ -92,7 +92,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// sequence or from a closed dialog.
     /// </summary>
     private void Relay_OnSequenceFinished_233() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_OnSequenceFinished_233)))
                 return;
             return;
@@ -101,7 +101,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_OnDialogClosed_233() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_OnDialogClosed_233)))
                 return;
             return;
@@ -110,7 +110,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_233() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("473c61b0-b950-46aa-b449-c8b1f591defc", "DC Multi Dialogs", new ChamberRoom.ContinueExecution(this.Relay_In_233)))
                 return;
             this.logic_DC_ShowMultiDialog_DC_ShowMultiDialog_233.In((Dialogs_en.EnumDialogs[]) this.logic_DC_ShowMultiDialog_ids_233, (DipSwitchs.EnumDipSwitchs[]) this.logic_DC_ShowMultiDialog_switchs_233, (DC_ShowMultiDialog.EnumSequenceMode) this.logic_DC_ShowMultiDialog_mode_233, (bool) this.logic_DC_ShowMultiDialog_disableControl_233, (bool) this.logic_DC_ShowMultiDialog_noManual_233, (bool) this.logic_DC_ShowMultiDialog_autoClose_233, (UnityEngine.GameObject) this.logic_DC_ShowMultiDialog__actor_233, (string) this.logic_DC_ShowMultiDialog_talkAnimationName_233, (bool) this.logic_DC_ShowMultiDialog_noAutodetect_233);
@@ -123,7 +123,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// Both branches of the item comparison end here and trigger nothing further.
     /// </summary>
     private void Relay_True_234() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_True_234)))
                 return;
             return;
@@ -132,7 +132,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_False_234() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_False_234)))
                 return;
             return;
@@ -141,7 +141,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_234() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("990594a1-07be-48c9-9c7c-1b879fe4ee25", "DC Compare Inventory Item", new ChamberRoom.ContinueExecution(this.Relay_In_234)))
                 return;
             // The comparison uses whatever local_236 held at this moment. If this relay is reached
@@ -169,7 +169,7 @@ public partial class ChamberRoom : uScriptLogic {
     /// the breakpoint check.
     /// </summary>
     private void Relay_OnFinished_237() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("a8cde080-8379-4e97-90d5-0901050a7611", "DC Add a Note", new ChamberRoom.ContinueExecution(this.Relay_OnFinished_237)))
                 return;
             return;
@@ -178,7 +178,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_237() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("a8cde080-8379-4e97-90d5-0901050a7611", "DC Add a Note", new ChamberRoom.ContinueExecution(this.Relay_In_237)))
                 return;
             this.logic_DC_AddNote_DC_AddNote_237.In((Dialogs_en.EnumDialogs) this.logic_DC_AddNote_noteID_237, (bool) this.logic_DC_AddNote_disableControl_237);
@@ -188,7 +188,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_238() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("7830eee5-22a5-4023-a1cc-1e739ab21b8e", "DC Stop Music", new ChamberRoom.ContinueExecution(this.Relay_In_238)))
                 return;
             this.logic_DC_StopMusic_DC_StopMusic_238.In((bool) this.logic_DC_StopMusic_withFade_238);
@@ -201,7 +201,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_239() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("a52fc933-6ee8-4200-ae8a-82d79d8ca713", "DC Stop Music", new ChamberRoom.ContinueExecution(this.Relay_In_239)))
                 return;
             this.logic_DC_StopMusic_DC_StopMusic_239.In((bool) this.logic_DC_StopMusic_withFade_239);
@@ -215,7 +215,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_240() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("21cd65f4-fae2-464e-8786-aba452f01a45", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_240)))
                 return;
             // Same start-then-poll pattern as node 232. Completion leads to Relay_In_61.
@@ -229,7 +229,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_DrivenDelay_240() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             // This is the polling counterpart of Relay_In_240. It fires Relay_In_61 only when both
             // the drive flag and AfterDelay are true.
             this.logic_DC_TimeDelay_DrivenDelay_240 = this.logic_DC_TimeDelay_DC_TimeDelay_240.DrivenDelay();
@@ -242,7 +242,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_In_464() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             if (this.CheckDebugBreak("345dbe14-e6b0-49a4-9104-77cb2fb7dabf", "DC Time Delay", new ChamberRoom.ContinueExecution(this.Relay_In_464)))
                 return;
             // Same start-then-poll pattern. Completion leads to Relay_In_192.
@@ -256,7 +256,7 @@ public partial class ChamberRoom : uScriptLogic {
     }
 
     private void Relay_DrivenDelay_464() {
-        if (this.relayCallCount++ < MaxRelayCallCount) {
+        if (this.relayCallCount++ < this.MaxRelayCallCount) {
             // This is the polling counterpart of Relay_In_464. It fires Relay_In_192 only when the
             // delay has finished.
             this.logic_DC_TimeDelay_DrivenDelay_464 = this.logic_DC_TimeDelay_DC_TimeDelay_464.DrivenDelay();

@@ -10,7 +10,7 @@ public partial class ChamberRoom : uScriptLogic
    /// Upper bound for relayCallCount. Keep it positive: with zero or less, no relay could run
    /// before the bound is reached.
    /// </summary>
-   private const int MaxRelayCallCount = 1000;
+   private int MaxRelayCallCount = 1000;
    /// <summary>
    /// Starts null. It is not given a value in this part of the class.
    /// </summary>

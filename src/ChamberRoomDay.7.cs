@@ -746,7 +746,7 @@ public partial class ChamberRoomDay : uScriptLogic
         // of 3 and a count of 0, the first three calls see 0, 1 and 2 and go through. The fourth
         // sees 3 and logs instead. The count is shared by every guarded relay in this file, and
         // nothing here resets it, so calls anywhere in the chain use up the same budget.
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             // When the debug check returns true, this relay stops before calling the node. The
             // relay passes itself to the check along with the node's GUID and label, so the break
@@ -770,7 +770,7 @@ public partial class ChamberRoomDay : uScriptLogic
     {
         // This is the same shared guard as the music relay. Changing actor visibility uses up one
         // unit of the common budget even when the debug check then stops the call.
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("a7325052-15b8-47fd-8c14-59a7c52a1f11", "DC Change Actor Visibility", Relay_In_15))
             {
@@ -791,7 +791,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnSequenceFinished_16()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("d5e60788-33d5-4373-85b9-c42bf784bd24", "DC Multi Dialogs Auto", Relay_OnSequenceFinished_16))
             {
@@ -810,7 +810,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnDialogClosed_16()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("d5e60788-33d5-4373-85b9-c42bf784bd24", "DC Multi Dialogs Auto", Relay_OnDialogClosed_16))
             {
@@ -829,7 +829,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_In_16()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("d5e60788-33d5-4373-85b9-c42bf784bd24", "DC Multi Dialogs Auto", Relay_In_16))
             {
@@ -852,7 +852,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnSequenceFinished_17()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b140f03f-2724-4d42-83ae-cfac4097a26c", "DC Multi Dialogs Auto", Relay_OnSequenceFinished_17))
             {
@@ -870,7 +870,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnDialogClosed_17()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b140f03f-2724-4d42-83ae-cfac4097a26c", "DC Multi Dialogs Auto", Relay_OnDialogClosed_17))
             {
@@ -888,7 +888,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_In_17()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b140f03f-2724-4d42-83ae-cfac4097a26c", "DC Multi Dialogs Auto", Relay_In_17))
             {
@@ -907,7 +907,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnSequenceFinished_18()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("4b64418d-5494-4d08-86c7-8af303e4b1bd", "DC Multi Dialogs Auto", Relay_OnSequenceFinished_18))
             {
@@ -925,7 +925,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnDialogClosed_18()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("4b64418d-5494-4d08-86c7-8af303e4b1bd", "DC Multi Dialogs Auto", Relay_OnDialogClosed_18))
             {
@@ -943,7 +943,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_In_18()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("4b64418d-5494-4d08-86c7-8af303e4b1bd", "DC Multi Dialogs Auto", Relay_In_18))
             {
@@ -963,7 +963,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnSequenceFinished_19()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b7fcef12-11c4-49de-85ed-a29ebd601c95", "DC Multi Dialogs Auto", Relay_OnSequenceFinished_19))
             {
@@ -981,7 +981,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_OnDialogClosed_19()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b7fcef12-11c4-49de-85ed-a29ebd601c95", "DC Multi Dialogs Auto", Relay_OnDialogClosed_19))
             {
@@ -1000,7 +1000,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// </summary>
     private void Relay_In_19()
     {
-        if ((this.relayCallCount++ < MaxRelayCallCount))
+        if ((this.relayCallCount++ < this.MaxRelayCallCount))
         {
             if (CheckDebugBreak("b7fcef12-11c4-49de-85ed-a29ebd601c95", "DC Multi Dialogs Auto", Relay_In_19))
             {

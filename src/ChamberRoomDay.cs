@@ -10,7 +10,7 @@ public partial class ChamberRoomDay : uScriptLogic
     /// Compile-time constant of 1000 shared by every instance; being const, changing it needs a
     /// rebuild, not a scene edit.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
     /// <summary>
     /// Fields without an initializer start at the language default: null for GameObject and
     /// AudioSource, false for bool, 0 for int and float, and the zero member for enums.

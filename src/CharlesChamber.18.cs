@@ -94,9 +94,9 @@ public partial class CharlesChamber : uScriptLogic
             // The identifier picks the dialog to show; the custom portrait and expression values
             // only take effect when their use flags are set, by the names passed to the node.
             var light_1 = logic_DC_ShowDialogById_id_145;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_145;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_145;
             var light_3 = logic_DC_ShowDialogById_customPortrait_145;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_145;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_145;
             var light_5 = logic_DC_ShowDialogById_customExpression_145;
             String light_6 = logic_DC_ShowDialogById_customName_145;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_145;
@@ -151,9 +151,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_146;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_146;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_146;
             var light_3 = logic_DC_ShowDialogById_customPortrait_146;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_146;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_146;
             var light_5 = logic_DC_ShowDialogById_customExpression_146;
             String light_6 = logic_DC_ShowDialogById_customName_146;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_146;
@@ -205,9 +205,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_147;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_147;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_147;
             var light_3 = logic_DC_ShowDialogById_customPortrait_147;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_147;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_147;
             var light_5 = logic_DC_ShowDialogById_customExpression_147;
             String light_6 = logic_DC_ShowDialogById_customName_147;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_147;
@@ -259,9 +259,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_148;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_148;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_148;
             var light_3 = logic_DC_ShowDialogById_customPortrait_148;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_148;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_148;
             var light_5 = logic_DC_ShowDialogById_customExpression_148;
             String light_6 = logic_DC_ShowDialogById_customName_148;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_148;
@@ -313,9 +313,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_149;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_149;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_149;
             var light_3 = logic_DC_ShowDialogById_customPortrait_149;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_149;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_149;
             var light_5 = logic_DC_ShowDialogById_customExpression_149;
             String light_6 = logic_DC_ShowDialogById_customName_149;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_149;
@@ -367,9 +367,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_150;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_150;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_150;
             var light_3 = logic_DC_ShowDialogById_customPortrait_150;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_150;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_150;
             var light_5 = logic_DC_ShowDialogById_customExpression_150;
             String light_6 = logic_DC_ShowDialogById_customName_150;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_150;
@@ -421,9 +421,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_151;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_151;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_151;
             var light_3 = logic_DC_ShowDialogById_customPortrait_151;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_151;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_151;
             var light_5 = logic_DC_ShowDialogById_customExpression_151;
             String light_6 = logic_DC_ShowDialogById_customName_151;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_151;
@@ -475,9 +475,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_152;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_152;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_152;
             var light_3 = logic_DC_ShowDialogById_customPortrait_152;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_152;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_152;
             var light_5 = logic_DC_ShowDialogById_customExpression_152;
             String light_6 = logic_DC_ShowDialogById_customName_152;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_152;
@@ -604,9 +604,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_154;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_154;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_154;
             var light_3 = logic_DC_ShowDialogById_customPortrait_154;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_154;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_154;
             var light_5 = logic_DC_ShowDialogById_customExpression_154;
             String light_6 = logic_DC_ShowDialogById_customName_154;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_154;
@@ -658,9 +658,9 @@ public partial class CharlesChamber : uScriptLogic
          }
          {
             var light_1 = logic_DC_ShowDialogById_id_155;
-            var light_2 = logic_DC_ShowDialogById_useCustomPortrait_155;
+            Boolean light_2 = logic_DC_ShowDialogById_useCustomPortrait_155;
             var light_3 = logic_DC_ShowDialogById_customPortrait_155;
-            var light_4 = logic_DC_ShowDialogById_useCustomExpression_155;
+            Boolean light_4 = logic_DC_ShowDialogById_useCustomExpression_155;
             var light_5 = logic_DC_ShowDialogById_customExpression_155;
             String light_6 = logic_DC_ShowDialogById_customName_155;
             Boolean light_7 = logic_DC_ShowDialogById_disableControl_155;

@@ -8,7 +8,7 @@ public partial class HarborAlley : uScriptLogic
 		// The relay counter is post-incremented, so the comparison sees the old value. Every relay
 		// in this class shares this one counter. Once it reaches MaxRelayCallCount, this node and
 		// everything chained after it is skipped, and only the warning below is logged.
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			// If a debug break is taken, the method returns here and the breakpoint later calls
 			// this same relay again through the continuation. The counter has already been bumped,
@@ -28,7 +28,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_158()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("bbb90018-bb64-4ce1-88ec-dbd151092a24", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_158 ))) return;
 			logic_DC_ShowDialogById_DC_ShowDialogById_158.In(logic_DC_ShowDialogById_id_158 ,logic_DC_ShowDialogById_useCustomPortrait_158 ,logic_DC_ShowDialogById_customPortrait_158 ,logic_DC_ShowDialogById_useCustomExpression_158 ,logic_DC_ShowDialogById_customExpression_158 ,logic_DC_ShowDialogById_customName_158 ,logic_DC_ShowDialogById_disableControl_158 ,logic_DC_ShowDialogById_audioClipName_158 ,logic_DC_ShowDialogById_noManual_158 ,logic_DC_ShowDialogById_autoClose_158 ,logic_DC_ShowDialogById__actor_158 ,logic_DC_ShowDialogById_talkAnimationName_158 ,logic_DC_ShowDialogById_idleAnimationName_158 ,logic_DC_ShowDialogById_noAutodetect_158 );
@@ -41,7 +41,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_159()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("e4375754-934e-4137-b152-72e6902ddcef", "DC Goto Scene", new ContinueExecution(this.Relay_In_159 ))) return;
 			// This scene change is reached only after dialog 158 closes.
@@ -77,7 +77,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_True_161()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("e1984772-ec7f-41d4-bf5c-19b36a0b62af", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_True_161 ))) return;
 			this.Relay_In_162();
@@ -94,7 +94,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_False_161()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("e1984772-ec7f-41d4-bf5c-19b36a0b62af", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_False_161 ))) return;
 			this.Relay_In_163();
@@ -107,7 +107,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_161()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("e1984772-ec7f-41d4-bf5c-19b36a0b62af", "DC Compare Dip Switch State", new ContinueExecution(this.Relay_In_161 ))) return;
 			// The ten switch and iSwitch pairs are passed by position. Swapping an argument pair
@@ -123,7 +123,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_162()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("bce3f71b-1336-4d27-a5e4-0a38a2a3236f", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_162 ))) return;
 			// This sets the visibility flag for the listed actors when the switch comparison
@@ -138,7 +138,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_163()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("fdac3d5e-2a94-4159-9676-bd43f9403156", "DC Change Actor Visibility", new ContinueExecution(this.Relay_In_163 ))) return;
 			// This sets the visibility flag for the listed actors when the switch comparison did
@@ -157,7 +157,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_In_164()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("7b85f37b-bf04-480a-af04-eb293ee2a253", "DC Time Delay", new ContinueExecution(this.Relay_In_164 ))) return;
 			logic_DC_TimeDelay_DC_TimeDelay_164.In(logic_DC_TimeDelay_Duration_164 ,logic_DC_TimeDelay_disableControl_164 );
@@ -182,7 +182,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_164()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			// The flag is overwritten with the latest DrivenDelay() result each time. Once it
 			// returns false, the condition below cannot pass on that call.
@@ -204,7 +204,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnAnimationFinished_165()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("19c966e7-ce32-4002-a0f5-4eb4197c95e9", "DC Play Actor Animation", new ContinueExecution(this.Relay_OnAnimationFinished_165 ))) return;
 		}
@@ -216,7 +216,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_165()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("19c966e7-ce32-4002-a0f5-4eb4197c95e9", "DC Play Actor Animation", new ContinueExecution(this.Relay_In_165 ))) return;
 			logic_DC_PlayActorAnimation_DC_PlayActorAnimation_165.In(logic_DC_PlayActorAnimation_actor_165 ,logic_DC_PlayActorAnimation_animName_165 ,logic_DC_PlayActorAnimation__loop_165 ,logic_DC_PlayActorAnimation__reverse_165 ,logic_DC_PlayActorAnimation__disableControl_165 );
@@ -235,7 +235,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_166()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("8317dbb4-c951-4266-be51-50fae294761e", "DC Play Music", new ContinueExecution(this.Relay_In_166 ))) return;
 			// Music is started last among the scene-start branches. The start loop time and first
@@ -254,7 +254,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_In_167()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("2859c5cb-ad3e-4b5d-ade5-ffb206820e91", "DC Time Delay", new ContinueExecution(this.Relay_In_167 ))) return;
 			logic_DC_TimeDelay_DC_TimeDelay_167.In(logic_DC_TimeDelay_Duration_167 ,logic_DC_TimeDelay_disableControl_167 );
@@ -277,7 +277,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_167()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			logic_DC_TimeDelay_DrivenDelay_167 = logic_DC_TimeDelay_DC_TimeDelay_167.DrivenDelay();
 			if (logic_DC_TimeDelay_DrivenDelay_167 && (logic_DC_TimeDelay_DC_TimeDelay_167.AfterDelay == true))
@@ -297,7 +297,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_168()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("4b125aff-7546-432d-b514-3a9bc7b54181", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_168 ))) return;
 		}
@@ -313,7 +313,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_168()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("4b125aff-7546-432d-b514-3a9bc7b54181", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_168 ))) return;
 			this.Relay_In_169();
@@ -326,7 +326,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_168()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("4b125aff-7546-432d-b514-3a9bc7b54181", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_168 ))) return;
 			// The fourteen settings are passed by position in the order the dialog node expects.
@@ -342,7 +342,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_OnAudioComplete_169()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("361d051a-4ac8-4f8d-9922-37407a8331f2", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_169 ))) return;
 		}
@@ -357,7 +357,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_169()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("361d051a-4ac8-4f8d-9922-37407a8331f2", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_169 ))) return;
 			this.Relay_In_170();
@@ -370,7 +370,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_169()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("361d051a-4ac8-4f8d-9922-37407a8331f2", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_169 ))) return;
 			logic_DC_ShowDialogById_DC_ShowDialogById_169.In(logic_DC_ShowDialogById_id_169 ,logic_DC_ShowDialogById_useCustomPortrait_169 ,logic_DC_ShowDialogById_customPortrait_169 ,logic_DC_ShowDialogById_useCustomExpression_169 ,logic_DC_ShowDialogById_customExpression_169 ,logic_DC_ShowDialogById_customName_169 ,logic_DC_ShowDialogById_disableControl_169 ,logic_DC_ShowDialogById_audioClipName_169 ,logic_DC_ShowDialogById_noManual_169 ,logic_DC_ShowDialogById_autoClose_169 ,logic_DC_ShowDialogById__actor_169 ,logic_DC_ShowDialogById_talkAnimationName_169 ,logic_DC_ShowDialogById_idleAnimationName_169 ,logic_DC_ShowDialogById_noAutodetect_169 );
@@ -383,7 +383,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_OnAudioComplete_170()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("a8218825-d9e8-494a-963d-a5d18f0027ab", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_170 ))) return;
 		}
@@ -399,7 +399,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_170()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("a8218825-d9e8-494a-963d-a5d18f0027ab", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_170 ))) return;
 			this.Relay_In_167();
@@ -412,7 +412,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_170()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("a8218825-d9e8-494a-963d-a5d18f0027ab", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_170 ))) return;
 			logic_DC_ShowDialogById_DC_ShowDialogById_170.In(logic_DC_ShowDialogById_id_170 ,logic_DC_ShowDialogById_useCustomPortrait_170 ,logic_DC_ShowDialogById_customPortrait_170 ,logic_DC_ShowDialogById_useCustomExpression_170 ,logic_DC_ShowDialogById_customExpression_170 ,logic_DC_ShowDialogById_customName_170 ,logic_DC_ShowDialogById_disableControl_170 ,logic_DC_ShowDialogById_audioClipName_170 ,logic_DC_ShowDialogById_noManual_170 ,logic_DC_ShowDialogById_autoClose_170 ,logic_DC_ShowDialogById__actor_170 ,logic_DC_ShowDialogById_talkAnimationName_170 ,logic_DC_ShowDialogById_idleAnimationName_170 ,logic_DC_ShowDialogById_noAutodetect_170 );
@@ -428,7 +428,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnFinished_171()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("d1d46ac4-7e26-47f8-830e-fd67a820707b", "DC Dreaming Effect", new ContinueExecution(this.Relay_OnFinished_171 ))) return;
 			this.Relay_In_48();
@@ -441,7 +441,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_171()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("d1d46ac4-7e26-47f8-830e-fd67a820707b", "DC Dreaming Effect", new ContinueExecution(this.Relay_In_171 ))) return;
 			// Completion of the dreaming effect is reported through OnFinished, not returned from
@@ -459,7 +459,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnFinished_172()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("332d923d-97ac-45b9-8d49-ecedf2628572", "DC Play Sound", new ContinueExecution(this.Relay_OnFinished_172 ))) return;
 			this.Relay_In_97();
@@ -472,7 +472,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_172()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("332d923d-97ac-45b9-8d49-ecedf2628572", "DC Play Sound", new ContinueExecution(this.Relay_In_172 ))) return;
 			// The audio source created for this sound is written to the out field. Each new entry
@@ -490,7 +490,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnFinished_173()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("ec6e4281-5b08-47f2-b596-f3b21d636c30", "DC Play Sound", new ContinueExecution(this.Relay_OnFinished_173 ))) return;
 			this.Relay_In_43();
@@ -503,7 +503,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_173()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("ec6e4281-5b08-47f2-b596-f3b21d636c30", "DC Play Sound", new ContinueExecution(this.Relay_In_173 ))) return;
 			logic_DC_PlaySound_DC_PlaySound_173.In(logic_DC_PlaySound__audioClip_173 ,logic_DC_PlaySound__loop_173 , out logic_DC_PlaySound__audioSource_173 ,logic_DC_PlaySound_disableControl_173 );
@@ -520,7 +520,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnPointReached_174()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("432c7f61-8158-476c-92cf-5835a8f498d2", "DC Player Goto Point", new ContinueExecution(this.Relay_OnPointReached_174 ))) return;
 			this.Relay_In_175();
@@ -533,7 +533,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_174()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("432c7f61-8158-476c-92cf-5835a8f498d2", "DC Player Goto Point", new ContinueExecution(this.Relay_In_174 ))) return;
 			// The movement result is reported later through OnPointReached, not returned from this
@@ -548,7 +548,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_175()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("cc1039dc-188a-4e95-8f6d-da389c61798d", "DC Goto Scene", new ContinueExecution(this.Relay_In_175 ))) return;
 			// This uses its own scene and fade settings, separate from those of node 159. Each
@@ -566,7 +566,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnFinished_176()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("d13fdf35-0aaf-49a3-8e4a-792607923cb0", "DC Play Sound", new ContinueExecution(this.Relay_OnFinished_176 ))) return;
 			this.Relay_In_177();
@@ -579,7 +579,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_176()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("d13fdf35-0aaf-49a3-8e4a-792607923cb0", "DC Play Sound", new ContinueExecution(this.Relay_In_176 ))) return;
 			logic_DC_PlaySound_DC_PlaySound_176.In(logic_DC_PlaySound__audioClip_176 ,logic_DC_PlaySound__loop_176 , out logic_DC_PlaySound__audioSource_176 ,logic_DC_PlaySound_disableControl_176 );
@@ -595,7 +595,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_OnFinished_177()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("68d5fc99-80f2-4280-aab1-1fdb1bce6b76", "DC Play Sound", new ContinueExecution(this.Relay_OnFinished_177 ))) return;
 		}
@@ -607,7 +607,7 @@ public partial class HarborAlley : uScriptLogic
 
 	private void Relay_In_177()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("68d5fc99-80f2-4280-aab1-1fdb1bce6b76", "DC Play Sound", new ContinueExecution(this.Relay_In_177 ))) return;
 			logic_DC_PlaySound_DC_PlaySound_177.In(logic_DC_PlaySound__audioClip_177 ,logic_DC_PlaySound__loop_177 , out logic_DC_PlaySound__audioSource_177 ,logic_DC_PlaySound_disableControl_177 );
@@ -624,7 +624,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_In_178()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("efda66af-78b6-41e5-b0dd-e628d49dc233", "DC Time Delay", new ContinueExecution(this.Relay_In_178 ))) return;
 			logic_DC_TimeDelay_DC_TimeDelay_178.In(logic_DC_TimeDelay_Duration_178 ,logic_DC_TimeDelay_disableControl_178 );
@@ -647,7 +647,7 @@ public partial class HarborAlley : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_178()
 	{
-		if (this.relayCallCount++ < MaxRelayCallCount)
+		if (this.relayCallCount++ < this.MaxRelayCallCount)
 		{
 			logic_DC_TimeDelay_DrivenDelay_178 = logic_DC_TimeDelay_DC_TimeDelay_178.DrivenDelay();
 			if (logic_DC_TimeDelay_DrivenDelay_178 && (logic_DC_TimeDelay_DC_TimeDelay_178.AfterDelay == true))

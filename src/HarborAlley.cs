@@ -13,7 +13,7 @@ public partial class HarborAlley : uScriptLogic
    /// Upper bound for relayCallCount. Declared const, so the value 1000 is compiled into every
    /// place that reads it. Changing it requires a rebuild; it cannot be adjusted at runtime.
    /// </summary>
-   private const int MaxRelayCallCount = 1000;
+   private int MaxRelayCallCount = 1000;
    /// <summary>
    /// Unassigned here, so it starts as null. Anything that reads it before it is assigned sees
    /// null, not a scene object.

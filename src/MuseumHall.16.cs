@@ -5,7 +5,7 @@ public partial class MuseumHall : uScriptLogic
 		// relayCallCount is compared before it is incremented, so every entry into any relay uses
 		// up one slot of MaxRelayCallCount. Once the limit is reached, the warning below is logged
 		// and this step and everything chained after it is skipped.
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			// When a debug breakpoint is hit, the relay returns here and is later re-entered
 			// through the continuation delegate. That re-entry passes the counter check again and
@@ -38,7 +38,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_91()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			// The flag is overwritten with the latest DrivenDelay() result. Once that is false,
 			// later polls still run, but the test below fails.
@@ -61,7 +61,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_92()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("13e226c3-967c-41e2-be3c-9e5322ac8894", "DC Change Actor Frame", new MuseumHall.ContinueExecution( this.Relay_In_92 ) ) )
 				return;
@@ -83,7 +83,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_93()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("c08a49fc-8883-4123-966a-ddb3dc87efb4", "DC Time Delay", new MuseumHall.ContinueExecution( this.Relay_In_93 ) ) )
 				return;
@@ -107,7 +107,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_93()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			logic_DC_TimeDelay_DrivenDelay_93 = this.logic_DC_TimeDelay_DC_TimeDelay_93.DrivenDelay();
 			// Moves on to 70 only while the delay is still driven and has elapsed.
@@ -128,7 +128,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAnimationFinished_94()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("91f17a58-e65d-426a-b55b-021dc5fc6f24", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_OnAnimationFinished_94 ) ) )
 				return;
@@ -148,7 +148,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_94()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("91f17a58-e65d-426a-b55b-021dc5fc6f24", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_In_94 ) ) )
 				return;
@@ -176,7 +176,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_96()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("b509ec6c-fd64-4516-b496-1b2063dc2035", "DC Change Player Orientation", new MuseumHall.ContinueExecution( this.Relay_In_96 ) ) )
 				return;
@@ -199,7 +199,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_97()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("102af3cd-b4ad-438d-8d7e-444141e9535a", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_97 ) ) )
 				return;
@@ -215,7 +215,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_97()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("102af3cd-b4ad-438d-8d7e-444141e9535a", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_97 ) ) )
 				return;
@@ -233,7 +233,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_97()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("102af3cd-b4ad-438d-8d7e-444141e9535a", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_97 ) ) )
 				return;
@@ -251,7 +251,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAnimationFinished_98()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("65210d49-9f1d-4a91-8c08-3d70b25d9d88", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_OnAnimationFinished_98 ) ) )
 				return;
@@ -269,7 +269,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_98()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("65210d49-9f1d-4a91-8c08-3d70b25d9d88", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_In_98 ) ) )
 				return;
@@ -286,7 +286,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_99()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("6c65833f-8601-4db6-8def-a4ed67d7c307", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_99 ) ) )
 				return;
@@ -302,7 +302,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_99()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("6c65833f-8601-4db6-8def-a4ed67d7c307", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_99 ) ) )
 				return;
@@ -319,7 +319,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_99()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("6c65833f-8601-4db6-8def-a4ed67d7c307", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_99 ) ) )
 				return;
@@ -336,7 +336,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_100()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("90ef8151-1ecd-4681-b8fd-82a9ea79ad25", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_100 ) ) )
 				return;
@@ -352,7 +352,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_100()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("90ef8151-1ecd-4681-b8fd-82a9ea79ad25", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_100 ) ) )
 				return;
@@ -369,7 +369,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_100()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("90ef8151-1ecd-4681-b8fd-82a9ea79ad25", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_100 ) ) )
 				return;
@@ -387,7 +387,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAnimationFinished_101()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("0e3123d9-1156-49c0-830e-0335e867e04f", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_OnAnimationFinished_101 ) ) )
 				return;
@@ -404,7 +404,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_101()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("0e3123d9-1156-49c0-830e-0335e867e04f", "DC Play Actor Animation", new MuseumHall.ContinueExecution( this.Relay_In_101 ) ) )
 				return;
@@ -426,7 +426,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_102()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("5b4b6bad-1db5-4853-a1d9-a150e1e042d7", "DC Change Actor Visibility", new MuseumHall.ContinueExecution( this.Relay_In_102 ) ) )
 				return;
@@ -449,7 +449,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_103()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("57b27eef-a7a5-433b-9452-8c6a0f5eb2f1", "DC Change Actor Visibility", new MuseumHall.ContinueExecution( this.Relay_In_103 ) ) )
 				return;
@@ -471,7 +471,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_104()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("d83eee12-d2b5-49fc-9679-5aa0365a7793", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_104 ) ) )
 				return;
@@ -487,7 +487,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_104()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("d83eee12-d2b5-49fc-9679-5aa0365a7793", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_104 ) ) )
 				return;
@@ -504,7 +504,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_104()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("d83eee12-d2b5-49fc-9679-5aa0365a7793", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_104 ) ) )
 				return;
@@ -521,7 +521,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_105()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("352ab71b-c9a4-4044-a7ef-4315543c8f95", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_105 ) ) )
 				return;
@@ -537,7 +537,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_105()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("352ab71b-c9a4-4044-a7ef-4315543c8f95", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_105 ) ) )
 				return;
@@ -554,7 +554,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_105()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("352ab71b-c9a4-4044-a7ef-4315543c8f95", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_105 ) ) )
 				return;
@@ -571,7 +571,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_106()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("b9c75948-1197-4910-a40d-80402436e1ea", "DC Change Actor Visibility", new MuseumHall.ContinueExecution( this.Relay_In_106 ) ) )
 				return;
@@ -593,7 +593,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnAudioComplete_107()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("c7d086e7-11ec-4480-86de-b09616e09984", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnAudioComplete_107 ) ) )
 				return;
@@ -609,7 +609,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnClosed_107()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("c7d086e7-11ec-4480-86de-b09616e09984", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_OnClosed_107 ) ) )
 				return;
@@ -626,7 +626,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_107()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("c7d086e7-11ec-4480-86de-b09616e09984", "DC Show Dialog By Id", new MuseumHall.ContinueExecution( this.Relay_In_107 ) ) )
 				return;
@@ -643,7 +643,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_OnPointReached_108()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("4e9626f4-5c14-4463-bd83-4cf24323e32f", "DC Player Goto Point", new MuseumHall.ContinueExecution( this.Relay_OnPointReached_108 ) ) )
 				return;
@@ -660,7 +660,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_108()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("4e9626f4-5c14-4463-bd83-4cf24323e32f", "DC Player Goto Point", new MuseumHall.ContinueExecution( this.Relay_In_108 ) ) )
 				return;
@@ -677,7 +677,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_In_109()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			if ( this.CheckDebugBreak("e67402ea-d6bd-491f-b0b8-0710b74fe323", "DC Time Delay", new MuseumHall.ContinueExecution( this.Relay_In_109 ) ) )
 				return;
@@ -703,7 +703,7 @@ public partial class MuseumHall : uScriptLogic
 	/// </summary>
 	private void Relay_DrivenDelay_109()
 	{
-		if ( this.relayCallCount++ < MaxRelayCallCount )
+		if ( this.relayCallCount++ < this.MaxRelayCallCount )
 		{
 			logic_DC_TimeDelay_DrivenDelay_109 = this.logic_DC_TimeDelay_DC_TimeDelay_109.DrivenDelay();
 			// Moves on to dialog 97 only while the delay is still driven and has elapsed.

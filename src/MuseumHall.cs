@@ -12,7 +12,7 @@ public partial class MuseumHall : uScriptLogic
     /// Fixed at 1000 and paired by name with relayCallCount, which starts at 0; both are int, so
     /// the limit and the counter share one range and 1000 stays well inside it.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
     /// <summary>
     /// Starts null; nothing in these declarations assigns a parent, so any reader must allow for
     /// null until it is set elsewhere.

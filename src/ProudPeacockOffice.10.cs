@@ -12,7 +12,7 @@ public partial class ProudPeacockOffice : uScriptLogic
         // Post-increment: the old count is compared and then the count rises by one, even when the
         // limit is already reached. Each relay hop costs one step, and nothing in this file resets
         // the count. A long dialogue chain therefore uses up the budget as its length grows.
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, this relay stops here and hands itself over as
             // the continuation. Resuming runs the relay again from the top, so that relay is
@@ -40,7 +40,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     private void Relay_OnChoose4_43()
     {
         // The guard and the count still apply here, even though no work follows.
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("86bb8e45-eae3-46f4-b1d4-55cbd4a3154b", "DC Show Choose By Id", new ContinueExecution(this.Relay_OnChoose4_43)))
             {
@@ -58,7 +58,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_In_43()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("86bb8e45-eae3-46f4-b1d4-55cbd4a3154b", "DC Show Choose By Id", new ContinueExecution(this.Relay_In_43)))
             {
@@ -82,7 +82,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_44()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // All three relays of node 44 share this GUID, because the break point belongs to the
             // node and not to the output.
@@ -103,7 +103,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_44()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2b2823a8-5477-4018-8477-513e5de1ee19", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_44)))
             {
@@ -125,7 +125,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_In_44()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2b2823a8-5477-4018-8477-513e5de1ee19", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_44)))
             {
@@ -146,7 +146,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_45()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cba0c650-b01d-4638-a5ae-f84f04571e4f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_45)))
             {
@@ -164,7 +164,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_45()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cba0c650-b01d-4638-a5ae-f84f04571e4f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_45)))
             {
@@ -182,7 +182,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_45()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("cba0c650-b01d-4638-a5ae-f84f04571e4f", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_45)))
             {
@@ -203,7 +203,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_46()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a5f5054e-89a3-4952-ae6b-84ab32fe7bf9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_46)))
             {
@@ -221,7 +221,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_46()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a5f5054e-89a3-4952-ae6b-84ab32fe7bf9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_46)))
             {
@@ -238,7 +238,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_46()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("a5f5054e-89a3-4952-ae6b-84ab32fe7bf9", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_46)))
             {
@@ -259,7 +259,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_47()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("682400ef-df94-4204-ad31-7837cd3416c7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_47)))
             {
@@ -277,7 +277,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_47()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("682400ef-df94-4204-ad31-7837cd3416c7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_47)))
             {
@@ -294,7 +294,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_47()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("682400ef-df94-4204-ad31-7837cd3416c7", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_47)))
             {
@@ -314,7 +314,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_48()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("850bcf77-1adc-46b8-b7cd-c1823c5d18eb", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_48)))
             {
@@ -332,7 +332,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_48()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("850bcf77-1adc-46b8-b7cd-c1823c5d18eb", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_48)))
             {
@@ -348,7 +348,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_48()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("850bcf77-1adc-46b8-b7cd-c1823c5d18eb", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_48)))
             {
@@ -368,7 +368,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_49()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("117f1f46-92b0-46d2-9320-139141e04a92", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_49)))
             {
@@ -386,7 +386,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_49()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("117f1f46-92b0-46d2-9320-139141e04a92", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_49)))
             {
@@ -404,7 +404,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_49()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("117f1f46-92b0-46d2-9320-139141e04a92", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_49)))
             {
@@ -424,7 +424,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_50()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3790cfcc-7777-4d85-9622-1f22024954d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_50)))
             {
@@ -442,7 +442,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_50()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3790cfcc-7777-4d85-9622-1f22024954d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_50)))
             {
@@ -458,7 +458,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_50()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3790cfcc-7777-4d85-9622-1f22024954d6", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_50)))
             {
@@ -478,7 +478,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_51()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5af84b0b-6c19-4848-b11f-f61693b7cb39", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_51)))
             {
@@ -496,7 +496,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_51()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5af84b0b-6c19-4848-b11f-f61693b7cb39", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_51)))
             {
@@ -512,7 +512,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_51()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5af84b0b-6c19-4848-b11f-f61693b7cb39", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_51)))
             {
@@ -532,7 +532,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_52()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("72d66046-430d-4ccd-b17f-f4cd04dc895a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_52)))
             {
@@ -550,7 +550,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_52()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("72d66046-430d-4ccd-b17f-f4cd04dc895a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_52)))
             {
@@ -566,7 +566,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_52()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("72d66046-430d-4ccd-b17f-f4cd04dc895a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_52)))
             {
@@ -586,7 +586,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_53()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("ff06ee49-559f-4531-8cdc-091152520d0a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_53)))
             {
@@ -604,7 +604,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_53()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("ff06ee49-559f-4531-8cdc-091152520d0a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_53)))
             {
@@ -620,7 +620,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_53()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("ff06ee49-559f-4531-8cdc-091152520d0a", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_53)))
             {
@@ -640,7 +640,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_54()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8d34db27-962d-4657-999c-571d2f9efc11", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnAudioComplete_54)))
             {
@@ -658,7 +658,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_54()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8d34db27-962d-4657-999c-571d2f9efc11", "DC Show Dialog By Id", new ContinueExecution(this.Relay_OnClosed_54)))
             {
@@ -674,7 +674,7 @@ public partial class ProudPeacockOffice : uScriptLogic
 
     private void Relay_In_54()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8d34db27-962d-4657-999c-571d2f9efc11", "DC Show Dialog By Id", new ContinueExecution(this.Relay_In_54)))
             {

@@ -9,7 +9,7 @@ public partial class ProudPeacockOffice : uScriptLogic
     /// Fixed at 1000. The code shown only declares it; any cap it enforces would be applied outside
     /// this field list.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
     private ContinueExecution m_ContinueExecution;

@@ -8,7 +8,7 @@ public partial class ProudPeacockPub : uScriptLogic
       // this class uses up one unit of the shared budget. Once the count reaches
       // MaxRelayCallCount, this node and everything after it is skipped and only the error below
       // is logged.
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          // When a debug break is taken, this same relay is handed over as the continuation and the
          // method returns without running the node. Resuming re-enters here and passes the loop
@@ -31,7 +31,7 @@ public partial class ProudPeacockPub : uScriptLogic
    {
       // OnAnimationFinished relays share their node's GUID with the matching In relay, so a break
       // set on the node stops at both the start and the finish of the animation.
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("adda58e9-f75e-428c-b4f2-d2e162bb2aa5", "DC Play Player Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_93)) )
             return;
@@ -45,7 +45,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_93()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("adda58e9-f75e-428c-b4f2-d2e162bb2aa5", "DC Play Player Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_93)) )
             return;
@@ -59,7 +59,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_94()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("51da0432-3d0c-487e-acca-95d926b32994", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_94)) )
             return;
@@ -73,7 +73,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_94()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("51da0432-3d0c-487e-acca-95d926b32994", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_94)) )
             return;
@@ -87,7 +87,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_95()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("d60f108b-fb66-4731-9a46-311671522f11", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_95)) )
             return;
@@ -101,7 +101,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_95()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("d60f108b-fb66-4731-9a46-311671522f11", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_95)) )
             return;
@@ -113,7 +113,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_96()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("91d09f98-b3db-40b7-806d-f949111108ad", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_96)) )
             return;
@@ -127,7 +127,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_96()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("91d09f98-b3db-40b7-806d-f949111108ad", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_96)) )
             return;
@@ -139,7 +139,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_97()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("e3e23843-1a6c-451b-b9fa-d47529ac0ec9", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_97)) )
             return;
@@ -153,7 +153,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_97()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("e3e23843-1a6c-451b-b9fa-d47529ac0ec9", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_97)) )
             return;
@@ -165,7 +165,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_98()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("eb2c6d09-4e5e-4658-a3dc-ede30b6b53af", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_98)) )
             return;
@@ -178,7 +178,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_98()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("eb2c6d09-4e5e-4658-a3dc-ede30b6b53af", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_98)) )
             return;
@@ -190,7 +190,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_99()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          // This finish relay uses budget and can break, but it continues nothing. The onward step
          // for node 99 was already taken from Relay_In_99.
@@ -203,7 +203,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_99()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("64cd6532-46ec-454a-9376-a28a2524ee4f", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_99)) )
             return;
@@ -223,7 +223,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_100()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("6a6d0f3f-5eaa-41e1-87fe-7ecac9dd121c", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_100)) )
             return;
@@ -236,7 +236,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_100()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("6a6d0f3f-5eaa-41e1-87fe-7ecac9dd121c", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_100)) )
             return;
@@ -248,7 +248,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_101()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("08d07df3-cdb3-49f8-b351-e3757452f2b2", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_101)) )
             return;
@@ -259,7 +259,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_101()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("08d07df3-cdb3-49f8-b351-e3757452f2b2", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_101)) )
             return;
@@ -277,7 +277,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_102()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("4f2e38a3-dd9e-4940-a829-6b5e5b9fc2aa", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_102)) )
             return;
@@ -291,7 +291,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_102()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("4f2e38a3-dd9e-4940-a829-6b5e5b9fc2aa", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_102)) )
             return;
@@ -303,7 +303,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_103()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("092a7319-9cd6-4df9-93cc-e1c470a5d244", "DC Change Actor Visibility", new ProudPeacockPub.ContinueExecution(this.Relay_In_103)) )
             return;
@@ -323,7 +323,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_104()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("873c407c-f32f-4d01-945f-0caf97c1c107", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_OnAnimationFinished_104)) )
             return;
@@ -334,7 +334,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_104()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("873c407c-f32f-4d01-945f-0caf97c1c107", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_104)) )
             return;
@@ -354,7 +354,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_True_105()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("73939ee1-7d20-436f-90c4-26ac01dd625e", "DC Set Dip Switch", new ProudPeacockPub.ContinueExecution(this.Relay_True_105)) )
             return;
@@ -368,7 +368,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_False_105()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("73939ee1-7d20-436f-90c4-26ac01dd625e", "DC Set Dip Switch", new ProudPeacockPub.ContinueExecution(this.Relay_False_105)) )
             return;
@@ -382,7 +382,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_True_106()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          // A true result from node 106 ends the branch here: only the guard and the debug break
          // run. The scene continues only when the comparison is false.
@@ -395,7 +395,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_False_106()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("0712cf9a-1e9e-4f1f-bc02-85456eb56540", "DC Compare Dip Switch State", new ProudPeacockPub.ContinueExecution(this.Relay_False_106)) )
             return;
@@ -408,7 +408,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_106()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("0712cf9a-1e9e-4f1f-bc02-85456eb56540", "DC Compare Dip Switch State", new ProudPeacockPub.ContinueExecution(this.Relay_In_106)) )
             return;
@@ -422,7 +422,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_107()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("9c423c76-6860-40f5-b435-f2f1d3e74653", "DC Change Actor Visibility", new ProudPeacockPub.ContinueExecution(this.Relay_In_107)) )
             return;
@@ -436,7 +436,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_True_108()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("44b0be30-9d20-4890-ac53-9ad0c28c1582", "DC Compare Dip Switch State", new ProudPeacockPub.ContinueExecution(this.Relay_True_108)) )
             return;
@@ -450,7 +450,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_False_108()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("44b0be30-9d20-4890-ac53-9ad0c28c1582", "DC Compare Dip Switch State", new ProudPeacockPub.ContinueExecution(this.Relay_False_108)) )
             return;
@@ -464,7 +464,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_108()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("44b0be30-9d20-4890-ac53-9ad0c28c1582", "DC Compare Dip Switch State", new ProudPeacockPub.ContinueExecution(this.Relay_In_108)) )
             return;
@@ -478,7 +478,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_109()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          // Node 109's animation is the end of the true branch of node 108; its finish continues
          // nothing.
@@ -491,7 +491,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_109()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("4030f855-0769-44ad-8b96-52a77e1093fa", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_109)) )
             return;
@@ -503,7 +503,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_OnAnimationFinished_110()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          // Node 110's animation is the end of the false branch of node 108; its finish continues
          // nothing.
@@ -516,7 +516,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_110()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("035bdc8d-51a1-4fc8-9a4e-de3039f42c7d", "DC Play Actor Animation", new ProudPeacockPub.ContinueExecution(this.Relay_In_110)) )
             return;
@@ -528,7 +528,7 @@ public partial class ProudPeacockPub : uScriptLogic
 
    private void Relay_In_111()
    {
-      if ( this.relayCallCount++ < MaxRelayCallCount )
+      if ( this.relayCallCount++ < this.MaxRelayCallCount )
       {
          if ( this.CheckDebugBreak("fda07ca9-981f-4bb8-8066-4b9ed5ef0f5e", "DC Change Actor Visibility", new ProudPeacockPub.ContinueExecution(this.Relay_In_111)) )
             return;

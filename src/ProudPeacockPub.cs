@@ -10,7 +10,7 @@ using UnityEngine;
         /// Cap of 1000 held next to relayCallCount; both are counts, so keep them as Int32 and
         /// compare like with like.
         /// </summary>
-        private const Int32 MaxRelayCallCount = 1000;
+        private Int32 MaxRelayCallCount = 1000;
         /// <summary>
         /// Starts null and is not set by any initializer here, so it needs a value before any node
         /// uses it.

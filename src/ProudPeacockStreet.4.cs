@@ -13,7 +13,7 @@ public partial class ProudPeacockStreet : uScriptLogic
       // The relay counter is set to zero only while it is below MaxRelayCallCount. Once it has
       // reached the cap it keeps its value here. For example, with a cap of 1000, a count of 999
       // is reset to 0, but a count of 1000 stays at 1000.
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -252,7 +252,7 @@ public partial class ProudPeacockStreet : uScriptLogic
    /// </summary>
    private void Instance_OnTrigger_0(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -261,7 +261,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_2(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -270,7 +270,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_5(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -279,7 +279,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_7(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -288,7 +288,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_9(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -297,7 +297,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_10(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -306,7 +306,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_12(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -315,7 +315,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_14(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -324,7 +324,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_16(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -333,7 +333,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_17(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -342,7 +342,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_20(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -351,7 +351,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_21(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -364,7 +364,7 @@ public partial class ProudPeacockStreet : uScriptLogic
    /// </summary>
    private void Instance_OnStart_23(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -373,7 +373,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_24(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -382,7 +382,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_27(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -391,7 +391,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_47(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -400,7 +400,7 @@ public partial class ProudPeacockStreet : uScriptLogic
 
    private void Instance_OnTrigger_89(object o, EventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }
@@ -413,7 +413,7 @@ public partial class ProudPeacockStreet : uScriptLogic
    /// </summary>
    private void Instance_OnItemTrigger_103(object o, DC_ItemOnTrigger.CustomEventArgs e)
    {
-      if (this.relayCallCount < MaxRelayCallCount)
+      if (this.relayCallCount < this.MaxRelayCallCount)
       {
          this.relayCallCount = 0;
       }

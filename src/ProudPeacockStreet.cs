@@ -11,7 +11,7 @@ public partial class ProudPeacockStreet : uScriptLogic
     /// The relay call limit is a compile-time constant of 1000. Changing it changes every use at
     /// once, because no field here can override it per instance.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
     /// <summary>
     /// The parent GameObject starts as null, and nothing in these declarations assigns it.
     /// </summary>

@@ -10,7 +10,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
         // The counter is post-incremented, so the old value is compared and the count rises even
         // when the limit is hit. With MaxRelayCallCount at 3, calls seeing 0, 1 and 2 run the node
         // and the fourth only logs the warning.
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, this relay stops, and its own method is passed
             // along so the same entry can be resumed later. The node must not run here as well, or
@@ -34,7 +34,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     {
         // Every relay, including ones that only forward, takes one slot of the same relayCallCount
         // budget, so long chains reach the limit sooner.
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("4fbbc236-89f9-48e4-a689-b308826d2cbf", "DC Change Player Orientation", this.Relay_In_95)) {return;}
             // Turns the player to the orientation stored for node 95 before the sequence goes on.
@@ -62,7 +62,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_True_96()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("6c5b9dcf-bd84-446c-84fb-8c06f252d33a", "DC Set Dip Switch", this.Relay_True_96)) {return;}
             // Writes true to the switch held in logic_DC_SetSwitch__switch_96.
@@ -83,7 +83,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_False_96()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             // Uses the same debug id as Relay_True_96, so a breakpoint on node 96 stops on either
             // branch.
@@ -104,7 +104,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_97()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("29a00a7a-4c43-4d34-b07b-3e24bf91009b", "DC Change Player Orientation", this.Relay_In_97)) {return;}
             // Turns the player to the node 97 orientation right after the switch has been set.
@@ -128,7 +128,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_98()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("716c844a-f1e6-4948-b00b-43001c677c68", "DC Show Dialog By Id", this.Relay_OnAudioComplete_98)) {return;}
         }
@@ -143,7 +143,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_98()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("716c844a-f1e6-4948-b00b-43001c677c68", "DC Show Dialog By Id", this.Relay_OnClosed_98)) {return;}
 			// Chains to dialog 99, so the two lines show one after the other, each waiting for the
@@ -159,7 +159,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_98()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("716c844a-f1e6-4948-b00b-43001c677c68", "DC Show Dialog By Id", this.Relay_In_98)) {return;}
             // Opens dialog 98 with its own field set. The sequence goes on from Relay_OnClosed_98.
@@ -177,7 +177,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_99()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("fac65f3b-f55e-4b8b-9f25-f91e50da0b79", "DC Show Dialog By Id", this.Relay_OnAudioComplete_99)) {return;}
         }
@@ -189,7 +189,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_99()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("fac65f3b-f55e-4b8b-9f25-f91e50da0b79", "DC Show Dialog By Id", this.Relay_OnClosed_99)) {return;}
 			// Once dialog 99 closes, control passes to node 154.
@@ -204,7 +204,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_99()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("fac65f3b-f55e-4b8b-9f25-f91e50da0b79", "DC Show Dialog By Id", this.Relay_In_99)) {return;}
             // Opens dialog 99. Its close event passes control to node 154.
@@ -222,7 +222,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_100()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("4787fddf-2be8-4e4c-b9e3-b61ec7bf334a", "DC Show Dialog By Id", this.Relay_OnAudioComplete_100)) {return;}
         }
@@ -234,7 +234,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_100()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("4787fddf-2be8-4e4c-b9e3-b61ec7bf334a", "DC Show Dialog By Id", this.Relay_OnClosed_100)) {return;}
 			// Dialogs 100 to 103 form a fixed chain, each opened when the one before it closes.
@@ -250,7 +250,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_100()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("4787fddf-2be8-4e4c-b9e3-b61ec7bf334a", "DC Show Dialog By Id", this.Relay_In_100)) {return;}
             // Opens dialog 100, the first of the chain 100, 101, 102, 103.
@@ -268,7 +268,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_101()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("0e2baa02-6915-43bc-a32e-568055da15e8", "DC Show Dialog By Id", this.Relay_OnAudioComplete_101)) {return;}
         }
@@ -280,7 +280,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_101()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("0e2baa02-6915-43bc-a32e-568055da15e8", "DC Show Dialog By Id", this.Relay_OnClosed_101)) {return;}
 			// Once dialog 101 closes, dialog 102 opens.
@@ -295,7 +295,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_101()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("0e2baa02-6915-43bc-a32e-568055da15e8", "DC Show Dialog By Id", this.Relay_In_101)) {return;}
             // Opens dialog 101. Its close event moves the chain on to 102.
@@ -313,7 +313,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_102()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7a11cc3a-7781-4237-9e94-15ec24dad84d", "DC Show Dialog By Id", this.Relay_OnAudioComplete_102)) {return;}
         }
@@ -325,7 +325,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_102()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7a11cc3a-7781-4237-9e94-15ec24dad84d", "DC Show Dialog By Id", this.Relay_OnClosed_102)) {return;}
 			// Once dialog 102 closes, dialog 103 opens.
@@ -340,7 +340,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_102()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7a11cc3a-7781-4237-9e94-15ec24dad84d", "DC Show Dialog By Id", this.Relay_In_102)) {return;}
             // Opens dialog 102. Its close event moves the chain on to 103.
@@ -358,7 +358,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_103()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5e5fd27b-668c-4fb5-afbd-7655b151fcc3", "DC Show Dialog By Id", this.Relay_OnAudioComplete_103)) {return;}
         }
@@ -370,7 +370,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_103()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5e5fd27b-668c-4fb5-afbd-7655b151fcc3", "DC Show Dialog By Id", this.Relay_OnClosed_103)) {return;}
 			// Once dialog 103, the last of the chain, closes, control leaves it for node 202.
@@ -385,7 +385,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_103()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5e5fd27b-668c-4fb5-afbd-7655b151fcc3", "DC Show Dialog By Id", this.Relay_In_103)) {return;}
             // Opens dialog 103. Its close event passes control to node 202.
@@ -403,7 +403,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_104()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("b918b3a5-c4dd-4422-8d01-a47cbe130d99", "DC Show Dialog By Id", this.Relay_OnAudioComplete_104)) {return;}
         }
@@ -418,7 +418,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnClosed_104()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("b918b3a5-c4dd-4422-8d01-a47cbe130d99", "DC Show Dialog By Id", this.Relay_OnClosed_104)) {return;}
         }
@@ -430,7 +430,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_104()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("b918b3a5-c4dd-4422-8d01-a47cbe130d99", "DC Show Dialog By Id", this.Relay_In_104)) {return;}
             // Opens dialog 104. Nothing follows it, since Relay_OnClosed_104 only runs the guard
@@ -450,7 +450,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnPointReached_105()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("26583e6e-a3d4-4a37-85b4-1d98e2ab4f63", "DC Player Goto Point", this.Relay_OnPointReached_105)) {return;}
 			// After arrival, the player is turned by node 106, which then goes on to node 56.
@@ -465,7 +465,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_105()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("26583e6e-a3d4-4a37-85b4-1d98e2ab4f63", "DC Player Goto Point", this.Relay_In_105)) {return;}
             // Starts the move toward the node 105 target with the node's own disableControl flag.
@@ -480,7 +480,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_106()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("5cea154a-d9b8-429b-8b08-4791c4f4a4ac", "DC Change Player Orientation", this.Relay_In_106)) {return;}
             // Sets the facing after the walk at 105, so the player ends in a set pose before node
@@ -501,7 +501,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_107()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8bbf82cc-d411-4932-8265-aada4f559e06", "DC Change Player Orientation", this.Relay_In_107)) {return;}
             // Turns the player to the node 107 orientation before the switch at 52 is set.
@@ -525,7 +525,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnPointReached_108()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3ffa8376-cfc4-43ed-89d3-f6b04a2bc464", "DC Player Goto Point", this.Relay_OnPointReached_108)) {return;}
 			// Hands control to node 159 after the player has reached the point.
@@ -540,7 +540,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_108()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3ffa8376-cfc4-43ed-89d3-f6b04a2bc464", "DC Player Goto Point", this.Relay_In_108)) {return;}
             // Starts the move to the node 108 target and returns at once. The chain goes on from
@@ -558,7 +558,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_109()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1e53958e-3034-413b-af95-80dc3a236810", "DC Show Dialog By Id", this.Relay_OnAudioComplete_109)) {return;}
         }
@@ -570,7 +570,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_OnClosed_109()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1e53958e-3034-413b-af95-80dc3a236810", "DC Show Dialog By Id", this.Relay_OnClosed_109)) {return;}
 			// Once dialog 109 closes, control passes to node 198.
@@ -585,7 +585,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
 
     private void Relay_In_109()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1e53958e-3034-413b-af95-80dc3a236810", "DC Show Dialog By Id", this.Relay_In_109)) {return;}
             // Opens dialog 109. Its close event passes control to node 198.
@@ -604,7 +604,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// </summary>
     private void Relay_OnAudioComplete_110()
     {
-        if (this.relayCallCount++ < MaxRelayCallCount)
+        if (this.relayCallCount++ < this.MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("73a3254a-855d-4a82-90ac-49a38228dd9e", "DC Show Dialog By Id", this.Relay_OnAudioComplete_110)) {return;}
         }

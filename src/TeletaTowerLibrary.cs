@@ -10,7 +10,7 @@ public partial class TeletaTowerLibrary : uScriptLogic
     /// Upper bound kept with the class for counting relay calls. It is a compile-time constant, so
     /// changing it means rebuilding every caller that reads it.
     /// </summary>
-    private const int MaxRelayCallCount = 1000;
+    private int MaxRelayCallCount = 1000;
     /// <summary>
     /// Holds a GameObject reference. Like every uninitialised reference field here, it stays null
     /// until something assigns it.
