@@ -348,18 +348,6 @@ public partial class HarborDock : uScriptLogic
       }
    }
 
-   private void Relay_In_67()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_CompareSwitchs_DC_CompareSwitchs_67.In(logic_DC_CompareSwitchs_switch1_67, logic_DC_CompareSwitchs_iSwitch1_67, logic_DC_CompareSwitchs_switch2_67, logic_DC_CompareSwitchs_iSwitch2_67, logic_DC_CompareSwitchs_switch3_67, logic_DC_CompareSwitchs_iSwitch3_67, logic_DC_CompareSwitchs_switch4_67, logic_DC_CompareSwitchs_iSwitch4_67, logic_DC_CompareSwitchs_switch5_67, logic_DC_CompareSwitchs_iSwitch5_67, logic_DC_CompareSwitchs_switch6_67, logic_DC_CompareSwitchs_iSwitch6_67, logic_DC_CompareSwitchs_switch7_67, logic_DC_CompareSwitchs_iSwitch7_67, logic_DC_CompareSwitchs_switch8_67, logic_DC_CompareSwitchs_iSwitch8_67, logic_DC_CompareSwitchs_switch9_67, logic_DC_CompareSwitchs_iSwitch9_67, logic_DC_CompareSwitchs_switch10_67, logic_DC_CompareSwitchs_iSwitch10_67);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Compare Dip Switch State.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_True_67()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -379,21 +367,6 @@ public partial class HarborDock : uScriptLogic
       else
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Compare Dip Switch State.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   /// <summary>
-   /// Lines a to f of the NO sequence follow each other.
-   /// </summary>
-   private void Relay_In_68()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ShowDialogById_DC_ShowDialogById_68.In(logic_DC_ShowDialogById_id_68, logic_DC_ShowDialogById_useCustomPortrait_68, logic_DC_ShowDialogById_customPortrait_68, logic_DC_ShowDialogById_useCustomExpression_68, logic_DC_ShowDialogById_customExpression_68, logic_DC_ShowDialogById_customName_68, logic_DC_ShowDialogById_disableControl_68, logic_DC_ShowDialogById_audioClipName_68, logic_DC_ShowDialogById_noManual_68, logic_DC_ShowDialogById_autoClose_68, logic_DC_ShowDialogById__actor_68, logic_DC_ShowDialogById_talkAnimationName_68, logic_DC_ShowDialogById_idleAnimationName_68, logic_DC_ShowDialogById_noAutodetect_68);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Show Dialog By Id.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -610,35 +583,11 @@ public partial class HarborDock : uScriptLogic
       }
    }
 
-   private void Relay_False_74()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_74.False(logic_DC_SetSwitch__switch_74);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_True_76()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_76.True(logic_DC_SetSwitch__switch_76);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_76()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_76.False(logic_DC_SetSwitch__switch_76);
       }
       else
       {
@@ -1296,18 +1245,6 @@ public partial class HarborDock : uScriptLogic
       }
    }
 
-   private void Relay_In_99()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_CompareSwitchs_DC_CompareSwitchs_99.In(logic_DC_CompareSwitchs_switch1_99, logic_DC_CompareSwitchs_iSwitch1_99, logic_DC_CompareSwitchs_switch2_99, logic_DC_CompareSwitchs_iSwitch2_99, logic_DC_CompareSwitchs_switch3_99, logic_DC_CompareSwitchs_iSwitch3_99, logic_DC_CompareSwitchs_switch4_99, logic_DC_CompareSwitchs_iSwitch4_99, logic_DC_CompareSwitchs_switch5_99, logic_DC_CompareSwitchs_iSwitch5_99, logic_DC_CompareSwitchs_switch6_99, logic_DC_CompareSwitchs_iSwitch6_99, logic_DC_CompareSwitchs_switch7_99, logic_DC_CompareSwitchs_iSwitch7_99, logic_DC_CompareSwitchs_switch8_99, logic_DC_CompareSwitchs_iSwitch8_99, logic_DC_CompareSwitchs_switch9_99, logic_DC_CompareSwitchs_iSwitch9_99, logic_DC_CompareSwitchs_switch10_99, logic_DC_CompareSwitchs_iSwitch10_99);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Compare Dip Switch State.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_True_99()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -1380,66 +1317,6 @@ public partial class HarborDock : uScriptLogic
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Compare Dip Switch State.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_102()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ActorVisibility_DC_ActorVisibility_102.In(logic_DC_ActorVisibility_actors_102, logic_DC_ActorVisibility_visible_102);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Change Actor Visibility.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_103()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ActorVisibility_DC_ActorVisibility_103.In(logic_DC_ActorVisibility_actors_103, logic_DC_ActorVisibility_visible_103);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Change Actor Visibility.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_105()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ActorVisibility_DC_ActorVisibility_105.In(logic_DC_ActorVisibility_actors_105, logic_DC_ActorVisibility_visible_105);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Change Actor Visibility.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_106()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ActorVisibility_DC_ActorVisibility_106.In(logic_DC_ActorVisibility_actors_106, logic_DC_ActorVisibility_visible_106);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Change Actor Visibility.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_104()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_CompareSwitchs_DC_CompareSwitchs_104.In(logic_DC_CompareSwitchs_switch1_104, logic_DC_CompareSwitchs_iSwitch1_104, logic_DC_CompareSwitchs_switch2_104, logic_DC_CompareSwitchs_iSwitch2_104, logic_DC_CompareSwitchs_switch3_104, logic_DC_CompareSwitchs_iSwitch3_104, logic_DC_CompareSwitchs_switch4_104, logic_DC_CompareSwitchs_iSwitch4_104, logic_DC_CompareSwitchs_switch5_104, logic_DC_CompareSwitchs_iSwitch5_104, logic_DC_CompareSwitchs_switch6_104, logic_DC_CompareSwitchs_iSwitch6_104, logic_DC_CompareSwitchs_switch7_104, logic_DC_CompareSwitchs_iSwitch7_104, logic_DC_CompareSwitchs_switch8_104, logic_DC_CompareSwitchs_iSwitch8_104, logic_DC_CompareSwitchs_switch9_104, logic_DC_CompareSwitchs_iSwitch9_104, logic_DC_CompareSwitchs_switch10_104, logic_DC_CompareSwitchs_iSwitch10_104);
       }
       else
       {
@@ -1711,38 +1588,6 @@ public partial class HarborDock : uScriptLogic
       else
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_116()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_116.False(logic_DC_SetSwitch__switch_116);
-
-         // Evaluate output paths
-         bool test = logic_DC_SetSwitch_DC_SetSwitch_116.Out;
-
-         if ( test == true )
-         {
-            Relay_In_123();
-         }
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_117()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_PlayerEnableControl_DC_PlayerEnableControl_117.In(logic_DC_PlayerEnableControl_enable_117);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript HarborDock.uscript at DC Player Set Enable Control.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 

@@ -613,26 +613,6 @@ public partial class MuseumHallDay : uScriptLogic
       }
    }
 
-   private void Relay_False_37()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_37.False(logic_DC_SetSwitch__switch_37);
-
-         // Evaluate output paths
-         bool test = logic_DC_SetSwitch_DC_SetSwitch_37.Out;
-
-         if ( test == true )
-         {
-            Relay_In_57();
-         }
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript MuseumHallDay.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_In_38()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -668,18 +648,6 @@ public partial class MuseumHallDay : uScriptLogic
       else
       {
          uScriptDebug.Log("Possible infinite loop detected in uScript MuseumHallDay.uscript at DC Compare Dip Switch State.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_39()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_ActorVisibility_DC_ActorVisibility_39.In(logic_DC_ActorVisibility_actors_39, logic_DC_ActorVisibility_visible_39);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript MuseumHallDay.uscript at DC Change Actor Visibility.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
 
@@ -865,18 +833,6 @@ public partial class MuseumHallDay : uScriptLogic
       }
    }
 
-   private void Relay_False_47()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_47.False(logic_DC_SetSwitch__switch_47);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript MuseumHallDay.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_In_48()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -913,26 +869,6 @@ public partial class MuseumHallDay : uScriptLogic
          if ( logic_DC_TimeDelay_DrivenDelay_48 == true && logic_DC_TimeDelay_DC_TimeDelay_48.AfterDelay )
          {
             Relay_In_33();
-         }
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript MuseumHallDay.uscript at DC Time Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_In_49()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         {
-            // Call delay node; establish link with that node and the next node the first time
-
-            logic_DC_TimeDelay_DC_TimeDelay_49.In(logic_DC_TimeDelay_Duration_49, logic_DC_TimeDelay_disableControl_49);
-            logic_DC_TimeDelay_DrivenDelay_49 = true;
-
-            // Evaluate output paths of delay
-            bool test = logic_DC_TimeDelay_DC_TimeDelay_49.AfterDelay;
          }
       }
       else

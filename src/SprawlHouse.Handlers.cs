@@ -1994,35 +1994,11 @@ public partial class SprawlHouse : uScriptLogic
       }
    }
 
-   private void Relay_False_100()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_100.False(logic_DC_SetSwitch__switch_100);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_True_102()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_102.True(logic_DC_SetSwitch__switch_102);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_102()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_102.False(logic_DC_SetSwitch__switch_102);
       }
       else
       {
@@ -2042,18 +2018,6 @@ public partial class SprawlHouse : uScriptLogic
       }
    }
 
-   private void Relay_False_104()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_104.False(logic_DC_SetSwitch__switch_104);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    /// <summary>
    /// Fourth analysis: Hemmet comes home (333 closes the open dialog and starts the footsteps).
    /// </summary>
@@ -2062,26 +2026,6 @@ public partial class SprawlHouse : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_106.True(logic_DC_SetSwitch__switch_106);
-
-         // Evaluate output paths
-         bool test = logic_DC_SetSwitch_DC_SetSwitch_106.Out;
-
-         if ( test == true )
-         {
-            Relay_In_333();
-         }
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_106()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_106.False(logic_DC_SetSwitch__switch_106);
 
          // Evaluate output paths
          bool test = logic_DC_SetSwitch_DC_SetSwitch_106.Out;
@@ -2180,18 +2124,6 @@ public partial class SprawlHouse : uScriptLogic
       }
    }
 
-   private void Relay_False_148()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_148.False(logic_DC_SetSwitch__switch_148);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_In_150()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -2247,26 +2179,6 @@ public partial class SprawlHouse : uScriptLogic
       }
    }
 
-   private void Relay_False_151()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_151.False(logic_DC_SetSwitch__switch_151);
-
-         // Evaluate output paths
-         bool test = logic_DC_SetSwitch_DC_SetSwitch_151.Out;
-
-         if ( test == true )
-         {
-            Relay_In_149();
-         }
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_In_149()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -2307,18 +2219,6 @@ public partial class SprawlHouse : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_219.True(logic_DC_SetSwitch__switch_219);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_219()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_219.False(logic_DC_SetSwitch__switch_219);
       }
       else
       {
@@ -2609,18 +2509,6 @@ public partial class SprawlHouse : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_97.True(logic_DC_SetSwitch__switch_97);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_97()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_97.False(logic_DC_SetSwitch__switch_97);
       }
       else
       {
@@ -3717,18 +3605,6 @@ public partial class SprawlHouse : uScriptLogic
       }
    }
 
-   private void Relay_False_145()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_145.False(logic_DC_SetSwitch__switch_145);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
    private void Relay_In_108()
    {
       if ( relayCallCount++ < MaxRelayCallCount )
@@ -3878,18 +3754,6 @@ public partial class SprawlHouse : uScriptLogic
       if ( relayCallCount++ < MaxRelayCallCount )
       {
          logic_DC_SetSwitch_DC_SetSwitch_221.True(logic_DC_SetSwitch__switch_221);
-      }
-      else
-      {
-         uScriptDebug.Log("Possible infinite loop detected in uScript SprawlHouse.uscript at DC Set Dip Switch.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
-      }
-   }
-
-   private void Relay_False_221()
-   {
-      if ( relayCallCount++ < MaxRelayCallCount )
-      {
-         logic_DC_SetSwitch_DC_SetSwitch_221.False(logic_DC_SetSwitch__switch_221);
       }
       else
       {
