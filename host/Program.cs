@@ -14,8 +14,6 @@ namespace Host
 			foreach (string a in args)
 				if (a != "--" && a.Length > 0) { scene = a; break; }
 			var session = new Session();
-			if (!session.Table.Has(scene))
-				Console.Error.WriteLine("host: " + scene + " is not in the scene table (" + SceneTable.DefaultFolder + ")");
 			session.Start(scene);
 			string line;
 			while (!session.Ended && (line = Console.ReadLine()) != null)

@@ -42,8 +42,6 @@ namespace Host
 			return false;
 		}
 
-		public bool Has(string level) { return Section("scenes")[level] is JsonObject; }
-
 		// Engine.SceneBuilder: called after LoadLevel cleared the old scene.
 		public void Build(string level)
 		{

@@ -12,20 +12,20 @@ namespace Host
 {
 	public sealed class Session
 	{
-		readonly SceneTable table;
+		readonly SceneTable table = new SceneTable(SceneTable.DefaultFolder);
 		string dataPath;
 
 		// Seconds run after each command so that the game reacts (a tap, a fade, a walk start).
-		public float SettleSeconds = 0.5f;
+		const float SettleSeconds = 0.5f;
 
 		// At Start, a room (a scene with a PlayerControl) is run on until the player has control
 		// (its entry sequence is over), for at most this long.
-		public float StartControlSeconds = 10f;
+		const float StartControlSeconds = 10f;
 
 		// Frames over which a drag moves from NAME to TARGET.
-		public int DragFrames = 10;
+		const int DragFrames = 10;
 
-		// Every line printed since Start (game output and the host's own lines).
+		// Every line printed since the session was made (game output and the host's own lines).
 		public readonly List<string> Lines = new List<string>();
 
 		// Where printed lines go besides Lines (Console.WriteLine by default; null = nowhere).
@@ -34,20 +34,13 @@ namespace Host
 		// True after quit (typed, or Application.Quit by the game).
 		public bool Ended { get; private set; }
 
-		public Session() : this(new SceneTable(SceneTable.DefaultFolder)) { }
-
-		public Session(SceneTable table) { this.table = table; }
-
-		public SceneTable Table { get { return table; } }
-
 		// Application.persistentDataPath (saves, checkpoints, PlayerPrefs); null = Engine's default.
 		public string DataPath
 		{
-			get { return dataPath ?? Engine.DataPath; }
 			set { dataPath = value; if (value != null) Engine.DataPath = value; }
 		}
 
-		public void Print(string line)
+		void Print(string line)
 		{
 			Lines.Add(line);
 			Action<string> o = Output;
@@ -217,7 +210,7 @@ namespace Host
 		// The screen point a click on the named object goes to, or null (said why).
 		public Vector3? PointOn(string name)
 		{
-			GameObject go = FindActive(name);
+			GameObject go = GameObject.Find(name);
 			if (go == null)
 			{
 				Print("host: no active object named " + name);
@@ -234,14 +227,6 @@ namespace Host
 			Vector3 world = col != null ? col.bounds.center : go.transform.position;
 			Vector3 p = cam.WorldToScreenPoint(world);
 			return new Vector3(p.x, p.y, 0f);
-		}
-
-		// The first active object with that name (scene order).
-		public static GameObject FindActive(string name)
-		{
-			foreach (GameObject go in Object.FindObjectsOfType<GameObject>())
-				if (go.name == name) return go;
-			return null;
 		}
 
 		// The object's own enabled collider, else the first one below it.

@@ -38,11 +38,6 @@ public class BattleTests
 		return Camera.main.GetComponent<BattleCore>();
 	}
 
-	static bool Flag(DipSwitchs.EnumDipSwitchs f)
-	{
-		return DCHelper.globalData.dipSwitchs.Find(d => d.id == f.ToString()).value;
-	}
-
 	[Fact]
 	public void AWonBattleShowsTheWinSetsTheVictoryAndGoesBackToTheRoom()
 	{
@@ -62,8 +57,8 @@ public class BattleTests
 
 		lines.AddRange(s.Run("wait 6"));
 		Assert.Contains("scene ArckerHouse", lines);
-		Assert.True(Flag(DipSwitchs.EnumDipSwitchs.AH_VITTORIA));
-		Assert.False(Flag(DipSwitchs.EnumDipSwitchs.AH_SCONFITTA));
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.AH_VITTORIA));
+		Assert.False(Play.Flag(DipSwitchs.EnumDipSwitchs.AH_SCONFITTA));
 		// the graph calls the achievement; signed out, nothing is reported
 		Assert.Contains(lines, l => l.EndsWith("Achievement Rookie"));
 		Assert.DoesNotContain(lines, l => l.Contains("ReportProgress"));
@@ -89,7 +84,7 @@ public class BattleTests
 
 		lines.AddRange(s.Run("wait 6"));
 		Assert.Contains("scene PoliceStationOffice", lines);
-		Assert.True(Flag(DipSwitchs.EnumDipSwitchs.UC_COMBATTIMENTO_CHANDLER));
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.UC_COMBATTIMENTO_CHANDLER));
 		Assert.DoesNotContain(lines, l => l.Contains("Achievement"));
 	}
 

@@ -1,4 +1,3 @@
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -13,8 +12,8 @@ public class BootTests
 		var s = Play.New();
 		s.Start("Splash01");
 		string[] lines = s.Run("wait 15");
-		string[] scenes = lines.Where(l => l.StartsWith("scene ")).ToArray();
-		Assert.Equal(new[] { "scene Splash02", "scene Splash03", "scene MainMenu" }, scenes);
+		Assert.Equal(new[] { "scene Splash02", "scene Splash03", "scene MainMenu" }, Play.Scenes(lines));
+		Assert.Contains(lines, l => l.StartsWith("log: Handheld.PlayFullScreenMovie Video/reply_1280x720hd1.mp4"));
 		Assert.Contains("text text: NEW GAME", lines);
 	}
 

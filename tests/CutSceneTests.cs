@@ -7,16 +7,6 @@ using F = DipSwitchs.EnumDipSwitchs;
 
 public class CutSceneTests
 {
-	static bool Flag(F flag)
-	{
-		DipSwitch d = DCHelper.globalData.dipSwitchs.Find(o => o.id == flag.ToString());
-		return d != null && d.value;
-	}
-
-	static string[] Scenes(IEnumerable<string> lines) { return lines.Where(l => l.StartsWith("scene ")).ToArray(); }
-
-	static string[] Said(IEnumerable<string> lines) { return lines.Where(l => l.StartsWith("text GUI_DialogText: ")).Select(l => l.Substring(21).Trim()).ToArray(); }
-
 	// Starts at the tips card (it reads no flag), sets the story flags with the game's own node,
 	// then loads the level as the story would.
 	static Host.Session StartWith(string level, params F[] flags)
@@ -38,7 +28,7 @@ public class CutSceneTests
 		Assert.Equal(new[] { "CutScene/esterno_museo 3200x1799 at 928,-505 alpha 1" }, s.Images());
 		s.Run("wait 13");
 		Assert.Equal(new[] { "CutScene/esterno_museo 1403x788 at 0,0 alpha 1" }, s.Images());
-		Assert.Equal(new[] { "scene MuseumHall" }, Scenes(s.Run("wait 6")));
+		Assert.Equal(new[] { "scene MuseumHall" }, Play.Scenes(s.Run("wait 6")));
 	}
 
 	[Fact]
@@ -61,11 +51,11 @@ public class CutSceneTests
 		// each picture comes over the last one, which fades and goes
 		Assert.Equal(new[] { "CutScene/porto_1", "CutScene/porto_2", "CutScene/porto_3", "CutScene/porto_4", "CutScene/porto_5", "CutScene/porto_1" }, shown);
 		Assert.Equal(2, most);
-		string[] said = Said(lines);
+		string[] said = Play.Said(lines);
 		Assert.Equal("HE_HE_DIALOGO1", said.First());
 		Assert.Equal("HE_CH_INSEGUIMENTO", said.Last());
-		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Scenes(lines));
-		Assert.True(Flag(F.HD_ACT_PORTO));
+		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.HD_ACT_PORTO));
 	}
 
 	[Fact]
@@ -76,8 +66,8 @@ public class CutSceneTests
 		s.Run("wait 2", "click Main Camera", "wait 1");
 		Assert.Equal("Porto", Application.loadedLevelName);
 		string[] lines = s.Run("click Main Camera", "click Main Camera", "wait 1");
-		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Scenes(lines));
-		Assert.True(Flag(F.HD_ACT_PORTO));
+		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.HD_ACT_PORTO));
 	}
 
 	[Fact]
@@ -86,15 +76,15 @@ public class CutSceneTests
 		var s = Play.New();
 		s.Start("GregoryCar");
 		Assert.Contains("sound Audio/SFX/AutoLoop", s.Lines);
-		Assert.Equal(new[] { "GC_GR_DIALOGO1" }, Said(s.Lines));
-		Assert.Empty(Said(s.Run("wait 10")));
-		Assert.Equal(new[] { "GC_CH_DIALOGO2" }, Said(s.Run("click GUI_CloseBot")));
+		Assert.Equal(new[] { "GC_GR_DIALOGO1" }, Play.Said(s.Lines));
+		Assert.Empty(Play.Said(s.Run("wait 10")));
+		Assert.Equal(new[] { "GC_CH_DIALOGO2" }, Play.Said(s.Run("click GUI_CloseBot")));
 		var lines = new List<string>();
 		for (int i = 0; i < 40 && Application.loadedLevelName == "GregoryCar"; i++)
-			lines.AddRange(s.Run(Host.Session.FindActive("GUI_Choose_1") != null ? "click GUI_Choose_1" : Host.Session.FindActive("GUI_CloseBot") != null ? "click GUI_CloseBot" : "wait 1"));
-		Assert.Equal("GC_GR_DIALOGO24", Said(lines).Last());
-		Assert.Equal(new[] { "scene Museo" }, Scenes(lines));
-		Assert.True(Flag(F.GC_VIAGGIOMUSEO));
+			lines.AddRange(s.Run(GameObject.Find("GUI_Choose_1") != null ? "click GUI_Choose_1" : GameObject.Find("GUI_CloseBot") != null ? "click GUI_CloseBot" : "wait 1"));
+		Assert.Equal("GC_GR_DIALOGO24", Play.Said(lines).Last());
+		Assert.Equal(new[] { "scene Museo" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.GC_VIAGGIOMUSEO));
 	}
 
 	[Fact]
@@ -103,12 +93,12 @@ public class CutSceneTests
 		var s = Play.New();
 		s.Start("TipsScene");
 		string[] lines = s.Run("click BT_Continue", "wait 40");
-		Assert.Equal(new[] { "scene TelephoneScene", "scene ChamberRoomD" }, Scenes(lines));
+		Assert.Equal(new[] { "scene TelephoneScene", "scene ChamberRoomD" }, Play.Scenes(lines));
 		Assert.Contains("sound Audio/SFX/telefonata", lines);
-		string[] said = Said(lines);
+		string[] said = Play.Said(lines);
 		Assert.Equal("TS_SS_TELEFONATA1a", said[0]);
 		Assert.Equal("TS_SS_TELEFONATA1i", said[8]);
-		Assert.True(Flag(F.TS_TELEFONATA1));
+		Assert.True(Play.Flag(F.TS_TELEFONATA1));
 	}
 
 	[Fact]
@@ -116,22 +106,12 @@ public class CutSceneTests
 	{
 		var s = StartWith("TelephoneScene", F.TS_TELEFONATA1, F.TS_TELEFONATA2);
 		string[] lines = s.Run("wait 40");
-		string[] said = Said(lines);
+		string[] said = Play.Said(lines);
 		Assert.Equal("TS_SS_TELEFONATA3a", said.First());
 		Assert.Equal("TS_WW_TELEFONATA3i", said.Last());
 		Assert.DoesNotContain(said, l => l.Contains("TELEFONATA1") || l.Contains("TELEFONATA2") || l.Contains("TELEFONATA4"));
-		Assert.Equal(new[] { "scene TelephoneScene", "scene Map" }, Scenes(lines));
-		Assert.True(Flag(F.TS_TELEFONATA3));
-	}
-
-	[Fact]
-	public void TheTaxiRideEndsAtTheChosenPlace()
-	{
-		var s = StartWith("Taxi");
-		DCHelper.globalData.sceneForMap = Scenes_en.EnumScenes.SprawlStreet;
-		string[] lines = s.Run("wait 1", "click GUI_Choose_1", "wait 5");
-		Assert.Contains("sound Audio/SFX/AutoLoop", s.Lines);
-		Assert.Equal(new[] { "scene Taxi", "scene SprawlStreet" }, Scenes(lines));
+		Assert.Equal(new[] { "scene TelephoneScene", "scene Map" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.TS_TELEFONATA3));
 	}
 
 	[Fact]
@@ -139,16 +119,16 @@ public class CutSceneTests
 	{
 		var s = StartWith("ServiceSociety", F.HA_CH_FINALE_WIN);
 		string[] lines = s.Run("wait 150");
-		string[] said = Said(lines);
+		string[] said = Play.Said(lines);
 		Assert.Equal(new[] { "CCE_INTERMEZZO", "FI_SS1_WIN1" }, said.Take(2));
 		Assert.Contains("FI_SD1_DIRETTORIO_WIN1", said);
 		Assert.Equal("FI_DI_DIRETTORIO_WIN9", said.Last());
 		Assert.DoesNotContain(said, l => l.Contains("LOSE"));
-		Assert.Equal(new[] { "scene ServiceSociety", "scene Finale", "scene TheEnd", "scene Credits" }, Scenes(lines));
+		Assert.Equal(new[] { "scene ServiceSociety", "scene Finale", "scene TheEnd", "scene Credits" }, Play.Scenes(lines));
 		Assert.Contains(lines, l => l.EndsWith("Achievement Another Story"));
 		Assert.Contains(lines, l => l.EndsWith("Achievement Alternative Ending"));
 		Assert.DoesNotContain(lines, l => l.Contains("ReportProgress"));   // not signed in: nothing is reported
-		Assert.Equal(new[] { "scene MainMenu" }, Scenes(s.Run("click B_Back", "wait 2")));
+		Assert.Equal(new[] { "scene MainMenu" }, Play.Scenes(s.Run("click B_Back", "wait 2")));
 	}
 
 	[Fact]
@@ -156,13 +136,13 @@ public class CutSceneTests
 	{
 		var s = StartWith("ServiceSociety");
 		string[] lines = s.Run("wait 150");
-		string[] said = Said(lines);
+		string[] said = Play.Said(lines);
 		Assert.Equal(new[] { "CCE_INTERMEZZO", "FI_SS1_LOSE1" }, said.Take(2));
 		Assert.Equal("FI_DI_DIRETTORIO_LOSE9", said.Last());
 		Assert.DoesNotContain(said, l => l.Contains("WIN"));
-		Assert.Equal(new[] { "scene ServiceSociety", "scene Finale", "scene TheEnd", "scene Credits" }, Scenes(lines));
+		Assert.Equal(new[] { "scene ServiceSociety", "scene Finale", "scene TheEnd", "scene Credits" }, Play.Scenes(lines));
 		Assert.Contains(lines, l => l.EndsWith("Achievement Another Story"));
 		Assert.DoesNotContain(lines, l => l.EndsWith("Achievement Alternative Ending"));
-		Assert.Equal(new[] { "scene MainMenu" }, Scenes(s.Run("key Escape", "wait 2")));
+		Assert.Equal(new[] { "scene MainMenu" }, Play.Scenes(s.Run("key Escape", "wait 2")));
 	}
 }

@@ -77,7 +77,7 @@ public class DialogTests
 		foreach (string f in flags) DCHelper.globalData.dipSwitchs.Find(o => o.id == f).value = true;
 		Application.LoadLevel("Taxi");
 		s.Run("wait 2");
-		return Host.Session.FindActive("GUI_Choice_Text_2").GetComponent<TextMesh>().text;
+		return GameObject.Find("GUI_Choice_Text_2").GetComponent<TextMesh>().text;
 	}
 
 	[Fact]
@@ -93,7 +93,7 @@ public class DialogTests
 
 	static string Shown()
 	{
-		GameObject text = Host.Session.FindActive("GUI_DialogText");
+		GameObject text = GameObject.Find("GUI_DialogText");
 		return text == null ? "-" : text.GetComponent<TextMesh>().text.Trim().Replace("UC_CH_CARTINA", "");
 	}
 

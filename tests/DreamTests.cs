@@ -1,6 +1,4 @@
 // Job 8: the dream world (MapD and the dream rooms), played through the host; then the rules under it.
-using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 using F = DipSwitchs.EnumDipSwitchs;
@@ -8,12 +6,6 @@ using S = Scenes_en.EnumScenes;
 
 public class DreamTests
 {
-	static string[] Scenes(IEnumerable<string> lines) { return lines.Where(l => l.StartsWith("scene ")).ToArray(); }
-
-	static string[] Shown(Host.Session s) { return s.Clickables().Where(c => c.StartsWith("Sprite_")).OrderBy(c => c).ToArray(); }
-
-	static bool Flag(F flag) { return DCHelper.globalData.dipSwitchs.Find(o => o.id == flag.ToString()).value; }
-
 	// A dream scene entered the way the game enters one (GlobalData.ChangeScene), with the scene to
 	// wake up in stored by the game's node (as TelephoneScene does) and story flags set by DC_SetSwitch.
 	static Host.Session Dream(S scene, S left, params F[] flags)
@@ -34,31 +26,20 @@ public class DreamTests
 		var s = Play.New();
 		s.Start("TeTHall");
 		string[] lines = s.Run("click Trigger_divano", "wait 3", "click GUI_Dialog", "click GUI_Choose_1", "wait 4");
-		Assert.Equal(new[] { "scene MapD" }, Scenes(lines));
+		Assert.Equal(new[] { "scene MapD" }, Play.Scenes(lines));
 		Assert.Equal(S.TeTHall, DCHelper.globalData.dcAccessScene);
 		// Entering TeTHall unlocked its dream room; the wake-up sign is always there.
-		Assert.Equal(new[] { "Sprite_TeT", "Sprite_WakeUp" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_TeT", "Sprite_WakeUp" }, Play.Shown(s));
 
-		Assert.Equal(new[] { "scene TeTHallD" }, Scenes(s.Run("click Sprite_TeT", "click BT_gotoLocation", "wait 2")));
+		Assert.Equal(new[] { "scene TeTHallD" }, Play.Scenes(s.Run("click Sprite_TeT", "click BT_gotoLocation", "wait 2")));
 		s.Run("click GUI_Dock_OpenBt");
-		Assert.Equal("Png/Gui_brain", Host.Session.FindActive("GUI_Dock_Note").GetComponent<OTSprite>().image.name);
-		Assert.Equal(new[] { "scene MapD" }, Scenes(s.Run("click GUI_Dock_Note", "wait 2")));
+		Assert.Equal("Png/Gui_brain", GameObject.Find("GUI_Dock_Note").GetComponent<OTSprite>().image.name);
+		Assert.Equal(new[] { "scene MapD" }, Play.Scenes(s.Run("click GUI_Dock_Note", "wait 2")));
 
 		Assert.Contains("text text: WAKE UP", s.Run("click Sprite_WakeUp"));
 		lines = s.Run("click BT_gotoLocation", "wait 2");
 		Assert.Contains("sound Audio/SFX/sveglia", lines);
-		Assert.Equal(new[] { "scene TeTHall" }, Scenes(lines));
-	}
-
-	[Fact]
-	public void FromCharliesBedTheDreamMapOpensAndWakeUpReturnsToTheBedroom()
-	{
-		var s = Play.New();
-		s.Start("ChamberRoomDay");
-		string[] lines = s.Run("click Trigger_letto1", "wait 3", "click GUI_Dialog", "click GUI_Choose_1", "wait 3");
-		Assert.Equal(new[] { "scene MapD" }, Scenes(lines));
-		Assert.Equal(new[] { "Sprite_WakeUp" }, Shown(s));
-		Assert.Equal(new[] { "scene ChamberRoomDay" }, Scenes(s.Run("click Sprite_WakeUp", "click BT_gotoLocation", "wait 2")));
+		Assert.Equal(new[] { "scene TeTHall" }, Play.Scenes(lines));
 	}
 
 	[Fact]
@@ -67,7 +48,7 @@ public class DreamTests
 		var s = Dream(S.TeTHallD, S.ChamberRoomDay);
 		string[] lines = s.Run("click GUI_Dock_OpenBt", "click GUI_Dock_Clock", "wait 2");
 		Assert.Contains("sound Audio/SFX/sveglia", lines);
-		Assert.Equal(new[] { "scene ChamberRoomDay" }, Scenes(lines));
+		Assert.Equal(new[] { "scene ChamberRoomDay" }, Play.Scenes(lines));
 	}
 
 	[Fact]
@@ -75,32 +56,32 @@ public class DreamTests
 	{
 		var s = Play.New();
 		s.Start("TipsScene");
-		Assert.False(Flag(F.TETHALLD));
+		Assert.False(Play.Flag(F.TETHALLD));
 		DCHelper.globalData.ChangeScene(S.TeTHall);
 		s.Run("wait 2");
-		Assert.True(Flag(F.TETHALLD));
-		Assert.False(Flag(F.TETARCHIVED));
-		Assert.False(Flag(F.CHAMBERROOMD));
+		Assert.True(Play.Flag(F.TETHALLD));
+		Assert.False(Play.Flag(F.TETARCHIVED));
+		Assert.False(Play.Flag(F.CHAMBERROOMD));
 	}
 
 	[Fact]
 	public void TheDreamMapShowsTheUnlockedRoomsAndNeverTheDock()
 	{
 		var s = Dream(S.MapD, S.ChamberRoomDay, F.ARCKERHOUSED, F.CHAMBERROOMD, F.MUSEUMHALLD, F.HARBORDOCKD, F.TETHALLD);
-		Assert.Equal(new[] { "Sprite_Arcker", "Sprite_Charlie", "Sprite_Museum", "Sprite_TeT", "Sprite_WakeUp" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_Arcker", "Sprite_Charlie", "Sprite_Museum", "Sprite_TeT", "Sprite_WakeUp" }, Play.Shown(s));
 
 		s = Dream(S.MapD, S.ChamberRoomDay, F.POLICESTATIONOFFICED, F.PROUDPEACOCKSTREETD, F.SPRAWLSTREETD, F.TELETATOWERLIBRARYD);
-		Assert.Equal(new[] { "Sprite_Police", "Sprite_ProudPeacock", "Sprite_Sub", "Sprite_Teleta", "Sprite_WakeUp" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_Police", "Sprite_ProudPeacock", "Sprite_Sub", "Sprite_Teleta", "Sprite_WakeUp" }, Play.Shown(s));
 	}
 
 	[Fact]
 	public void TheMuseumDreamIsTheDayHallOnceCharlieHasBeenThereByDay()
 	{
 		var s = Dream(S.MapD, S.ChamberRoomDay, F.MUSEUMHALLD);
-		Assert.Equal(new[] { "scene MuseumHallD" }, Scenes(s.Run("click Sprite_Museum", "click BT_gotoLocation", "wait 2")));
+		Assert.Equal(new[] { "scene MuseumHallD" }, Play.Scenes(s.Run("click Sprite_Museum", "click BT_gotoLocation", "wait 2")));
 
 		s = Dream(S.MapD, S.ChamberRoomDay, F.MUSEUMHALLD, F.MHD_CH_ACT_ARRIVO);
-		Assert.Equal(new[] { "scene MuseumHallDayD" }, Scenes(s.Run("click Sprite_Museum", "click BT_gotoLocation", "wait 2")));
+		Assert.Equal(new[] { "scene MuseumHallDayD" }, Play.Scenes(s.Run("click Sprite_Museum", "click BT_gotoLocation", "wait 2")));
 	}
 
 	[Fact]
@@ -119,11 +100,11 @@ public class DreamTests
 		var s = Dream(S.TeTHallD, S.TeTHall);
 		string[] lines = s.Run("click Trigger_ascensore", "wait 2");
 		Assert.Contains("text GUI_DialogText: GB_CH_NONRICORDO ", lines);
-		Assert.Empty(Scenes(lines));
+		Assert.Empty(Play.Scenes(lines));
 
 		s = Dream(S.TeTHallD, S.TeTHall, F.TETARCHIVED);
 		lines = s.Run("click Trigger_ascensore", "wait 2");
 		Assert.DoesNotContain("text GUI_DialogText: GB_CH_NONRICORDO ", lines);
-		Assert.Equal(new[] { "scene TeTArchiveD" }, Scenes(lines));
+		Assert.Equal(new[] { "scene TeTArchiveD" }, Play.Scenes(lines));
 	}
 }

@@ -58,9 +58,9 @@ public class InventoryTests
 		string[] lines = s.Run("click GUI_Dock_OpenBt", "wait 1", "drag " + Clone(dragged) + " " + Clone(target), "wait 5");
 		Assert.DoesNotContain("log: Wrong Action!", lines);
 		Assert.Equal(new[] { made }, InventoryItemsManager.inventoryItems);
-		Assert.Null(Host.Session.FindActive(Clone(dragged)));
-		Assert.Null(Host.Session.FindActive(Clone(target)));
-		Assert.NotNull(Host.Session.FindActive(Clone(made)));
+		Assert.Null(GameObject.Find(Clone(dragged)));
+		Assert.Null(GameObject.Find(Clone(target)));
+		Assert.NotNull(GameObject.Find(Clone(made)));
 	}
 
 	[Fact]

@@ -1,5 +1,4 @@
 // Job 7: the city map and the taxi, played through the host; then the flag rules under it.
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -7,10 +6,6 @@ using F = DipSwitchs.EnumDipSwitchs;
 
 public class MapTests
 {
-	static string[] Scenes(IEnumerable<string> lines) { return lines.Where(l => l.StartsWith("scene ")).ToArray(); }
-
-	static string[] Shown(Host.Session s) { return s.Clickables().Where(c => c.StartsWith("Sprite_")).OrderBy(c => c).ToArray(); }
-
 	// The map as the game opens it from a room (GlobalData.ChangeScene), with the story flags set
 	// by the game's own node.
 	static Host.Session MapFrom(string room, params F[] flags)
@@ -31,30 +26,32 @@ public class MapTests
 		s.Start("ChamberRoomDay");
 		// The door asks for a review first (a fresh player); after the answer it leads out.
 		s.Run("click Trigger_Porta", "wait 2", "click GUI_Modal_ReviewGame_No", "click Trigger_Bar", "wait 1");
-		Assert.Equal(new[] { "scene Map" }, Scenes(s.Run("click Trigger_Porta", "wait 3")));
+		Assert.Equal(new[] { "scene Map" }, Play.Scenes(s.Run("click Trigger_Porta", "wait 3")));
 		// ChamberRoomDay's entry sets CHAMBER_ROOM and TELETA_TOWER_HALL: those two places show.
-		Assert.Equal(new[] { "Sprite_Charlie", "Sprite_Teleta" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_Charlie", "Sprite_Teleta" }, Play.Shown(s));
 		Assert.DoesNotContain("BT_gotoLocation", s.Clickables());
 		Assert.Contains("text text: TELETA'S HOUSE", s.Run("click Sprite_Teleta"));
-		Assert.Equal(new[] { "scene Taxi" }, Scenes(s.Run("click BT_gotoLocation", "wait 1")));
+		string[] ride = s.Run("click BT_gotoLocation", "wait 1");
+		Assert.Equal(new[] { "scene Taxi" }, Play.Scenes(ride));
+		Assert.Contains("sound Audio/SFX/AutoLoop", ride);
 		// The fast ride: the taxi ends with DC_GotoSceneMap into the place chosen on the map.
-		Assert.Equal(new[] { "scene TeletaTowerLibrary" }, Scenes(s.Run("click GUI_Choose_1", "wait 5")));
+		Assert.Equal(new[] { "scene TeletaTowerLibrary" }, Play.Scenes(s.Run("click GUI_Choose_1", "wait 5")));
 	}
 
 	[Fact]
 	public void EachPlaceShowsOnlyWhileItsFlagIsOn()
 	{
 		var s = MapFrom("TipsScene", F.ARCKER_HOUSE, F.HARBOR_DOCK, F.POLICE_STATION_OFFICE, F.SPRAWL_STREET, F.TET_HALL);
-		Assert.Equal(new[] { "Sprite_Arcker", "Sprite_Dock", "Sprite_Police", "Sprite_Sub", "Sprite_TeT" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_Arcker", "Sprite_Dock", "Sprite_Police", "Sprite_Sub", "Sprite_TeT" }, Play.Shown(s));
 
 		s = MapFrom("TipsScene", F.CHAMBER_ROOM, F.MUSEUM_HALL, F.PROUD_PEACOCK_STREET, F.TELETA_TOWER_HALL);
-		Assert.Equal(new[] { "Sprite_Charlie", "Sprite_Museum", "Sprite_ProudPeacock", "Sprite_Teleta" }, Shown(s));
+		Assert.Equal(new[] { "Sprite_Charlie", "Sprite_Museum", "Sprite_ProudPeacock", "Sprite_Teleta" }, Play.Shown(s));
 
 		s = MapFrom("TipsScene");
-		Assert.Empty(Shown(s));
+		Assert.Empty(Play.Shown(s));
 	}
 
-	static OTSprite Sprite(string name) { return Host.Session.FindActive(name).GetComponent<OTSprite>(); }
+	static OTSprite Sprite(string name) { return GameObject.Find(name).GetComponent<OTSprite>(); }
 
 	static string Title(string scene) { return DCHelper.globalData.sceneStream.Find(o => o.id == scene).name.Replace("&amp;", "&").ToUpper(); }
 
@@ -84,7 +81,7 @@ public class MapTests
 			var s = MapFrom("TipsScene", flags.Concat(new[] { F.HARBOR_DOCK }).ToArray());
 			string[] lines = s.Run("click Sprite_Dock", "click BT_gotoLocation", "wait 1");
 			Assert.Equal(goal, DCHelper.globalData.sceneForMap);
-			Assert.Equal(new[] { "scene Taxi" }, Scenes(lines));
+			Assert.Equal(new[] { "scene Taxi" }, Play.Scenes(lines));
 		}
 	}
 
@@ -93,7 +90,7 @@ public class MapTests
 	{
 		var s = MapFrom("ChamberRoomDay");
 		string[] lines = s.Run("click Sprite_Charlie", "click BT_gotoLocation", "wait 2");
-		Assert.Equal(new[] { "scene ChamberRoomDay" }, Scenes(lines));
+		Assert.Equal(new[] { "scene ChamberRoomDay" }, Play.Scenes(lines));
 		// The room takes the arrival as coming from the taxi (MapScene sets currentScene first).
 		Assert.Equal(Scenes_en.EnumScenes.Taxi, DCHelper.globalData.cameFromScene);
 	}

@@ -1,16 +1,9 @@
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
 // Job 2: the main menu (src/MainMenu.cs).
 public class MenuTests
 {
-	static bool Flag(string id)
-	{
-		DipSwitch d = DCHelper.globalData.dipSwitchs.Find(o => o.id == id);
-		return d != null && d.value;
-	}
-
 	[Fact]
 	public void NewGameForgetsTheStoryPlayedAndStartsInChamberRoom()
 	{
@@ -19,7 +12,7 @@ public class MenuTests
 		// some story: the crate picked up (an item), the room's dream unlocked (a flag)
 		s.Run("click Trigger_cassa", "wait 2", "click GUI_CloseBot", "wait 4", "click GUI_CloseBot", "wait 1");
 		Assert.Contains(Items_en.EnumItems.Cassa, InventoryItemsManager.inventoryItems);
-		Assert.True(Flag("SPRAWLSTREETD"));
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.SPRAWLSTREETD));
 
 		// back to the menu through the pause menu, then a new game
 		s.Run("key F1", "click GUI_Pause_BackToMainMenu", "click GUI_Modal_BackToMain_Yes", "wait 2");
@@ -28,7 +21,7 @@ public class MenuTests
 
 		Assert.Contains("scene ChamberRoom", lines);
 		Assert.Empty(InventoryItemsManager.inventoryItems);
-		Assert.False(Flag("SPRAWLSTREETD"));
+		Assert.False(Play.Flag(DipSwitchs.EnumDipSwitchs.SPRAWLSTREETD));
 		Assert.Equal(new[] { Dialogs_en.EnumDialogs.NOTE_GARMEREN }, DCHelper.globalData.availableNotes);
 	}
 
@@ -41,8 +34,7 @@ public class MenuTests
 			"click BT_LoadGame", "wait 1", "click BT_Back", "wait 1",
 			"click BT_Options", "wait 1", "click BT_Back", "wait 1",
 			"click BT_Credits", "wait 1", "click B_Back", "wait 2");
-		string[] scenes = lines.Where(l => l.StartsWith("scene ")).ToArray();
-		Assert.Equal(new[] { "scene LoadGame", "scene MainMenu", "scene OptionsFull", "scene MainMenu", "scene Credits", "scene MainMenu" }, scenes);
+		Assert.Equal(new[] { "scene LoadGame", "scene MainMenu", "scene OptionsFull", "scene MainMenu", "scene Credits", "scene MainMenu" }, Play.Scenes(lines));
 	}
 
 	[Fact]

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -9,19 +8,11 @@ using I = Items_en.EnumItems;
 // Shadowing_Minigame, played through the host; then the rules their victories rest on.
 public class MinigameTests
 {
-	static bool Flag(F flag)
-	{
-		DipSwitch d = DCHelper.globalData.dipSwitchs.Find(o => o.id == flag.ToString());
-		return d != null && d.value;
-	}
+	static Vector2 Cell(string piece) { return GameObject.Find(piece).GetComponent<BoxMinigamePiece>().gameGridPosition; }
 
-	static string[] Scenes(IEnumerable<string> lines) { return lines.Where(l => l.StartsWith("scene ")).ToArray(); }
+	static float Angle(string cylinder) { return GameObject.Find(cylinder).GetComponent<OTSprite>().rotation; }
 
-	static Vector2 Cell(string piece) { return Host.Session.FindActive(piece).GetComponent<BoxMinigamePiece>().gameGridPosition; }
-
-	static float Angle(string cylinder) { return Host.Session.FindActive(cylinder).GetComponent<OTSprite>().rotation; }
-
-	static Vector2 Pos(string sprite) { return Host.Session.FindActive(sprite).GetComponent<OTSprite>().position; }
+	static Vector2 Pos(string sprite) { return GameObject.Find(sprite).GetComponent<OTSprite>().position; }
 
 	// ---- Box_Minigame ----
 
@@ -36,8 +27,8 @@ public class MinigameTests
 		s.Start("Box_Minigame");
 		string[] lines = s.Run(BoxSolution.Concat(new[] { "wait 3" }).ToArray());
 		Assert.Equal(8, lines.Count(l => l == "sound Audio/SFX/BoxMinigame_Tasselli"));
-		Assert.Equal(new[] { "scene ChamberRoom" }, Scenes(lines));
-		Assert.True(Flag(F.CR_CH_ACT_ENIGMARISOLTO));
+		Assert.Equal(new[] { "scene ChamberRoom" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.CR_CH_ACT_ENIGMARISOLTO));
 		Assert.Contains("text GUI_DialogText: CR_CH_ACT_ENIGMARISOLTOa ", lines);
 	}
 
@@ -51,7 +42,7 @@ public class MinigameTests
 		Assert.DoesNotContain("sound Audio/SFX/BoxMinigame_Tasselli", lines);
 		Assert.Equal(new Vector2(3, 1), Cell("boxPiece_1"));
 		// all four on the centre, but 1 and 2 swapped: not solved
-		var pieces = Enumerable.Range(1, 4).Select(i => Host.Session.FindActive("boxPiece_" + i).GetComponent<BoxMinigamePiece>()).ToArray();
+		var pieces = Enumerable.Range(1, 4).Select(i => GameObject.Find("boxPiece_" + i).GetComponent<BoxMinigamePiece>()).ToArray();
 		pieces[0].gameGridPosition = new Vector2(2, 1);
 		pieces[1].gameGridPosition = new Vector2(1, 1);
 		pieces[2].gameGridPosition = new Vector2(1, 2);
@@ -59,12 +50,12 @@ public class MinigameTests
 		BoxMinigame.CheckVictory();
 		s.Run("wait 2");
 		Assert.Equal("Box_Minigame", Application.loadedLevelName);
-		Assert.False(Flag(F.CR_CH_ACT_ENIGMARISOLTO));
+		Assert.False(Play.Flag(F.CR_CH_ACT_ENIGMARISOLTO));
 		pieces[0].gameGridPosition = new Vector2(1, 1);
 		pieces[1].gameGridPosition = new Vector2(2, 1);
 		BoxMinigame.CheckVictory();
 		s.Run("wait 2");
-		Assert.True(Flag(F.CR_CH_ACT_ENIGMARISOLTO));
+		Assert.True(Play.Flag(F.CR_CH_ACT_ENIGMARISOLTO));
 	}
 
 	[Fact]
@@ -75,14 +66,14 @@ public class MinigameTests
 		s.Run("drag boxPiece_1 cell_2_1");
 		Assert.Equal(new Vector2(2, 1), Cell("boxPiece_1"));
 		string[] lines = s.Run("click resetBot", "wait 1");
-		Assert.Equal(new[] { "scene Box_Minigame" }, Scenes(lines));
+		Assert.Equal(new[] { "scene Box_Minigame" }, Play.Scenes(lines));
 		Assert.Equal(new Vector2(3, 1), Cell("boxPiece_1"));
 		// the board is new too: the cell piece 1 left is free again
 		s.Run("drag boxPiece_1 cell_2_1");
 		Assert.Equal(new Vector2(2, 1), Cell("boxPiece_1"));
 		lines = s.Run("key Escape", "wait 3");
-		Assert.Equal(new[] { "scene ChamberRoom" }, Scenes(lines));
-		Assert.False(Flag(F.CR_CH_ACT_ENIGMARISOLTO));
+		Assert.Equal(new[] { "scene ChamberRoom" }, Play.Scenes(lines));
+		Assert.False(Play.Flag(F.CR_CH_ACT_ENIGMARISOLTO));
 		Assert.DoesNotContain("text GUI_DialogText: CR_CH_ACT_ENIGMARISOLTOa ", lines);
 	}
 
@@ -110,8 +101,8 @@ public class MinigameTests
 		string[] lines = s.Run(Enumerable.Range(1, 9).Select(i => "drag piece_" + i + " slot_" + i).Concat(new[] { "wait 5" }).ToArray());
 		Assert.Equal(9, lines.Count(l => l == "sound Audio/SFX/PuzzleMinigame_Snap"));
 		Assert.Contains("log: VICTORY", lines);
-		Assert.Equal(new[] { "scene SprawlHouse" }, Scenes(lines));
-		Assert.True(Flag(F.SH_CH_SOLUZIONEENIGMA));
+		Assert.Equal(new[] { "scene SprawlHouse" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.SH_CH_SOLUZIONEENIGMA));
 		Assert.Equal(new[] { I.AnnotazioneCompleta }, InventoryItemsManager.inventoryItems);
 	}
 
@@ -121,7 +112,7 @@ public class MinigameTests
 		var s = ToThePuzzleFrom("SprawlHouse");
 		string[] lines = s.Run("drag piece_1 slot_2");
 		Assert.Contains("sound Audio/SFX/PuzzleMinigame_No_Snap", lines);
-		Assert.False(Host.Session.FindActive("piece_1").GetComponent<PuzzleMinigamePiece>().isSnapped);
+		Assert.False(GameObject.Find("piece_1").GetComponent<PuzzleMinigamePiece>().isSnapped);
 		lines = s.Run("drag piece_1 slot_1");
 		Assert.Contains("sound Audio/SFX/PuzzleMinigame_Snap", lines);
 		Assert.Equal(new Vector2(-100, -20), Pos("piece_1"));
@@ -129,8 +120,8 @@ public class MinigameTests
 		lines = s.Run(Enumerable.Range(2, 7).Select(i => "drag piece_" + i + " slot_" + i).ToArray());
 		Assert.DoesNotContain("log: VICTORY", lines);
 		lines = s.Run("key Escape", "wait 4");
-		Assert.Equal(new[] { "scene SprawlHouse" }, Scenes(lines));
-		Assert.False(Flag(F.SH_CH_SOLUZIONEENIGMA));
+		Assert.Equal(new[] { "scene SprawlHouse" }, Play.Scenes(lines));
+		Assert.False(Play.Flag(F.SH_CH_SOLUZIONEENIGMA));
 		Assert.Equal(new[] { I.TuttiFrammenti, I.CartacciaAdesiva }, InventoryItemsManager.inventoryItems);
 	}
 
@@ -147,8 +138,8 @@ public class MinigameTests
 		Assert.Equal(45f, Angle("cil_2"), 2);
 		lines = s.Run("click piston_2", "wait 5");
 		Assert.Equal(1, lines.Count(l => l == "sound Audio/SFX/apertura_lucchetto"));
-		Assert.Equal(new[] { "scene HarborDock" }, Scenes(lines));
-		Assert.True(Flag(F.HD_CH_ACT_PORTAAPERTA));
+		Assert.Equal(new[] { "scene HarborDock" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.HD_CH_ACT_PORTAAPERTA));
 	}
 
 	[Fact]
@@ -162,8 +153,8 @@ public class MinigameTests
 		s.Run("click resetBot", "wait 2");
 		Assert.Equal(new[] { 270f, 45f, 315f, 315f }, new[] { "cil_1", "cil_2", "cil_3", "cil_4" }.Select(c => (float)System.Math.Round(Angle(c))).ToArray());
 		string[] lines = s.Run("click CAT_Uscita", "wait 3");
-		Assert.Equal(new[] { "scene HarborDock" }, Scenes(lines));
-		Assert.False(Flag(F.HD_CH_ACT_PORTAAPERTA));
+		Assert.Equal(new[] { "scene HarborDock" }, Play.Scenes(lines));
+		Assert.False(Play.Flag(F.HD_CH_ACT_PORTAAPERTA));
 	}
 
 	// ---- Shadowing_Minigame ----
@@ -175,13 +166,13 @@ public class MinigameTests
 		s.Start("Shadowing_Minigame");
 		Assert.Contains(s.Texts(), t => t.StartsWith("GUI_Rule_Title/text: - ") && t.EndsWith(" -"));
 		s.Run("click GUI_Rule_Play");
-		Assert.Null(Host.Session.FindActive("GUI_Rule"));
+		Assert.Null(GameObject.Find("GUI_Rule"));
 		// walk 25 s, let the henchman cross the street ahead, walk on to the den
 		string[] lines = s.Run("hold walkbot 25", "wait 8", "hold walkbot 30", "wait 3");
 		Assert.Contains("log: VICTORY", lines);
-		Assert.Equal(new[] { "scene HarborDock" }, Scenes(lines));
-		Assert.True(Flag(F.HD_ACT_INSEGUIMENTO));
-		Assert.Null(Host.Session.FindActive("Checkpoint"));
+		Assert.Equal(new[] { "scene HarborDock" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.HD_ACT_INSEGUIMENTO));
+		Assert.Null(GameObject.Find("Checkpoint"));
 	}
 
 	[Fact]
@@ -195,13 +186,13 @@ public class MinigameTests
 		Assert.Contains("log: Collision detected wiht: pg", lines);
 		Assert.Contains("Lose_2", s.Clickables());
 		lines = s.Run("wait 3");
-		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Scenes(lines));
+		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Play.Scenes(lines));
 		Assert.Equal(new Vector2(74, 214), Pos("pg"));
-		Assert.True(Host.Session.FindActive("Checkpoint").GetComponent<Checkpoint>().GetCheckpointState());
+		Assert.True(GameObject.Find("Checkpoint").GetComponent<Checkpoint>().GetCheckpointState());
 		// from there, waiting for the henchman to pass, the den is reached
 		lines = s.Run("click GUI_Rule_Play", "wait 2", "hold walkbot 30", "wait 3");
-		Assert.Equal(new[] { "scene HarborDock" }, Scenes(lines));
-		Assert.True(Flag(F.HD_ACT_INSEGUIMENTO));
+		Assert.Equal(new[] { "scene HarborDock" }, Play.Scenes(lines));
+		Assert.True(Play.Flag(F.HD_ACT_INSEGUIMENTO));
 	}
 
 	[Fact]
@@ -212,11 +203,11 @@ public class MinigameTests
 		s.Run("click GUI_Rule_Play", "wait 11");
 		Assert.Contains("Lose_1", s.Clickables());
 		string[] lines = s.Run("wait 3");
-		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Scenes(lines));
-		Assert.False(Host.Session.FindActive("Checkpoint").GetComponent<Checkpoint>().GetCheckpointState());
+		Assert.Equal(new[] { "scene Shadowing_Minigame" }, Play.Scenes(lines));
+		Assert.False(GameObject.Find("Checkpoint").GetComponent<Checkpoint>().GetCheckpointState());
 		Assert.Equal(new Vector2(-308.35f, 214), Pos("pg"));
 		lines = s.Run("click GUI_Rule_Play", "click mapbot", "wait 3");
-		Assert.Equal(new[] { "scene Map" }, Scenes(lines));
-		Assert.False(Flag(F.HD_ACT_INSEGUIMENTO));
+		Assert.Equal(new[] { "scene Map" }, Play.Scenes(lines));
+		Assert.False(Play.Flag(F.HD_ACT_INSEGUIMENTO));
 	}
 }

@@ -32,14 +32,14 @@ public class NoteTests
 		Assert.DoesNotContain("GUI_Notepad_right", s.Clickables());
 
 		s.Run("key Escape");
-		Assert.Null(Host.Session.FindActive("GUI_Notepad"));
+		Assert.Null(GameObject.Find("GUI_Notepad"));
 		Assert.False(DCHelper.globalData.isPaused);
 		// opened again, it is on the page read last
 		shown = s.Run("click GUI_Dock_Note", "wait 0.5");
-		Assert.Contains(Host.Session.FindActive("GUI_Notepad_PageText").GetComponent<TextMesh>().text, new[] { "2 / 2" });
+		Assert.Contains(GameObject.Find("GUI_Notepad_PageText").GetComponent<TextMesh>().text, new[] { "2 / 2" });
 		Assert.Contains("text GUI_Notepad_Text: NOTE_LISTA_INVITATI ", shown);
 		s.Run("click GUI_Notepad_left");
-		Assert.Equal("1 / 2", Host.Session.FindActive("GUI_Notepad_PageText").GetComponent<TextMesh>().text);
+		Assert.Equal("1 / 2", GameObject.Find("GUI_Notepad_PageText").GetComponent<TextMesh>().text);
 	}
 
 	// GlobalScript adds, at each room's start, the notes whose story flags are on (DC_CompareSwitchs):

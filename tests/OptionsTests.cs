@@ -7,7 +7,7 @@ public class OptionsTests
 {
 	static string Text(string name)
 	{
-		return Host.Session.FindActive(name).GetComponent<TextMesh>().text;
+		return GameObject.Find(name).GetComponent<TextMesh>().text;
 	}
 
 	[Fact]
@@ -49,13 +49,13 @@ public class OptionsTests
 		Assert.Contains("GUI_Pause_Resume/text: RESUME GAME", s.Texts());
 		s.Run("key Escape");
 		Assert.False(DCHelper.globalData.isPaused);
-		Assert.Null(Host.Session.FindActive("GUI_Pause_Resume"));
+		Assert.Null(GameObject.Find("GUI_Pause_Resume"));
 
 		s.Run("key F1", "click GUI_Pause_BackToMainMenu");
 		Assert.Contains("GUI_Modal_BackToMain_Title/text: DO YOU WANT TO RETURN TO THE MAIN MENU?", s.Texts());
 		s.Run("click GUI_Modal_BackToMain_No");
-		Assert.Null(Host.Session.FindActive("GUI_Modal_BackToMain_Yes"));
-		Assert.NotNull(Host.Session.FindActive("GUI_Pause_Resume"));
+		Assert.Null(GameObject.Find("GUI_Modal_BackToMain_Yes"));
+		Assert.NotNull(GameObject.Find("GUI_Pause_Resume"));
 		Assert.Contains("scene MainMenu", s.Run("click GUI_Pause_BackToMainMenu", "click GUI_Modal_BackToMain_Yes", "wait 2"));
 	}
 
@@ -69,7 +69,7 @@ public class OptionsTests
 		Assert.Equal(DCHelper.globalData.soundVolume, PlayerPrefs.GetFloat("DC_SoundVolume"));
 		// dragged past the track's left end
 		s.Run("drag drag_Music L_Music");
-		Assert.Equal(-30f, Host.Session.FindActive("drag_Music").transform.position.x, 3);
+		Assert.Equal(-30f, GameObject.Find("drag_Music").transform.position.x, 3);
 		Assert.Equal(0f, PlayerPrefs.GetFloat("DC_MusicVolume"));
 		Assert.Equal(0f, DCHelper.globalData.audioSource.volume);
 	}

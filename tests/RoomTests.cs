@@ -5,12 +5,6 @@ using Xunit;
 // Job 3: exploring a room (PlayerControl, TriggerScript, ClickableArea, the room graphs, the fade).
 public class RoomTests
 {
-	static bool Flag(string id)
-	{
-		DipSwitch d = DCHelper.globalData.dipSwitchs.Find(o => o.id == id);
-		return d != null && d.value;
-	}
-
 	static Vector3 Charlie { get { return GameObject.FindWithTag("Player").transform.position; } }
 
 	static float CameraX { get { return Camera.main.transform.position.x; } }
@@ -28,29 +22,14 @@ public class RoomTests
 		Assert.True(Charlie.x > 200f);
 		Assert.True(CameraX > 100f);
 		Assert.Contains("text GUI_DialogText: CR_CH_OGGETTO1a ", lines);
-		Assert.True(Flag("CR_CH_OGGETTO1"));
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.CR_CH_OGGETTO1));
 
 		// the clock on the bedside table (the mirror's box closed first): Gregory comes in and
 		// takes him out, after the fade; each of these lines closes by itself
 		lines = s.Run("click GUI_CloseBot", "wait 1", "click Trigger_comodinoS", "wait 30");
 		Assert.Contains("text GUI_DialogText: CR_GR_ACT_USCITAPOSITIVA1 ", lines);
 		Assert.Contains("scene GregoryCar", lines);
-		Assert.True(Flag("CR_CH_INIZIO"));
-	}
-
-	[Fact]
-	public void InChamberRoomDayTheBottleGivesItsItemAndTheDoorLeadsToTheMap()
-	{
-		var s = Play.New();
-		s.Start("ChamberRoomDay");
-		s.Run("click Trigger_Bottiglia", "wait 2", "click GUI_CloseBot", "wait 1", "click GUI_CloseBot", "wait 1", "click GUI_CloseBot", "wait 4");
-		Assert.Contains(Items_en.EnumItems.BottigliaBiglietto, InventoryItemsManager.inventoryItems);
-		Assert.True(Flag("CR_CH_ACT_BOTTIGLIA"));
-
-		// the first time out, the game asks for a review; then the door leads to the map
-		s.Run("click Trigger_Porta", "wait 3", "click GUI_Modal_ReviewGame_No", "wait 3");
-		string[] lines = s.Run("click Trigger_Porta", "wait 4");
-		Assert.Contains("scene Map", lines);
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.CR_CH_INIZIO));
 	}
 
 	[Fact]

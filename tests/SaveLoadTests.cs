@@ -8,11 +8,6 @@ using Xunit;
 
 public class SaveLoadTests
 {
-	static bool Flag(string id)
-	{
-		return DCHelper.globalData.dipSwitchs.Find(d => d.id == id).value;
-	}
-
 	static string[] Saves(string dir) { return Files(dir, "SaveGames"); }
 
 	static string[] Files(string dir, string folder)
@@ -76,7 +71,7 @@ public class SaveLoadTests
 		s.Run("key F1", "click GUI_Pause_SaveGame", "wait 2", "click " + Slot(file));
 		Assert.Contains("GUI_Modal_SaveOverwrite_Title/text: DO YOU WANT TO OVERWRITE SAVED GAME?", s.Texts());
 		s.Run("click GUI_Modal_SaveOverwrite_No");
-		Assert.Null(Host.Session.FindActive("GUI_Modal_SaveOverwrite_Yes"));
+		Assert.Null(GameObject.Find("GUI_Modal_SaveOverwrite_Yes"));
 		Assert.Equal(before, File.ReadAllText(file));
 		Assert.Contains("scene ChamberRoom", s.Run("click BT_Back", "wait 2"));
 
@@ -142,8 +137,8 @@ public class SaveLoadTests
 		g.lastPlayerPosition = Vector2.zero;
 
 		SaveGameData.LoadGameData(Slot(file));
-		Assert.True(Flag("CR_CH_TAVOLINO1"));
-		Assert.False(Flag("CR_CH_TAVOLINO2"));
+		Assert.True(Play.Flag(DipSwitchs.EnumDipSwitchs.CR_CH_TAVOLINO1));
+		Assert.False(Play.Flag(DipSwitchs.EnumDipSwitchs.CR_CH_TAVOLINO2));
 		Assert.Equal(new[] { Items_en.EnumItems.Cartaccia, Items_en.EnumItems.Colla }, InventoryItemsManager.inventoryItems);
 		Assert.Equal(new[] { Dialogs_en.EnumDialogs.NOTE_GARMEREN, Dialogs_en.EnumDialogs.NOTE_FURGONE }, g.availableNotes);
 		Assert.Equal(Dialogs_en.EnumDialogs.NOTE_FURGONE, g.lastNoteView);
@@ -175,15 +170,15 @@ public class SaveLoadTests
 		}
 
 		s.Run("key F1", "click GUI_Pause_SaveGame", "wait 2");
-		float[] ys = Enumerable.Range(1, 6).Select(day => Host.Session.FindActive("slot_old" + day).transform.position.y).ToArray();
+		float[] ys = Enumerable.Range(1, 6).Select(day => GameObject.Find("slot_old" + day).transform.position.y).ToArray();
 		Assert.Equal(ys.OrderBy(y => y), ys);
-		GameObject newRow = Host.Session.FindActive("Slot_newslot(Clone)");
+		GameObject newRow = GameObject.Find("Slot_newslot(Clone)");
 		Assert.True(newRow.transform.position.y < ys[0]);
 
 		s.Run("click Slot_newslot(Clone)", "wait 2", "key F1", "click GUI_Pause_SaveGame", "wait 2");
 		Assert.Equal(7, Saves(dir).Length);
-		Assert.Null(Host.Session.FindActive("Slot_newslot(Clone)"));
+		Assert.Null(GameObject.Find("Slot_newslot(Clone)"));
 		string newest = Slot(Saves(dir).Single(f => !Path.GetFileName(f).StartsWith("old")));
-		Assert.True(Host.Session.FindActive(newest).transform.position.y > Host.Session.FindActive("slot_old6").transform.position.y);
+		Assert.True(GameObject.Find(newest).transform.position.y > GameObject.Find("slot_old6").transform.position.y);
 	}
 }

@@ -10,7 +10,7 @@ public class SceneTests
 	[Fact]
 	public void EveryLevelLoadsAndStartsItsScriptsWithoutAnError()
 	{
-		var levels = Directory.GetFiles(Path.Combine(System.AppContext.BaseDirectory, "scenes"), "*.json")
+		var levels = Directory.GetFiles(Host.SceneTable.DefaultFolder, "*.json")
 			.Select(Path.GetFileNameWithoutExtension).Where(l => l != "_table" && l != "MuseumHall");
 		var s = Play.New();
 		foreach (string level in levels)

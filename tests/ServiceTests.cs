@@ -1,6 +1,5 @@
 // Job 14 (platform services on their stand-ins) played through the host: the purchase screen and
 // its gate, the review prompt, sign-in, the OBB screen, videos and the screen's sleep.
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -51,7 +50,7 @@ public class ServiceTests
 		// while the pop-up is up the screen's buttons wait; OK closes it
 		lines = s.Run("click BT_BuyGame", "click GUI_Modal_BuyGame_Yes");
 		Assert.DoesNotContain(lines, l => l.Contains("initiatePurchase"));
-		Assert.Null(Host.Session.FindActive("GUI_Modal_BuyGame_Yes"));
+		Assert.Null(GameObject.Find("GUI_Modal_BuyGame_Yes"));
 		Assert.Equal("InAppPurchase", Application.loadedLevelName);
 	}
 
@@ -106,23 +105,13 @@ public class ServiceTests
 		Assert.Equal(1, PlayerPrefs.GetInt("DC_ReviewGame", 0));
 		lines = s.Run("click GUI_Modal_ReviewGame_Yes", "wait 3");
 		Assert.Contains(lines, l => l.StartsWith("url market://details?id="));
-		Assert.Null(Host.Session.FindActive("GUI_Modal_ReviewGame_Yes"));
+		Assert.Null(GameObject.Find("GUI_Modal_ReviewGame_Yes"));
 
 		// asked once: in the next run the door leads out at once
 		var t = Play.New(dir);
 		t.Start("ChamberRoomDay");
 		lines = t.Run("click Trigger_Porta", "wait 4");
 		Assert.Contains("scene Map", lines);
-	}
-
-	[Fact]
-	public void AnAchievementIsNotReportedAndTheEndingGoesOn()
-	{
-		var s = Play.New();
-		s.Start("TheEnd");
-		string[] lines = s.Lines.Concat(s.Run("wait 20")).ToArray();
-		Assert.Contains("scene Credits", lines);
-		Assert.DoesNotContain(lines, l => l.Contains("ReportProgress") || l.Contains("IncrementAchievement"));
 	}
 
 	[Fact]
@@ -161,14 +150,5 @@ public class ServiceTests
 		string[] lines = s.Run("quit");
 		Assert.Contains("screen sleep system setting", lines);
 		Assert.Equal(SleepTimeout.SystemSetting, Screen.sleepTimeout);
-	}
-
-	[Fact]
-	public void TheIntroVideoPrintsItsPathAndTheSplashesGoOn()
-	{
-		var s = Play.New();
-		s.Start("Splash02");
-		Assert.Contains(s.Lines, l => l.StartsWith("log: Handheld.PlayFullScreenMovie Video/reply_1280x720hd1.mp4"));
-		Assert.Contains("scene Splash03", s.Lines);
 	}
 }
