@@ -153,7 +153,7 @@ public class ASEManager : MonoBehaviour
 							elapsedControlTime = Time.time - enableControlTime;
 							
 							// blocco personaggio e mostro l'interstitial
-							if((enableControlTime != 0.0f) && (elapsedControlTime >= 2f)) {
+							if(ASE_Tools.Available && (enableControlTime != 0.0f) && (elapsedControlTime >= 2f)) {
 								player.GetComponent<PlayerControl>().StopThere();
 								player.GetComponent<PlayerControl>().enableControl = false;
 								
