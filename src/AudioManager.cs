@@ -20,7 +20,12 @@ public class AudioManager : MonoBehaviour {
     }
 
     public static AudioSource PlaySound(AudioClip clip) {
-        return Camera.mainCamera.GetComponent<AudioManager>().Play(clip);
+        if(Camera.mainCamera.GetComponent<AudioManager>()!=null)
+            return Camera.mainCamera.GetComponent<AudioManager>().Play(clip);
+        else{
+            PlayerControl player = GameObject.FindWithTag("Player").GetComponent<PlayerControl>();
+            return player.GetComponent<AudioManager>().Play(clip);
+        }
     }
 
 	public AudioSource Play(AudioClip clip) {
