@@ -42,14 +42,15 @@ public class DC_AddItemInInventory : uScriptLogic
 
 		// Control is forced on first, so with disableControl false the player is left in control
 		// even if it was off.
-		playerControl.enableControl = true;
+		if (playerControl != null)
+			playerControl.enableControl = true;
 		dock.OpenDock (true);
 		newItem = InventoryItemsManager.AddInvetoryItem (item);
 		isRun = true;
 		step1 = false;
 		iTween.ColorTo(newItem, Color.white, 0.5f);
 		stepA = true;
-		if (_disableControl) {
+		if (_disableControl && playerControl != null) {
 			playerControl.enableControl = false;
 		}
 	}
