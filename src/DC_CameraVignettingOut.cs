@@ -10,6 +10,7 @@ public class DC_CameraVignettingOut : uScriptLogic
     private bool isRun                  = false;
     private PlayerControl playerControl = null;
     private bool _disableControl;
+    private float _customTime;
 
     private Vignetting vignetting = null;
 	
@@ -28,6 +29,7 @@ public class DC_CameraVignettingOut : uScriptLogic
     public void In([DefaultValue(2f), SocketState(false, false), FriendlyName("Time")] float customTime, [DefaultValue(true), SocketState(false, false), FriendlyName("Disable control?")] bool disableControl)
     {
         _disableControl = disableControl;
+        _customTime = customTime;
         vignetting = Camera.mainCamera.GetComponent<Vignetting>();
         if (GameObject.FindWithTag ("Player") != null) {
             playerControl = GameObject.FindWithTag ("Player").GetComponent<PlayerControl> ();
@@ -36,7 +38,7 @@ public class DC_CameraVignettingOut : uScriptLogic
             }
         }
 
-        // Update grows intensity by multiplying, so it must start above zero. At 60 fps each frame
+        // Update grows intensity by multiplying, so it must start above zero. With the default Time, at 60 fps each frame
         // multiplies it by about 1.067, so it reaches 100000 in roughly 180 frames (about 3 s).
         vignetting.intensity = 1;
         isRun = true;
@@ -54,7 +56,7 @@ public class DC_CameraVignettingOut : uScriptLogic
                 }
                 OnFinished.Invoke(this, new System.EventArgs());
             }else{
-                vignetting.intensity *= 1+Time.deltaTime*4;
+                vignetting.intensity *= 1+Time.deltaTime*4*(2f/_customTime);
             }
         }
     }
