@@ -30,6 +30,7 @@ public class DC_ItemOnTrigger : uScriptEvent
 
     public event DC_ItemOnTrigger.uScriptEventHandler OnItemTrigger;
     private string itemName;
+    private static int wrongItemCheckFrame = -1;
 
 	private void CustomEvent(uScriptCustomEvent.CustomEventData cEventData)
 	{
@@ -45,9 +46,11 @@ public class DC_ItemOnTrigger : uScriptEvent
             }
         }
 
-        // Every node hears every ItemActivateTrigger, so each one schedules its own check.
-        if (cEventData.EventName == "ItemActivateTrigger")
+        // Every node hears every ItemActivateTrigger, but only the first one in a frame schedules the check.
+        if (cEventData.EventName == "ItemActivateTrigger" && wrongItemCheckFrame != Time.frameCount)
         {
+            wrongItemCheckFrame = Time.frameCount;
+            itemName = cEventData.EventData == null ? null : cEventData.EventData.ToString();
             Invoke("CheckWrongItem", 0.01f);
         }
 	}
