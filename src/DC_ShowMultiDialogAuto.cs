@@ -166,6 +166,10 @@ public class DC_ShowMultiDialogAuto : uScriptLogic
 					this.audioSource = DCHelper.globalData.PlaySFX("Audio/Dialogs/" + language + "/" + text2, Camera.mainCamera.transform.position, DCHelper.globalData.dubVolume, 0f);
 				}
 			}
+			if (_actor != null)
+			{
+				this.actor = _actor;
+			}
 			// The actor field keeps its value between calls, so autodetect only runs while no
 			// actor has been found yet.
 			if (this.actor == null && GameObject.Find("Actor_" + text) != null && !noAutodetect)
