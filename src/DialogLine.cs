@@ -81,11 +81,13 @@ public class DialogLine
         get
         {
 
-            // Takes the text after the first occurrence of the block, splits digits from other
+            // Takes the text after the first occurrence of the block past the second underscore, splits digits from other
             // characters and rebuilds block + (number - 1) + others. Non-digits are gathered after
             // the digits, so their order against the number is not kept. An empty number makes
             // int.Parse throw.
-            string numberWithDivisor = this.id.Split(new string[] { dialogBlock }, StringSplitOptions.None)[1];
+            string blockPart = this.id.Substring(this.id.IndexOf('_') + 1);
+            blockPart = blockPart.Substring(blockPart.IndexOf('_') + 1);
+            string numberWithDivisor = blockPart.Split(new string[] { dialogBlock }, StringSplitOptions.None)[1];
             string number = string.Empty;
             string divisor = string.Empty;
             for (int i = 0; i < numberWithDivisor.Length; i++)
@@ -117,7 +119,9 @@ public class DialogLine
 
             // Same parsing as prevDialogBlockSuffix with the number increased by one, e.g. number
             // 12 gives 13.
-            string numberWithDivisor = this.id.Split(new string[] { dialogBlock }, StringSplitOptions.None)[1];
+            string blockPart = this.id.Substring(this.id.IndexOf('_') + 1);
+            blockPart = blockPart.Substring(blockPart.IndexOf('_') + 1);
+            string numberWithDivisor = blockPart.Split(new string[] { dialogBlock }, StringSplitOptions.None)[1];
             string number = string.Empty;
             string divisor = string.Empty;
             for (int i = 0; i < numberWithDivisor.Length; i++)
