@@ -76,15 +76,15 @@ public class DownloadObb : MonoBehaviour
 					Application.LoadLevel(nextScene);
 				}
 			}
-			if (mainPath == null) {
+			if (mainPath == null && !fetchStarted) {
 				ShowMenu();
 				text.text = "The game needs to download 550MB of game content. It's recommanded to use WIFI connection.";
 				text.gameObject.SetActive(true);
 				downloadButton.gameObject.SetActive(true);
 
-				// Each frame the button reads touched starts another fetch and another polling
-				// coroutine.
+				// A touch starts a single fetch and a single polling coroutine.
 				if (downloadButton.touched) {
+					fetchStarted = true;
 					GooglePlayDownloader.FetchOBB();
 					StartCoroutine(loadLevel());
 				}
@@ -96,6 +96,7 @@ public class DownloadObb : MonoBehaviour
 	}
 
 	bool downloadStarted;
+	bool fetchStarted;
 	
 	/// <summary>
 	/// Polls every 0.5 s until the OBB path exists; after about 15 s it shows an error and allows
