@@ -33,6 +33,11 @@ public class GUIChoose : MonoBehaviour
 	public bool isOpen;
 	public int selection;
 	public float boxPosY;
+
+	private Vector3 line1Start;
+	private Vector3 line2Start;
+	private Vector3 line3Start;
+	private Vector3 line4Start;
 	
 	private void Awake () {
 
@@ -54,6 +59,11 @@ public class GUIChoose : MonoBehaviour
 		line2 = GameObject.Find("Line2");
 		line3 = GameObject.Find("Line3");
 		line4 = GameObject.Find("Line4");
+
+		line1Start = line1.transform.localPosition;
+		line2Start = line2.transform.localPosition;
+		line3Start = line3.transform.localPosition;
+		line4Start = line4.transform.localPosition;
 
 		choice1 = GameObject.Find("Line1/GUI_Choose_1");
 		choice2 = GameObject.Find("Line2/GUI_Choose_2");
@@ -206,6 +216,10 @@ public class GUIChoose : MonoBehaviour
 		else
 		{
 			Debug.Log("All other cases");
+			line1.transform.localPosition = line1Start;
+			line2.transform.localPosition = line2Start;
+			line3.transform.localPosition = line3Start;
+			line4.transform.localPosition = line4Start;
 			FormatTextMesh(choiceText1.GetComponent<TextMesh>(),choice1);
 			FormatTextMesh(choiceText2.GetComponent<TextMesh>(),choice2);
 			FormatTextMesh(choiceText3.GetComponent<TextMesh>(),choice3);
