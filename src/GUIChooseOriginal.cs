@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections.Generic;
 
 /// <summary>
 /// Single-background variant that places rows with Layout instead of fixed line objects.
@@ -23,6 +24,7 @@ public class GUIChooseOriginal : MonoBehaviour
 	public bool isOpen;
 	public int selection;
 	public float boxPosY;
+	private Dictionary<GameObject, float> baseHeights = new Dictionary<GameObject, float>();
 	
 	private void Awake () {
 
@@ -193,6 +195,9 @@ public class GUIChooseOriginal : MonoBehaviour
 
 	void FormatTextMesh(TextMesh text_mesh, GameObject choice)
 	{
+		OTSprite rowSprite = choice.GetComponent<OTSprite>();
+		if(!baseHeights.ContainsKey(choice)) baseHeights[choice] = rowSprite.size.y;
+		rowSprite.size = new Vector2(rowSprite.size.x, baseHeights[choice]);
 		if(text_mesh.text != string.Empty)
 		{
 			// Size is fixed before wrapping so the line count from the 710-unit width is measured
@@ -203,8 +208,8 @@ public class GUIChooseOriginal : MonoBehaviour
 			if(lines > 1)
 			{
 				choice.GetComponent<OTSprite>().size = new Vector2(choice.GetComponent<OTSprite>().size.x, (choice.GetComponent<OTSprite>().size.y*1.5f) * DCHelper.ratio);
-				// Growing a row never undoes itself here, so repeated two-line showings keep
-				// enlarging it.
+				// Row height is reset to its first recorded value on each showing before
+				// it is grown.
 				choice.transform.Translate(new Vector3(0f, -9f  * DCHelper.ratio,0f));
 			}
 		}
@@ -219,7 +224,7 @@ public class GUIChooseOriginal : MonoBehaviour
 
 
 		vector3 = o2.transform.position;
-		vector3.y = - y_position + 12f * DCHelper.ratio + gameObject.transform.position.y;
+		vector3.y = - y_position * DCHelper.ratio + 12f * DCHelper.ratio + gameObject.transform.position.y;
 
 		o2.transform.position = vector3;
 		
