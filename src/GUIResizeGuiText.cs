@@ -2,6 +2,8 @@ using UnityEngine;
 
 public class GUIResizeGuiText : MonoBehaviour {
 
+	private bool logNameBounds = false;
+
 	// Use this for initialization
 	void Start () {
 		
@@ -17,10 +19,12 @@ public class GUIResizeGuiText : MonoBehaviour {
 
 	void Update (){
 
-		// Runs every frame and needs an object named GUI_DialogCharName with a TextMesh, or it
+		// When enabled, runs every frame and needs an object named GUI_DialogCharName with a TextMesh, or it
 		// throws.
+		if (logNameBounds) {
 		Debug.Log(GameObject.Find("GUI_DialogCharName").GetComponent<TextMesh>().renderer.bounds.size);   
 		GameObject.Find("GUI_DialogCharName").GetComponent<TextMesh>().text += "a"; 
+		}
 
 	}
 
