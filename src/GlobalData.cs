@@ -34,6 +34,7 @@ public class GlobalData : MonoBehaviour
 	private GameObject sfxCh4;
 	
 	private float loopStartTime;
+	private bool isMusicStopping;
 	
 	public float musicVolume = 0.8f;
 	public float soundVolume = 0.9f;
@@ -749,9 +750,10 @@ public class GlobalData : MonoBehaviour
 	{
 		AudioClip audioClip = (AudioClip)Resources.Load(_audioClip, typeof(AudioClip));
 		// Asking for the clip that is already playing does nothing, so the music does not restart
-		// and the volume is not reset.
-		if (audioSource.clip != audioClip)
+		// and the volume is not reset, unless that clip is being faded out.
+		if (audioSource.clip != audioClip || isMusicStopping)
 		{
+			isMusicStopping = false;
 			audioSource.clip = audioClip;
 			targetVolume = (1f * musicVolume);
 			// With a fade, the volume starts at 0 and UpdateMusic raises it to musicVolume.
@@ -764,8 +766,9 @@ public class GlobalData : MonoBehaviour
 	public void PlayMusic(String _audioClip,  bool withFade, float _loopStartTime)
 	{
 		AudioClip audioClip = (AudioClip)Resources.Load(_audioClip, typeof(AudioClip));
-		if (audioSource.clip != audioClip)
+		if (audioSource.clip != audioClip || isMusicStopping)
 		{
+			isMusicStopping = false;
 			audioSource.clip = audioClip;
 			targetVolume = (1f * musicVolume);
 			audioSource.volume = (withFade ? 0f : (1f * musicVolume));
@@ -778,8 +781,9 @@ public class GlobalData : MonoBehaviour
 	public void PlayMusic(String _audioClip,  bool withFade, float _loopStartTime, float _firstStartTime)
 	{
 		AudioClip audioClip = (AudioClip)Resources.Load(_audioClip, typeof(AudioClip));
-		if (audioSource.clip != audioClip)
+		if (audioSource.clip != audioClip || isMusicStopping)
 		{
+			isMusicStopping = false;
 			audioSource.clip = audioClip;
 			targetVolume = (1f * musicVolume);
 			audioSource.volume = (withFade ? 0f : (1f * musicVolume));
@@ -942,6 +946,7 @@ public class GlobalData : MonoBehaviour
 			// A fading stop only lowers the volume to 0. The clip keeps playing silently and stays
 			// assigned.
 			targetVolume = 0.0f;
+			isMusicStopping = true;
 		}
 	}
 	
@@ -966,8 +971,15 @@ public class GlobalData : MonoBehaviour
 	
 	private void InitCheckDevice()
 	{
-		// This always runs the Android JNI path, so it expects an Android player with an activity.
-		// It sets isAndroidVersion whatever the platform is.
+		// The Android JNI path runs only on an Android player, which has an activity.
+		if (Application.platform != RuntimePlatform.Android)
+		{
+			isAndroidVersion = false;
+			isAndroidPhoneVersion = false;
+			isIPadVersion = (Application.platform == RuntimePlatform.IPhonePlayer) && SystemInfo.deviceModel.StartsWith("iPad");
+			isIPhoneVersion = (Application.platform == RuntimePlatform.IPhonePlayer) && !isIPadVersion;
+			return;
+		}
 		AndroidJavaClass Player = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaClass Metrics = new AndroidJavaClass("android.util.DisplayMetrics");
 		AndroidJavaObject metricObj = new AndroidJavaObject("android.util.DisplayMetrics");

@@ -35,6 +35,9 @@ public class MenuTests
 			"click BT_Options", "wait 1", "click BT_Back", "wait 1",
 			"click BT_Credits", "wait 1", "click B_Back", "wait 2");
 		Assert.Equal(new[] { "scene LoadGame", "scene MainMenu", "scene OptionsFull", "scene MainMenu", "scene Credits", "scene MainMenu" }, Play.Scenes(lines));
+		// the credits music faded out on Back comes up again on a second visit
+		s.Run("click BT_Credits", "wait 3");
+		Assert.True(DCHelper.globalData.audioSource.volume > 0.5f);
 	}
 
 	[Fact]

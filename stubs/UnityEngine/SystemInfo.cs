@@ -8,5 +8,6 @@ namespace UnityEngine
 		public static bool supportsImageEffects { get { return true; } }
 		public static bool supportsRenderTextures { get { return true; } }
 		public static string operatingSystem { get { return RuntimeInformation.OSDescription; } }
+		public static string deviceModel { get { return System.Environment.MachineName; } }
 	}
 }
