@@ -23,8 +23,7 @@ public class GUIModalBuyGame : MonoBehaviour
 
     void Start()
     {
-        // Throws if no listener is subscribed, because the event is raised without a null check.
-        isGuiActive(true);
+        if (isGuiActive != null) isGuiActive(true);
         gameObject.transform.position = Camera.mainCamera.transform.position;
 
         l_Title = GameObject.Find("GUI_Modal_BuyGame_Title").GetComponent<GUIStandardLabel>();
@@ -50,7 +49,7 @@ public class GUIModalBuyGame : MonoBehaviour
 
     public void Destroy()
     {
-        isGuiActive(false);
+        if (isGuiActive != null) isGuiActive(false);
         Destroy(gameObject);
     }
 }

@@ -18,8 +18,7 @@ public class GUIModalBuyGameWithoutButton : MonoBehaviour
 
     void Start()
     {
-        // Also raised without a null check, so it needs a subscriber.
-        isGuiActive2(true);
+        if (isGuiActive2 != null) isGuiActive2(true);
         gameObject.transform.position = Camera.mainCamera.transform.position;
 
         l_Title = GameObject.Find("GUI_Modal_BuyGame_Title").GetComponent<GUIStandardLabel>();
@@ -39,7 +38,7 @@ public class GUIModalBuyGameWithoutButton : MonoBehaviour
 
     public void Destroy()
     {
-        isGuiActive2(false);
+        if (isGuiActive2 != null) isGuiActive2(false);
         Destroy(gameObject);
     }
 }

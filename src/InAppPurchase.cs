@@ -37,6 +37,12 @@ public class InAppPurchase : MonoBehaviour
         Init();
     }
 
+	void OnDestroy()
+	{
+		GUIModalBuyGame.isGuiActive -= SetModalGuiActive;
+		GUIModalBuyGameWithoutButton.isGuiActive2 -= SetModalGuiActive;
+	}
+
 	private void Init()
 	{
 		// Get Game Object Menu
@@ -67,8 +73,7 @@ public class InAppPurchase : MonoBehaviour
         // start music
         DCHelper.globalData.PlayMusic("Music/Jazz30", true);
 
-		// Either modal dialog toggles the blocking flag; the handlers are never removed, so they
-		// stay attached after the scene is left.
+		// Either modal dialog toggles the blocking flag; the handlers are removed in OnDestroy.
 		GUIModalBuyGame.isGuiActive += SetModalGuiActive;
 		GUIModalBuyGameWithoutButton.isGuiActive2 += SetModalGuiActive;
 		this.isModalGuiActive = false;
