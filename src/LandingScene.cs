@@ -36,7 +36,7 @@ public class LandingScene : MonoBehaviour {
 	// Use this for initialization
 	void Start () 
 	{
-		if(logoPositioning == LogoPositioning.Centered)
+		if(logoPositioning == LogoPositioning.Centered && splashLogo != null)
 		{
 			// Centered uses the texture's own size; Manual below uses logoSizeX/Y, which default
 			// to 0 and draw nothing until set.
