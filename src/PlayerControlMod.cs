@@ -231,7 +231,7 @@ public class PlayerControl : MonoBehaviour {
 
 
 		// Handle a hit on the GUI Layer and skip everything else
-		Camera guiCam = GameObject.Find("CameraGUI").camera;
+		Camera guiCam = GameObject.Find("CameraGUI") ? GameObject.Find("CameraGUI").camera : null;
 		Ray ray2;
 		if (guiCam)
 			ray2 = new Ray(guiCam.ScreenToWorldPoint(Input.mousePosition), Vector3.forward);
@@ -468,6 +468,8 @@ public class PlayerControl : MonoBehaviour {
 		while (GetDistance(pos, pos2) > (GetComponent<ProspectiveCorrection>().GetProspectiveScale(pos2) * speed))
 		{
 			d = GetMoveVector(pos, pos2);
+			if (d.magnitude == 0) return false;
+			if (d.magnitude >= GetDistance(pos, pos2)) return IsWalkablePosition(pos2);
 			target = new Vector2(pos.x+d.x, pos.y+d.y);
 
 			if (!IsWalkablePosition(target))
