@@ -363,6 +363,10 @@ public class SaveGameData
         PlayerPrefs.SetString("DC_Slot_" + bufferSlot + "_DipSwitchs", dipSwitches);
         //Set inventory
         PlayerPrefs.SetString("DC_Slot_" + bufferSlot + "_Inventory", inventory);
+        //Set available notes
+        PlayerPrefs.SetString("DC_Slot_" + bufferSlot + "_AvailableNotes", availableNotes);
+        //Set last note view
+        PlayerPrefs.SetString("DC_Slot_" + bufferSlot + "_lastNoteView", DCHelper.globalData.lastNoteView.ToString());
         //Set current scene
         PlayerPrefs.SetString("DC_Slot_" + bufferSlot + "_currentScene", DCHelper.globalData.currentScene.ToString());
         //Set me came from scene
@@ -428,6 +432,8 @@ public class SaveGameData
             lastPlayerPosition = new Vector2(
                 PlayerPrefs.GetFloat("DC_Slot_" + slot.ToString() + "_lastPlayerPosition_X"),
                 PlayerPrefs.GetFloat("DC_Slot_" + slot.ToString() + "_lastPlayerPosition_Y")),
+            availableNotes = PlayerPrefs.GetString("DC_Slot_" + slot.ToString() + "_AvailableNotes").Split(','),
+            lastNoteView = (Dialogs_en.EnumDialogs)System.Enum.Parse(typeof(Dialogs_en.EnumDialogs), PlayerPrefs.GetString("DC_Slot_" + slot.ToString() + "_lastNoteView", default(Dialogs_en.EnumDialogs).ToString())),
         };
     }
 
