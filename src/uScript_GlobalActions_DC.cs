@@ -114,13 +114,20 @@ public class DC_ShowDialogById : uScriptLogic
 
             string lang = DCHelper.globalData.voiceTwoLetter;
 
-            // A custom clip name skips the null checks of the branch below, so it relies on a
-            // player with an AudioManager being present.
+            // A custom clip name skips the audio null check of the branch below; without a player
+            // the clip is played as a sound effect.
             if (audioClipName != string.Empty)
             {
                 audio = Resources.Load("Audio/Dialogs/" + lang + "/" + audioClipName, typeof(AudioClip)) as AudioClip;
 
-                audioSource = playerControl.gameObject.GetComponent<AudioManager>().Play(audio, Camera.mainCamera.transform.position, DCHelper.globalData.dubVolume);
+                if (playerControl != null)
+                {
+                    audioSource = playerControl.gameObject.GetComponent<AudioManager>().Play(audio, Camera.mainCamera.transform.position, DCHelper.globalData.dubVolume);
+                }
+                else
+                {
+                    audioSource = DCHelper.globalData.PlaySFX("Audio/Dialogs/" + lang + "/" + audioClipName, Camera.mainCamera.transform.position, DCHelper.globalData.dubVolume, 0.3f);
+                }
             }
             else
             {
