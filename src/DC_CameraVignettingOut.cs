@@ -38,8 +38,9 @@ public class DC_CameraVignettingOut : uScriptLogic
             }
         }
 
-        // Update grows intensity by multiplying, so it must start above zero. With the default Time, at 60 fps each frame
-        // multiplies it by about 1.067, so it reaches 100000 in roughly 180 frames (about 3 s).
+        // Update grows intensity by multiplying, so it must start above zero. With the default Time,
+        // at 60 fps each frame multiplies it by about 1.067, so it reaches 100000 in roughly 180
+        // frames (about 3 s).
         vignetting.intensity = 1;
         isRun = true;
     }

@@ -46,7 +46,8 @@ public class DC_ItemOnTrigger : uScriptEvent
             }
         }
 
-        // Every node hears every ItemActivateTrigger, but only the first one in a frame schedules the check.
+        // Every node hears every ItemActivateTrigger, but only the first one in a frame schedules
+        // the check.
         if (cEventData.EventName == "ItemActivateTrigger" && wrongItemCheckFrame != Time.frameCount)
         {
             wrongItemCheckFrame = Time.frameCount;

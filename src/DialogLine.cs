@@ -81,10 +81,10 @@ public class DialogLine
         get
         {
 
-            // Takes the text after the first occurrence of the block past the second underscore, splits digits from other
-            // characters and rebuilds block + (number - 1) + others. Non-digits are gathered after
-            // the digits, so their order against the number is not kept. An empty number makes
-            // int.Parse throw.
+            // Takes the text after the first occurrence of the block past the second underscore,
+            // splits digits from other characters and rebuilds block + (number - 1) + others.
+            // Non-digits are gathered after the digits, so their order against the number is not
+            // kept. An empty number makes int.Parse throw.
             string blockPart = this.id.Substring(this.id.IndexOf('_') + 1);
             blockPart = blockPart.Substring(blockPart.IndexOf('_') + 1);
             string numberWithDivisor = blockPart.Split(new string[] { dialogBlock }, StringSplitOptions.None)[1];

@@ -19,8 +19,8 @@ public class GUIResizeGuiText : MonoBehaviour {
 
 	void Update (){
 
-		// When enabled, runs every frame and needs an object named GUI_DialogCharName with a TextMesh, or it
-		// throws.
+		// When enabled, runs every frame and needs an object named GUI_DialogCharName with a
+		// TextMesh, or it throws.
 		if (logNameBounds) {
 		Debug.Log(GameObject.Find("GUI_DialogCharName").GetComponent<TextMesh>().renderer.bounds.size);   
 		GameObject.Find("GUI_DialogCharName").GetComponent<TextMesh>().text += "a"; 
