@@ -1,4 +1,4 @@
-// Job 11 (the castle battles) played through the host, and BattleCore's rules under it: the phrase
+// The castle battles played through the host, and BattleCore's rules under it: the phrase
 // chosen sets the damage, tiles cut from the ground fall, the energy is what stands, the quota decides.
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 1: boot from Splash01 to the main menu.
+// Boot from Splash01 to the main menu.
 public class BootTests
 {
 	[Fact]

@@ -1,4 +1,4 @@
-// Job 13: cut-scenes, rides, telephone calls and the ending, played through the host.
+// Cut-scenes, rides, telephone calls and the ending, played through the host.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

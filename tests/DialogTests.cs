@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 4: dialogs (DC_ShowDialogById, DC_ShowMultiDialog(Auto), ShowChooseById, GUIDialog, GUIChoose).
+// Dialogs (DC_ShowDialogById, DC_ShowMultiDialog(Auto), ShowChooseById, GUIDialog, GUIChoose).
 public class DialogTests
 {
 	[Fact]

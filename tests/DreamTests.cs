@@ -1,4 +1,4 @@
-// Job 8: the dream world (MapD and the dream rooms), played through the host; then the rules under it.
+// The dream world (MapD and the dream rooms), played through the host; then the rules under it.
 using UnityEngine;
 using Xunit;
 using F = DipSwitchs.EnumDipSwitchs;

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 5: the inventory (DC_AddItemInInventory, GUIDock, InventoryItem, DC_ItemOnTrigger, the
+// The inventory (DC_AddItemInInventory, GUIDock, InventoryItem, DC_ItemOnTrigger, the
 // GlobalScript recipes and its wrong-action line).
 public class InventoryTests
 {

@@ -1,4 +1,4 @@
-// Job 7: the city map and the taxi, played through the host; then the flag rules under it.
+// The city map and the taxi, played through the host; then the flag rules under it.
 using System.Linq;
 using UnityEngine;
 using Xunit;

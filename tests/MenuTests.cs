@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 2: the main menu (src/MainMenu.cs).
+// The main menu (src/MainMenu.cs).
 public class MenuTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using Xunit;
 using F = DipSwitchs.EnumDipSwitchs;
 using I = Items_en.EnumItems;
 
-// Job 12, the T&T screens (Elevator, TeTMap, the archive's cabinets and drawers) and the water
+// The T&T screens (Elevator, TeTMap, the archive's cabinets and drawers) and the water
 // riddle in MuseumHall, played through the host; then the rules they rest on.
 public class MinigameArchiveTests
 {

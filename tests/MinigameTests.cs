@@ -4,7 +4,7 @@ using Xunit;
 using F = DipSwitchs.EnumDipSwitchs;
 using I = Items_en.EnumItems;
 
-// Job 12, the minigames with a board: Box_Minigame, Puzzle_Minigame, Lockpicking_Minigame and
+// The minigames with a board: Box_Minigame, Puzzle_Minigame, Lockpicking_Minigame and
 // Shadowing_Minigame, played through the host; then the rules their victories rest on.
 public class MinigameTests
 {

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 6: notes (DC_AddNote, the GlobalScript notes kept by story flags, GUINote, GUINotepad).
+// Notes (DC_AddNote, the GlobalScript notes kept by story flags, GUINote, GUINotepad).
 public class NoteTests
 {
 	const string Flash = "sound Audio/SFX/taccuino";

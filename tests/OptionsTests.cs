@@ -1,4 +1,4 @@
-// Job 10 (options and pause) played through the host, and the slider and language rules under it.
+// Options and pause played through the host, and the slider and language rules under it.
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;

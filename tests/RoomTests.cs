@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 3: exploring a room (PlayerControl, TriggerScript, ClickableArea, the room graphs, the fade).
+// Exploring a room (PlayerControl, TriggerScript, ClickableArea, the room graphs, the fade).
 public class RoomTests
 {
 	static Vector3 Charlie { get { return GameObject.FindWithTag("Player").transform.position; } }

@@ -1,4 +1,4 @@
-// Job 9 (save, load, autosave) played through the host, and the save-file rules under it.
+// Save, load and autosave played through the host, and the save-file rules under it.
 using System;
 using System.IO;
 using System.Linq;

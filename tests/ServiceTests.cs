@@ -1,4 +1,4 @@
-// Job 14 (platform services on their stand-ins) played through the host: the purchase screen and
+// Platform services on their stand-ins, played through the host: the purchase screen and
 // its gate, the review prompt, sign-in, the OBB screen, videos and the screen's sleep.
 using UnityEngine;
 using Xunit;
