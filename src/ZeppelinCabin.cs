@@ -1139,13 +1139,11 @@ public class ZeppelinCabin : uScriptLogic
     
     // pkg.core.relay
     private void Relay_OnTrigger_0() {
-        // This chain runs only when its trigger object is not also wired to node 31, and picks the
-        // line from CABINA__VISTO_GIORNALE. When the switch is set the ZE_CH_002 line plays (node 1); when
+        // Each newspaper trigger runs this chain, which picks the line from
+        // CABINA__VISTO_GIORNALE. When the switch is set the ZE_CH_002 line plays (node 1); when
         // it is clear, ZE_CH_001 plays (node 7) and closing it sets the switch, so later reads get
         // ZE_CH_002.
-        if (local_2_UnityEngine_GameObject != local_32_UnityEngine_GameObject) {
-            Relay_In_6();
-        }
+        Relay_In_6();
     }
     
     // pkg.core.uscript.in
@@ -1487,7 +1485,7 @@ logic_DC_ActorVisibility_DC_ActorVisibility_9.In(logic_DC_ActorVisibility_actors
     // pkg.core.relay
     private void Relay_OnTrigger_31() {
         // This is a second subscription on Trigger_Newspaper, found again for local_32. One
-        // trigger on that object therefore runs only this West-facing chain; node 6 is skipped.
+        // trigger on that object therefore runs both the node 6 chain and this West-facing chain.
         Relay_In_33();
     }
     
