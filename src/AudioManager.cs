@@ -10,13 +10,7 @@ public class AudioManager : MonoBehaviour {
     /// </summary>
     public static AudioSource PlaySound(string clipName) {
         AudioClip clip = (AudioClip)Resources.Load("Audio/"+clipName, typeof(AudioClip));
-        if(Camera.mainCamera.GetComponent<AudioManager>()!=null)
-            return Camera.mainCamera.GetComponent<AudioManager>().Play(clip);
-        else{
-            PlayerControl player = GameObject.FindWithTag("Player").GetComponent<PlayerControl>();
-            return player.GetComponent<AudioManager>().Play(clip);
-        }
-
+        return PlaySound(clip);
     }
 
     public static AudioSource PlaySound(AudioClip clip) {
